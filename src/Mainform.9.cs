@@ -1,0 +1,938 @@
+using System;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.IO.Ports;
+using System.Windows.Forms;
+using System.Collections.Generic;
+namespace DA426
+{
+	public partial class MainForm : Form
+	{
+        
+        #region Methods
+#region pictureboxCH
+        /// <summary>
+        /// This is the hover highlight for the channel, phase, mute and sync boxes. The character
+        /// at index 11, the first after the 11-character "pictureBox_" prefix, picks the kind, and
+        /// the last character picks the channel. Names therefore need at least 12 characters. Only
+        /// the digit parse sits inside the try.
+        /// </summary>
+        private void pictureBox_CHMouseEnter(object sender, EventArgs e)
+        {
+            string myobjects = ((PictureBox)sender).Name;
+            string objects = myobjects.Substring(11, 1);
+            int stemp=0;
+            try	
+            {
+                // Only the last character is parsed, so channel numbers are single digits. A
+                // non-digit ends the handler with no image change.
+                stemp = Convert.ToInt32(myobjects.Remove(0, myobjects.Length - 1));
+                
+            }
+            catch (Exception)
+            {
+                return;
+            }
+
+            // Zero is excluded because the value is used as an index minus one.
+            if (stemp > 0)
+            { 
+                switch (objects)
+                {
+                    case "C":
+                        // A selected channel keeps its current image. Only unselected buttons show
+                        // the hover image.
+                        if (CHx[stemp - 1].BtCH)
+                        {
+                        }
+                        else
+                        {
+                            ((PictureBox)(sender)).Image = GetResourceImage("CH" + stemp.ToString() + "Enter");
+                        }
+                        break;
+                    case "P":
+                        if (CHx[stemp - 1].BtPhase)
+                        {
+
+                        }
+                        else
+                        {
+                            ((PictureBox)(sender)).Image = GetResourceImage("CheckNor");
+                        }
+                        break;
+                    case "M":
+                        if (CHx[stemp - 1].BtMute)
+                        {
+                        }
+                        else
+                        {
+                            ((PictureBox)(sender)).Image = GetResourceImage("CheckNor");
+                        }
+                        break;
+						
+                    case "U":
+
+                            // Sync boxes take their state from Global.UniDefBt rather than from
+                            // CHx.
+                            if(Global.UniDefBt[stemp-1]==false)
+                                ((PictureBox)(sender)).Image = GetResourceImage("SyncEnter");
+                        break;
+                    default:
+               
+                        break;
+
+                }
+            }
+            
+
+        }
+        /// <summary>
+        /// This restores the normal image under the same naming rules as pictureBox_CHMouseEnter.
+        /// Selected buttons are again left unchanged.
+        /// </summary>
+        private void pictureBox_CHMouseLeave(object sender, EventArgs e)
+        {
+            string myobjects =  ((PictureBox)sender).Name;
+            string objects = myobjects.Substring(11, 1);
+			int stemp=0;
+			try	
+            {
+                stemp = Convert.ToInt32(myobjects.Remove(0, myobjects.Length - 1));
+				
+            }
+            catch (Exception)
+            {
+				return;
+            }
+			
+            if(stemp>0)
+            {			
+				switch (objects)
+				{
+					case "C":
+                        if (CHx[stemp - 1].BtCH)
+						{
+						}
+						else
+                        {
+                            ((PictureBox)(sender)).Image = GetResourceImage("CH" + stemp.ToString() + "Nor");
+						}
+						break;
+					case "P":
+                        if (CHx[stemp - 1].BtPhase)
+                        {
+
+                        }
+						else
+						{
+							((PictureBox)(sender)).Image = GetResourceImage("CheckNor");
+						}
+						break;
+					case "M":
+                        if (CHx[stemp - 1].BtMute)
+						{
+						}
+						else
+						{
+							((PictureBox)(sender)).Image = GetResourceImage("CheckNor");
+						}
+						break;		
+					case "U":
+                        if (Global.UniDefBt[stemp - 1] == false)
+                            ((PictureBox)(sender)).Image = GetResourceImage("SyncNor");
+						break;
+					default:
+				  
+						break;
+						
+				}
+			}
+			
+
+        }
+		#endregion
+		/// <summary>
+		/// This zeroes entries 6 through 11 of BiQuad.Biquad.lstcalc: all 510 points of main_y, row
+		/// 0 of lband_y and hband_y, and all 31 rows of pband_y.
+		/// </summary>
+		public void vClearAuxCurve(int ch, Boolean fgAll) 
+		{
+                for (int i = 6; i < 12; i++)
+                {
+                    for (int n = 0; n < 510; n++)
+                    {
+                        BiQuad.Biquad.lstcalc[i].main_y[n] = 0;
+                        BiQuad.Biquad.lstcalc[i].lband_y[0, n] = 0;
+                        BiQuad.Biquad.lstcalc[i].hband_y[0, n] = 0;
+                        for(int k=0;k<31;k++)
+                        {
+                            BiQuad.Biquad.lstcalc[i].pband_y[k, n] = 0;
+                        }
+                    }
+                }
+
+		}
+		public void vUpdateCurrCHCurve(int ch)
+		{
+		}
+		
+        /// <summary>
+        /// This fills the high-pass response for channel cur_ix as dB values at the 510 points of
+        /// Global.Coordinate_Freq. HPFType values 0, 1 and 2 are handled; any other value leaves
+        /// the arrays as they were.
+        /// </summary>
+        private void Mainform_DrawHpfFilterCurve(int band, double F, double lQ, int Ftype, int Slope, int cur_ix)
+		{
+            
+            // This is the cutoff as an angular frequency for a 48 kHz sample rate. Each plot point
+            // is scaled the same way, so only the ratio of F to the plot frequency matters. An F
+            // of zero makes dc zero, and every point is then 0 dB.
+            float dc = (float)(2 * Math.PI * F / (double)48000);
+            int n;
+            float dw0;
+            float yy_mag=0;
+
+            // Slope arrives zero-based. After the increment it is the filter order, so 1 is the 6
+            // dB per octave case tested below, and Linkwitz uses 2*Slope as its exponent.
+            Slope++;
+            if (CHx[cur_ix].HPFType == 0)//Linkwitz
+			{
+                for (n = 0; n < 510; n++)
+                {
+                    dw0 = (float)(2 * Math.PI * Global.Coordinate_Freq[n] / (double)48000);
+                    // At the cutoff the ratio is 1, so the magnitude is 1/sqrt(2), about -3.01 dB,
+                    // at any order. One octave below with Slope 2, the ratio 2 gives 1/sqrt(1+16),
+                    // about -12.30 dB.
+                    yy_mag = (float)(1 / Math.Sqrt(1 + Math.Pow(dc / dw0, 2*Slope)));
+                    // This converts the amplitude to dB. A plot frequency of zero makes the ratio
+                    // infinite, the magnitude zero and the result negative infinity.
+                    yy_mag = (float)(Math.Log10(yy_mag) * (float)20);
+                    BiQuad.Biquad.lstcalc[cur_ix].hband_y[0, n] = yy_mag;
+                    // This branch assigns main_y instead of adding to it, so anything already
+                    // summed there is replaced. Every other HPF and LPF branch adds with +=, so
+                    // when several curves are drawn into one channel, the call order changes the
+                    // result.
+                    BiQuad.Biquad.lstcalc[cur_ix].main_y[n] = yy_mag;
+                }
+            }
+
+            else if (CHx[cur_ix].HPFType == 1)//BUTTERWORTH
+            {
+                if (Slope == 1)//6DB
+                {
+                    for (n = 0; n < 510; n++)
+                    {
+                        dw0 = (float)(2 * Math.PI * Global.Coordinate_Freq[n] / (double)48000);
+                        yy_mag = (float)(1 / Math.Sqrt(1 + Math.Pow(dc / dw0, 2)));
+                        yy_mag = (float)(Math.Log10(yy_mag) * (float)20);
+                        BiQuad.Biquad.lstcalc[cur_ix].hband_y[0, n] = yy_mag;
+                        BiQuad.Biquad.lstcalc[cur_ix].main_y[n] += yy_mag;
+                    }
+                }
+                else
+                {
+                    for (n = 0; n < 510; n++)
+                    {
+                        dw0 = (float)(2 * Math.PI * Global.Coordinate_Freq[n] / (double)48000);
+                        // There is no square root here. At the cutoff the value is 1/2, about
+                        // -6.02 dB. With Slope 2, one octave below gives 1/(1+4), about -13.98 dB.
+                        yy_mag = (float)(1 / (1 + Math.Pow(dc / dw0, Slope)));
+                        yy_mag = (float)(Math.Log10(yy_mag) * (float)20);
+                        BiQuad.Biquad.lstcalc[cur_ix].hband_y[0, n] = yy_mag;
+                        BiQuad.Biquad.lstcalc[cur_ix].main_y[n] += yy_mag;
+                        
+                    }}
+			}
+			else if (CHx[cur_ix].HPFType == 2)//BESSEL
+			{
+                if (Slope == 1)//6DB
+                {
+                    for (n = 0; n < 510; n++)
+                    {
+                        dw0 = (float)(2 * Math.PI * Global.Coordinate_Freq[n] / (double)48000);
+                        yy_mag = (float)(1 / Math.Sqrt(1 + Math.Pow(dc / dw0, 2)));
+                        yy_mag = (float)(Math.Log10(yy_mag) * (float)20);
+                        BiQuad.Biquad.lstcalc[cur_ix].lband_y[0, n] = yy_mag;
+                        BiQuad.Biquad.lstcalc[cur_ix].main_y[n] += yy_mag;
+                    }
+                }
+                else
+                {
+                    for (n = 0; n < 510; n++)
+                    {
+                        dw0 = (float)(2 * Math.PI * Global.Coordinate_Freq[n] / (double)48000);
+                        // The weight is 2*Slope-1. With Slope 2 the cutoff value is 3/(3+1) =
+                        // 0.75, about -2.50 dB, so the knee is softer than in the Butterworth
+                        // branch with the same order.
+                        yy_mag = (float)((double)(Slope * 2 - 1) / ((double)(Slope * 2 - 1) + Math.Pow(dc / dw0, Slope)));
+                        yy_mag = (float)(Math.Log10(yy_mag) * (float)20);
+                        BiQuad.Biquad.lstcalc[cur_ix].lband_y[0, n] = yy_mag;
+                        BiQuad.Biquad.lstcalc[cur_ix].main_y[n] += yy_mag;
+                        
+                    }} 
+			}
+		}
+		
+        /// <summary>
+        /// This fills the low-pass response for channel cur_ix at the 510 plot points. Every branch
+        /// adds to main_y, so main_y must already hold the sum the curve is meant to join. LPFType
+        /// values other than 0, 1 and 2 write nothing.
+        /// </summary>
+        private void Mainform_DrawLpfFilterCurve(int band, double F, double lQ, int Ftype, int Slope, int cur_ix)  
+		{
+            
+            // An F of zero makes dc zero, so dw0/dc is infinite at every point and each stored
+            // value becomes negative infinity.
+            float dc = (float)(2 * Math.PI * F / (double)48000);
+            int n;
+            float dw0;
+            float yy_mag=0;
+			
+            Slope++;
+			
+            if (CHx[cur_ix].LPFType == 0)//Linkwitz
+			{
+                for (n = 0; n < 510; n++)
+                {
+                    dw0 = (float)(2 * Math.PI * Global.Coordinate_Freq[n] / (double)48000);
+                    // The ratio is inverted compared with the HPF, so attenuation grows above the
+                    // cutoff. One octave above with Slope 2 gives about -12.30 dB, and the cutoff
+                    // stays at -3.01 dB.
+                    yy_mag = (float)(1 / Math.Sqrt(1 + Math.Pow(dw0 / dc, 2*Slope)));
+                    yy_mag = (float)(Math.Log10(yy_mag) * (float)20);
+
+                    BiQuad.Biquad.lstcalc[cur_ix].lband_y[0, n] = yy_mag;
+                    BiQuad.Biquad.lstcalc[cur_ix].main_y[n] += yy_mag;
+                    
+                }
+			}
+			
+            else if (CHx[cur_ix].LPFType == 1)//BUTTERWORTH
+            {
+                if (Slope == 1)//6DB
+                {
+                    for (n = 0; n < 510; n++)
+                    {
+                        dw0 = (float)(2 * Math.PI * Global.Coordinate_Freq[n] / (double)48000);
+                        yy_mag = (float)(1 / Math.Sqrt(1 + Math.Pow(dw0 / dc, 2)));
+                        yy_mag = (float)(Math.Log10(yy_mag) * (float)20);
+
+                        BiQuad.Biquad.lstcalc[cur_ix].lband_y[0, n] = yy_mag;
+                        BiQuad.Biquad.lstcalc[cur_ix].main_y[n] += yy_mag;
+                    }
+                }
+                else
+                {
+                    for (n = 0; n < 510; n++)
+                    {
+                        dw0 = (float)(2 * Math.PI * Global.Coordinate_Freq[n] / (double)48000);
+                        yy_mag = (float)(1 / (1 + Math.Pow(dw0 / dc, Slope)));
+                        yy_mag = (float)(Math.Log10(yy_mag) * (float)20);
+
+                        BiQuad.Biquad.lstcalc[cur_ix].lband_y[0, n] = yy_mag;
+                        BiQuad.Biquad.lstcalc[cur_ix].main_y[n] += yy_mag;
+                    }
+                }
+			}
+
+			else if (CHx[cur_ix].LPFType == 2)//BESSEL
+			{
+                if (Slope == 1)//6DB
+                {
+                    for (n = 0; n < 510; n++)
+                    {
+                        dw0 = (float)(2 * Math.PI * Global.Coordinate_Freq[n] / (double)48000);
+                        yy_mag = (float)(1 / Math.Sqrt(1 + Math.Pow(dw0 / dc, 2)));
+                        yy_mag = (float)(Math.Log10(yy_mag) * (float)20);
+
+                        BiQuad.Biquad.lstcalc[cur_ix].lband_y[0, n] = yy_mag;
+                        BiQuad.Biquad.lstcalc[cur_ix].main_y[n] += yy_mag;
+                    }
+                }
+                else
+                {
+					for (n = 0; n < 510; n++)
+					{
+						dw0 = (float)(2 * Math.PI * Global.Coordinate_Freq[n] /(double)48000);
+						// With Slope 2, one octave above the cutoff gives 3/(3+4) ≈ 0.43, about
+						// -7.36 dB.
+						yy_mag = (float)((double)(Slope * 2 - 1) / ((double)(Slope * 2 - 1) + Math.Pow((float)(dw0 / dc),(double)Slope)));
+						yy_mag = (float)(Math.Log10(yy_mag) * (float)20);
+
+                        BiQuad.Biquad.lstcalc[cur_ix].lband_y[0, n] = yy_mag;
+                        BiQuad.Biquad.lstcalc[cur_ix].main_y[n] += yy_mag;
+                    }
+                } 
+			}
+		}
+		/// <summary>
+		/// This shows the first six channel buttons as unselected and clears their BtCH flags, so
+		/// the hover handlers will change their images again.
+		/// </summary>
+		public void vCHButtonImgNor()
+		{
+			
+			pictureBox_CH1.Image = GetResourceImage("CH1Nor");
+			pictureBox_CH2.Image = GetResourceImage("CH2Nor");
+			pictureBox_CH3.Image = GetResourceImage("CH3Nor");
+			pictureBox_CH4.Image = GetResourceImage("CH4Nor");
+			pictureBox_CH5.Image = GetResourceImage("CH5Nor");
+			pictureBox_CH6.Image = GetResourceImage("CH6Nor");
+            CHx[0].BtCH = false;
+            CHx[1].BtCH = false;
+            CHx[2].BtCH = false;
+            CHx[3].BtCH = false;
+            CHx[4].BtCH = false;
+            CHx[5].BtCH = false;
+		}
+		#region "pictureBox_SA"
+        /// <summary>
+        /// Box 9 toggles all eight output EQ links, and boxes 1-8 toggle one output each. The box
+        /// number comes from the last character of the control name.
+        /// </summary>
+        private void pictureBox_MainEQSA_Click(object sender, EventArgs e)
+        {
+            string name = ((PictureBox)sender).Name;
+            int temp = 0;
+            try
+            {
+                temp = Convert.ToInt32(name.Remove(0, name.Length - 1));
+
+            }
+            catch (Exception)
+            {
+                return;
+            }
+
+            if (temp < 10 && temp > 0)
+            {
+
+                if (temp == 9)
+                {
+                    int iii;
+                    // The loop stops at the first unlinked output, leaving iii below 8. In that
+                    // case box 9 links everything, and only when all eight are linked does it
+                    // unlink them. A mixed state therefore always becomes fully linked.
+                    for (iii = 0; iii < 8; iii++)
+                    {
+                        if (Global.OutputEQLinkFlag[iii] == false)
+                            break;
+                    }
+                    if (iii < 8)
+                    {
+                        for (iii = 0; iii < 8; iii++)
+                            Global.OutputEQLinkFlag[iii] = true;
+                        pictureBox_MainEQSA01.Image = GetResourceImage("CheckEnter");
+                        pictureBox_MainEQSA02.Image = GetResourceImage("CheckEnter");
+                        pictureBox_MainEQSA03.Image = GetResourceImage("CheckEnter");
+                        pictureBox_MainEQSA04.Image = GetResourceImage("CheckEnter");
+                        pictureBox_MainEQSA05.Image = GetResourceImage("CheckEnter");
+                        pictureBox_MainEQSA06.Image = GetResourceImage("CheckEnter");
+                        pictureBox_MainEQSA07.Image = GetResourceImage("CheckEnter");
+                        pictureBox_MainEQSA08.Image = GetResourceImage("CheckEnter");
+                        pictureBox_MainEQSA09.Image = GetResourceImage("CheckEnter");
+                        // Linking all makes output 1 current and refreshes the EQ gain, Q,
+                        // frequency and thumb for band 0.
+                        Global.CurrOutCH = 0;
+                        vUpdateEQGainText(0, true);
+                        vUpdateEQQText(0, true);
+                        vUpdateEQFcText(0, true);
+                        vUpdateEQThumbPosi(0, true);
+                    }
+                    else
+                    {
+                        for (iii = 0; iii < 8; iii++)
+                            Global.OutputEQLinkFlag[iii] = false;
+                        pictureBox_MainEQSA01.Image = GetResourceImage("CheckNor");
+                        pictureBox_MainEQSA02.Image = GetResourceImage("CheckNor");
+                        pictureBox_MainEQSA03.Image = GetResourceImage("CheckNor");
+                        pictureBox_MainEQSA04.Image = GetResourceImage("CheckNor");
+                        pictureBox_MainEQSA05.Image = GetResourceImage("CheckNor");
+                        pictureBox_MainEQSA06.Image = GetResourceImage("CheckNor");
+                        pictureBox_MainEQSA07.Image = GetResourceImage("CheckNor");
+                        pictureBox_MainEQSA08.Image = GetResourceImage("CheckNor");
+                        pictureBox_MainEQSA09.Image = GetResourceImage("CheckNor");
+                        // 255 marks that no output is current. CurrBand is still reset to 0 after
+                        // either branch.
+                        Global.CurrOutCH = 255;
+                    }
+                    Global.CurrBand = 0;
+                    return;
+                }
+                // The checkbox is found by name among the direct children of pictureBox_MainEQ, so
+                // it must be named with a zero before the digit and sit directly in that control.
+                if (Global.OutputEQLinkFlag[temp - 1])
+                {
+                    Global.OutputEQLinkFlag[temp - 1] = false;
+                    ((PictureBox)(object)pictureBox_MainEQ.Controls["pictureBox_MainEQSA0" + temp.ToString()]).Image = GetResourceImage("CheckNor");
+                }
+                else
+                {
+                    Global.OutputEQLinkFlag[temp - 1] = true;
+                  
+
+                    ((PictureBox)(object)pictureBox_MainEQ.Controls["pictureBox_MainEQSA0" + temp.ToString()]).Image = GetResourceImage("CheckEnter");
+                    
+                }
+
+                
+
+				
+                // The current output becomes the lowest linked one. For example, with outputs 3
+                // and 5 linked, CurrOutCH is 2. With none linked it is 255.
+                if (Global.OutputEQLinkFlag[0])
+                {
+					Global.CurrOutCH = 0;
+				}
+                else if (Global.OutputEQLinkFlag[1])
+                {
+					Global.CurrOutCH = 1;
+				}
+				else if (Global.OutputEQLinkFlag[2])
+				{
+					Global.CurrOutCH = 2;
+				}
+				else if (Global.OutputEQLinkFlag[3])
+				{
+					Global.CurrOutCH = 3;
+				}
+				else if (Global.OutputEQLinkFlag[4])
+				{
+					Global.CurrOutCH = 4;
+				}
+				else if (Global.OutputEQLinkFlag[5])
+				{
+					Global.CurrOutCH = 5;
+				}
+				else if (Global.OutputEQLinkFlag[6])
+				{
+					Global.CurrOutCH = 6;
+				}
+				else if (Global.OutputEQLinkFlag[7])
+				{
+					Global.CurrOutCH = 7;
+				}
+				else
+				{
+					Global.CurrOutCH = 255;	
+				}
+					
+				// The refresh and the CurrBand reset happen only when an output is current. With
+				// nothing linked, the band stays as it was.
+				if (Global.CurrOutCH < 8)
+				{   vUpdateEQGainText(0, true);
+                    vUpdateEQQText(0, true);
+                    vUpdateEQFcText(0, true);
+                    vUpdateEQThumbPosi(0, true);
+                    Global.CurrBand = 0;
+				}
+			}
+
+		}
+
+        /// <summary>
+        /// Box 5 toggles all four input filter links, and boxes 1-4 toggle one input each. Every
+        /// path ends by selecting an input, then refreshing the filter display, the HPF thumb and
+        /// the LPF thumb, in that order.
+        /// </summary>
+        private void pictureBox_InputSA_Click(object sender, EventArgs e)
+        {
+            string name = ((PictureBox)sender).Name;
+            int temp = 0;
+            try
+            {
+                temp = Convert.ToInt32(name.Remove(0, name.Length - 1));
+
+            }
+            catch (Exception)
+            {
+                return;
+            }
+
+            // Only 1-5 are handled here; boxes numbered 6-9 are ignored.
+            if (temp < 6 && temp > 0)
+            {
+                if (temp == 5)
+                {
+                    Global.CurrInCH = 0;
+                    int iii;
+                    // This uses the same rule as the output EQ: any unlinked input makes box 5
+                    // link all four, and only a fully linked set gets unlinked.
+                    for (iii = 0; iii < 4; iii++)
+                    {
+                        if (Global.InputFilterLinkFlag[iii] == false)
+                            break;
+
+                    }
+                    if (iii < 4)
+                    {
+                        for (iii = 0; iii < 4; iii++)
+                            Global.InputFilterLinkFlag[iii] = true;
+                        pictureBox_InputSA01.Image = GetResourceImage("CheckEnter");
+                        pictureBox_InputSA02.Image = GetResourceImage("CheckEnter");
+                        pictureBox_InputSA03.Image = GetResourceImage("CheckEnter");
+                        pictureBox_InputSA04.Image = GetResourceImage("CheckEnter");
+                        pictureBox_InputSA05.Image = GetResourceImage("CheckEnter");
+                    }
+                    else
+                    {
+                        for (iii = 0; iii < 4; iii++)
+                            Global.InputFilterLinkFlag[iii] = false;
+                        pictureBox_InputSA01.Image = GetResourceImage("CheckNor");
+                        pictureBox_InputSA02.Image = GetResourceImage("CheckNor");
+                        pictureBox_InputSA03.Image = GetResourceImage("CheckNor");
+                        pictureBox_InputSA04.Image = GetResourceImage("CheckNor");
+                        pictureBox_InputSA05.Image = GetResourceImage("CheckNor");
+                    }
+                    // After the all-toggle, input 1 is selected whatever the new link state is.
+                    pictureBox_INCH1.Image = GetResourceImage("INCH1On");
+                    pictureBox_INCH2.Image = GetResourceImage("INCH2Nor");
+                    pictureBox_INCH3.Image = GetResourceImage("INCH3Nor");
+                    pictureBox_INCH4.Image = GetResourceImage("INCH4Nor");
+                    Global.CurrInCH = 0;
+                    vUpdateInputFilterDisp(Global.CurrInCH);
+                    vUpdateInputHPFThumbPosi(Global.CurrInCH, false);
+                    vUpdateInputLPFThumbPosi(Global.CurrInCH, false);
+                    return;
+                }
+                if (Global.InputFilterLinkFlag[temp - 1])
+                {
+                    Global.InputFilterLinkFlag[temp - 1] = false;
+                    ((PictureBox)(object)InputFilterpictureBox.Controls["pictureBox_InputSA0" + temp.ToString()]).Image = GetResourceImage("CheckNor");
+                    // Unlinking still makes the clicked input current and lights its INCH button,
+                    // exactly as linking does below.
+                    Global.CurrInCH = temp - 1;
+                    if (Global.CurrInCH == 0)
+                    {
+                        pictureBox_INCH1.Image = GetResourceImage("INCH1On");
+                        pictureBox_INCH2.Image = GetResourceImage("INCH2Nor");
+                        pictureBox_INCH3.Image = GetResourceImage("INCH3Nor");
+                        pictureBox_INCH4.Image = GetResourceImage("INCH4Nor");
+                        Global.CurrInCH = 0;
+                        vUpdateInputFilterDisp(Global.CurrInCH);
+                        vUpdateInputHPFThumbPosi(Global.CurrInCH, false);
+                        vUpdateInputLPFThumbPosi(Global.CurrInCH, false);
+                    }
+                    else if (Global.CurrInCH == 1)
+                    {
+                        pictureBox_INCH2.Image = GetResourceImage("INCH2On");
+                        pictureBox_INCH1.Image = GetResourceImage("INCH1Nor");
+                        pictureBox_INCH3.Image = GetResourceImage("INCH3Nor");
+                        pictureBox_INCH4.Image = GetResourceImage("INCH4Nor");
+                        Global.CurrInCH = 1;
+                        vUpdateInputFilterDisp(Global.CurrInCH);
+                        vUpdateInputHPFThumbPosi(Global.CurrInCH, false);
+                        vUpdateInputLPFThumbPosi(Global.CurrInCH, false);
+
+                    }
+                    else if (Global.CurrInCH == 2)
+                    {
+                        pictureBox_INCH3.Image = GetResourceImage("INCH3On");
+                        pictureBox_INCH1.Image = GetResourceImage("INCH1Nor");
+                        pictureBox_INCH2.Image = GetResourceImage("INCH2Nor");
+                        pictureBox_INCH4.Image = GetResourceImage("INCH4Nor");
+                        Global.CurrInCH = 2;
+                        vUpdateInputFilterDisp(Global.CurrInCH);
+                        vUpdateInputHPFThumbPosi(Global.CurrInCH, false);
+                        vUpdateInputLPFThumbPosi(Global.CurrInCH, false);
+
+                    }
+                    else if (Global.CurrInCH == 3)
+                    {
+                        pictureBox_INCH4.Image = GetResourceImage("INCH4On");
+                        pictureBox_INCH1.Image = GetResourceImage("INCH1Nor");
+                        pictureBox_INCH3.Image = GetResourceImage("INCH3Nor");
+                        pictureBox_INCH2.Image = GetResourceImage("INCH2Nor");
+                        Global.CurrInCH = 3;
+                        vUpdateInputFilterDisp(Global.CurrInCH);
+                        vUpdateInputHPFThumbPosi(Global.CurrInCH, false);
+                        vUpdateInputLPFThumbPosi(Global.CurrInCH, false);
+
+                    }
+                }
+
+                else
+                {
+
+                    // CurrInCH is set first so the branches below light and refresh the clicked
+                    // input.
+                    Global.CurrInCH = temp - 1;
+                    Global.InputFilterLinkFlag[temp - 1] = true;
+
+                    ((PictureBox)(object)InputFilterpictureBox.Controls["pictureBox_InputSA0" + temp.ToString()]).Image = GetResourceImage("CheckEnter");
+                    if (Global.CurrInCH == 0)
+                    {
+                        pictureBox_INCH1.Image = GetResourceImage("INCH1On");
+                        pictureBox_INCH2.Image = GetResourceImage("INCH2Nor");
+                        pictureBox_INCH3.Image = GetResourceImage("INCH3Nor");
+                        pictureBox_INCH4.Image = GetResourceImage("INCH4Nor");
+                        Global.CurrInCH = 0;
+                        vUpdateInputFilterDisp(Global.CurrInCH);
+                        vUpdateInputHPFThumbPosi(Global.CurrInCH, false);
+                        vUpdateInputLPFThumbPosi(Global.CurrInCH, false);
+                    }
+                    else if (Global.CurrInCH == 1)
+                    {
+                        pictureBox_INCH2.Image = GetResourceImage("INCH2On");
+                        pictureBox_INCH1.Image = GetResourceImage("INCH1Nor");
+                        pictureBox_INCH3.Image = GetResourceImage("INCH3Nor");
+                        pictureBox_INCH4.Image = GetResourceImage("INCH4Nor");
+                        Global.CurrInCH = 1;
+                        vUpdateInputFilterDisp(Global.CurrInCH);
+                        vUpdateInputHPFThumbPosi(Global.CurrInCH, false);
+                        vUpdateInputLPFThumbPosi(Global.CurrInCH, false);
+
+                    }
+                    else if (Global.CurrInCH == 2)
+                    {
+                        pictureBox_INCH3.Image = GetResourceImage("INCH3On");
+                        pictureBox_INCH1.Image = GetResourceImage("INCH1Nor");
+                        pictureBox_INCH2.Image = GetResourceImage("INCH2Nor");
+                        pictureBox_INCH4.Image = GetResourceImage("INCH4Nor");
+                        Global.CurrInCH = 2;
+                        vUpdateInputFilterDisp(Global.CurrInCH);
+                        vUpdateInputHPFThumbPosi(Global.CurrInCH, false);
+                        vUpdateInputLPFThumbPosi(Global.CurrInCH, false);
+
+                    }
+                    else if (Global.CurrInCH == 3)
+                    {
+                        pictureBox_INCH4.Image = GetResourceImage("INCH4On");
+                        pictureBox_INCH1.Image = GetResourceImage("INCH1Nor");
+                        pictureBox_INCH3.Image = GetResourceImage("INCH3Nor");
+                        pictureBox_INCH2.Image = GetResourceImage("INCH2Nor");
+                        Global.CurrInCH = 3;
+                        vUpdateInputFilterDisp(Global.CurrInCH);
+                        vUpdateInputHPFThumbPosi(Global.CurrInCH, false);
+                        vUpdateInputLPFThumbPosi(Global.CurrInCH, false);
+
+                    }
+
+
+                }
+
+
+            }
+
+        }
+
+        /// <summary>
+        /// Box 9 toggles all eight output filter links, and boxes 1-8 toggle one output each. The
+        /// clicked output becomes current in either direction. After the all-toggle, output 1 is
+        /// current.
+        /// </summary>
+        private void pictureBox_OutputSA_Click(object sender, EventArgs e)
+        {
+            string name = ((PictureBox)sender).Name;
+            int temp = 0;
+            try
+            {
+                temp = Convert.ToInt32(name.Remove(0, name.Length - 1));
+
+            }
+            catch (Exception)
+            {
+                return;
+            }
+
+            if (temp < 10 && temp > 0)
+            {
+                if (temp == 9)
+                {
+                    int iii;
+                    for (iii = 0; iii < 8; iii++)
+                    {
+                        if (Global.OutputFilterLinkFlag[iii] == false)
+                            break;
+                    }
+                    // Any unlinked output makes box 9 link all eight; only a fully linked set is
+                    // unlinked.
+                    if (iii < 8)
+                    {
+                        for (iii = 0; iii < 8; iii++)
+                            Global.OutputFilterLinkFlag[iii] = true;
+                        pictureBox_OutputSA01.Image = GetResourceImage("CheckEnter");
+                        pictureBox_OutputSA02.Image = GetResourceImage("CheckEnter");
+                        pictureBox_OutputSA03.Image = GetResourceImage("CheckEnter");
+                        pictureBox_OutputSA04.Image = GetResourceImage("CheckEnter");
+                        pictureBox_OutputSA05.Image = GetResourceImage("CheckEnter");
+                        pictureBox_OutputSA06.Image = GetResourceImage("CheckEnter");
+                        pictureBox_OutputSA07.Image = GetResourceImage("CheckEnter");
+                        pictureBox_OutputSA08.Image = GetResourceImage("CheckEnter");
+                        pictureBox_OutputSA09.Image = GetResourceImage("CheckEnter");
+                    }
+                    else
+                    {
+                        for (iii = 0; iii < 8; iii++)
+                            Global.OutputFilterLinkFlag[iii] = false;
+                        pictureBox_OutputSA01.Image = GetResourceImage("CheckNor");
+                        pictureBox_OutputSA02.Image = GetResourceImage("CheckNor");
+                        pictureBox_OutputSA03.Image = GetResourceImage("CheckNor");
+                        pictureBox_OutputSA04.Image = GetResourceImage("CheckNor");
+                        pictureBox_OutputSA05.Image = GetResourceImage("CheckNor");
+                        pictureBox_OutputSA06.Image = GetResourceImage("CheckNor");
+                        pictureBox_OutputSA07.Image = GetResourceImage("CheckNor");
+                        pictureBox_OutputSA08.Image = GetResourceImage("CheckNor");
+                        pictureBox_OutputSA09.Image = GetResourceImage("CheckNor");
+                    }
+                    // Output 1 is lit and made current whichever way the links went.
+                    pictureBox_CH1.Image = GetResourceImage("CH1On");
+                    pictureBox_CH2.Image = GetResourceImage("CH2Nor");
+                    pictureBox_CH3.Image = GetResourceImage("CH3Nor");
+                    pictureBox_CH4.Image = GetResourceImage("CH4Nor");
+                    pictureBox_CH5.Image = GetResourceImage("CH5Nor");
+                    pictureBox_CH6.Image = GetResourceImage("CH6Nor");
+                    pictureBox_CH7.Image = GetResourceImage("CH7Nor");
+                    pictureBox_CH8.Image = GetResourceImage("CH8Nor");
+                    Global.CurrOutCH = 0;
+                    vUpdateFilterDisp();
+                    vUpdateFilterDisp();
+                    vUpdateOutHPFThumbPosi(Global.CurrOutCH, false);
+                    vUpdateOutLPFThumbPosi(Global.CurrOutCH, false);
+                    return;
+                }
+                if (Global.OutputFilterLinkFlag[temp - 1])
+                {
+                    Global.OutputFilterLinkFlag[temp - 1] = false;
+                    ((PictureBox)(object)pictureBox_OutFilter.Controls["pictureBox_OutputSA0" + temp.ToString()]).Image = GetResourceImage("CheckNor");
+                }
+                else
+                {
+                    Global.OutputFilterLinkFlag[temp - 1] = true;
+                    ((PictureBox)(object)pictureBox_OutFilter.Controls["pictureBox_OutputSA0" + temp.ToString()]).Image = GetResourceImage("CheckEnter");
+                }
+
+                Global.CurrOutCH = temp - 1;
+                // All eight CH buttons are reset first so that only the current output ends up
+                // shown as on.
+                pictureBox_CH1.Image = GetResourceImage("CH1Nor");
+                pictureBox_CH2.Image = GetResourceImage("CH2Nor");
+                pictureBox_CH3.Image = GetResourceImage("CH3Nor");
+                pictureBox_CH4.Image = GetResourceImage("CH4Nor");
+                pictureBox_CH5.Image = GetResourceImage("CH5Nor");
+                pictureBox_CH6.Image = GetResourceImage("CH6Nor");
+                pictureBox_CH7.Image = GetResourceImage("CH7Nor");
+                pictureBox_CH8.Image = GetResourceImage("CH8Nor");
+                if (Global.CurrOutCH == 0)
+                {
+                    pictureBox_CH1.Image = GetResourceImage("CH1On");
+                }
+                else if (Global.CurrOutCH == 1)
+                {
+                    pictureBox_CH2.Image = GetResourceImage("CH2On");
+                }
+                else if (Global.CurrOutCH == 2)
+                {
+                    pictureBox_CH3.Image = GetResourceImage("CH3On");
+                }
+                else if (Global.CurrOutCH == 3)
+                {
+                    pictureBox_CH4.Image = GetResourceImage("CH4On");
+                }
+                else if (Global.CurrOutCH == 4)
+                {
+                    pictureBox_CH5.Image = GetResourceImage("CH5On");
+                }
+                else if (Global.CurrOutCH == 5)
+                {
+                    pictureBox_CH6.Image = GetResourceImage("CH6On");
+                }
+                else if (Global.CurrOutCH == 6)
+                {
+                    pictureBox_CH7.Image = GetResourceImage("CH7On");
+                }
+                else if (Global.CurrOutCH == 7)
+                {
+                    pictureBox_CH8.Image = GetResourceImage("CH8On");
+                }
+                vUpdateFilterDisp();
+                vUpdateFilterDisp();
+                vUpdateOutHPFThumbPosi(Global.CurrOutCH, false);
+                vUpdateOutLPFThumbPosi(Global.CurrOutCH, false);
+            }
+
+        }
+
+        /// <summary>
+        /// This follows the same toggle rules for the output delay links. It refreshes no display,
+        /// and changes only the flags, the checkbox images and CurrOutCH.
+        /// </summary>
+        private void pictureBox_OutputDelaySA_Click(object sender, EventArgs e)
+        {
+            string name = ((PictureBox)sender).Name;
+            int temp = 0;
+            try
+            {
+                temp = Convert.ToInt32(name.Remove(0, name.Length - 1));
+
+            }
+            catch (Exception)
+            {
+                return;
+            }
+
+            if (temp < 10 && temp > 0)
+            {
+                if (temp == 9)
+                {
+                    // Box 9 makes output 1 current whichever way the links go.
+                    Global.CurrOutCH = 0;
+                    int iii;
+                    for (iii = 0; iii < 8; iii++)
+                    {
+                        if (Global.OutputDelayLinkFlag[iii] == false)
+                            break;
+                    }
+                    // Any unlinked output makes box 9 link all eight; only a fully linked set is
+                    // unlinked.
+                    if (iii < 8)
+                    {
+                        for (iii = 0; iii < 8; iii++)
+                            Global.OutputDelayLinkFlag[iii] = true;
+                        pictureBox_OutDelSA01.Image = GetResourceImage("CheckEnter");
+                        pictureBox_OutDelSA02.Image = GetResourceImage("CheckEnter");
+                        pictureBox_OutDelSA03.Image = GetResourceImage("CheckEnter");
+                        pictureBox_OutDelSA04.Image = GetResourceImage("CheckEnter");
+                        pictureBox_OutDelSA05.Image = GetResourceImage("CheckEnter");
+                        pictureBox_OutDelSA06.Image = GetResourceImage("CheckEnter");
+                        pictureBox_OutDelSA07.Image = GetResourceImage("CheckEnter");
+                        pictureBox_OutDelSA08.Image = GetResourceImage("CheckEnter");
+                        pictureBox_OutDelSA09.Image = GetResourceImage("CheckEnter");
+                    }
+                    else
+                    {
+                        for (iii = 0; iii < 8; iii++)
+                            Global.OutputDelayLinkFlag[iii] = false;
+                        pictureBox_OutDelSA01.Image = GetResourceImage("CheckNor");
+                        pictureBox_OutDelSA02.Image = GetResourceImage("CheckNor");
+                        pictureBox_OutDelSA03.Image = GetResourceImage("CheckNor");
+                        pictureBox_OutDelSA04.Image = GetResourceImage("CheckNor");
+                        pictureBox_OutDelSA05.Image = GetResourceImage("CheckNor");
+                        pictureBox_OutDelSA06.Image = GetResourceImage("CheckNor");
+                        pictureBox_OutDelSA07.Image = GetResourceImage("CheckNor");
+                        pictureBox_OutDelSA08.Image = GetResourceImage("CheckNor");
+                        pictureBox_OutDelSA09.Image = GetResourceImage("CheckNor");
+                    }
+                    return;
+                }
+                // The clicked output becomes current before the toggle, so unlinking also selects
+                // it.
+                Global.CurrOutCH = temp - 1;
+                if (Global.OutputDelayLinkFlag[temp - 1])
+                {
+                    Global.OutputDelayLinkFlag[temp - 1] = false;
+                    ((PictureBox)(object)pictureBox_OutDelay.Controls["pictureBox_OutDelSA0" + temp.ToString()]).Image = GetResourceImage("CheckNor");
+                }
+                else
+                {
+                    Global.OutputDelayLinkFlag[temp - 1] = true;
+                    ((PictureBox)(object)pictureBox_OutDelay.Controls["pictureBox_OutDelSA0" + temp.ToString()]).Image = GetResourceImage("CheckEnter");
+                }
+            }
+
+        }
+		#endregion
+		#endregion
+
+    }
+}
