@@ -1001,56 +1001,56 @@ namespace DA426
 					// trigger each other. The same holds for VolCH and InVolCH.
 					if (name4.Contains("richTextBox_HpfFreq"))
 					{
-						if (this.CHx[Global.CurrOutCH].HPFFreq < 20000)
+						if (CHx[Global.CurrOutCH].HPFFreq < 20000)
 						{
-							double num11 = (double)this.CHx[Global.CurrOutCH].HPFFreq * 0.02;
+							double num11 = (double)CHx[Global.CurrOutCH].HPFFreq * 0.02;
 							int hpffreq = 0;
 							if (num11 < 1.0)
 							{
 								num11 = 1.0;
 							}
-							hpffreq = this.CHx[Global.CurrOutCH].HPFFreq + (int)num11;
+							hpffreq = CHx[Global.CurrOutCH].HPFFreq + (int)num11;
 							if (hpffreq > 20000)
 							{
 								hpffreq = 20000;
 							}
-							this.CHx[Global.CurrOutCH].HPFFreq = hpffreq;
+							CHx[Global.CurrOutCH].HPFFreq = hpffreq;
 							// The output filters act on CHx[Global.CurrOutCH]. The manual-change
 							// flag is set before OutputFilterSyncProcess and before the device
 							// write.
-							this.CHx[Global.CurrOutCH].bFilterManualChg = true;
+							CHx[Global.CurrOutCH].bFilterManualChg = true;
 							this.OutputFilterSyncProcess();
 							this.vUpdateOutHPFThumbPosi(Global.CurrOutCH, false);
-							this.dummySerial.vSet_HPF(Global.CurrOutCH, this.CHx[Global.CurrOutCH].HPFType, this.CHx[Global.CurrOutCH].HPFFreq, this.CHx[Global.CurrOutCH].HPFSlope, this.CHx[Global.CurrOutCH].FHBypass);
+							this.dummySerial.vSet_HPF(Global.CurrOutCH, CHx[Global.CurrOutCH].HPFType, CHx[Global.CurrOutCH].HPFFreq, CHx[Global.CurrOutCH].HPFSlope, CHx[Global.CurrOutCH].FHBypass);
 							this.vUpdateCurrCHCurve(Global.CurrOutCH);
 							Global.fgCurveChg = true;
 						}
-						this.richTextBox_HpfFreq.Text = this.CHx[Global.CurrOutCH].HPFFreq.ToString() + "Hz";
+						this.richTextBox_HpfFreq.Text = CHx[Global.CurrOutCH].HPFFreq.ToString() + "Hz";
 					}
 					if (name4.Contains("richTextBox_LpfFreq"))
 					{
-						if (this.CHx[Global.CurrOutCH].LPFFreq < 20000)
+						if (CHx[Global.CurrOutCH].LPFFreq < 20000)
 						{
-							double num12 = (double)this.CHx[Global.CurrOutCH].LPFFreq * 0.02;
+							double num12 = (double)CHx[Global.CurrOutCH].LPFFreq * 0.02;
 							int lpffreq = 0;
 							if (num12 < 1.0)
 							{
 								num12 = 1.0;
 							}
-							lpffreq = this.CHx[Global.CurrOutCH].LPFFreq + (int)num12;
+							lpffreq = CHx[Global.CurrOutCH].LPFFreq + (int)num12;
 							if (lpffreq > 20000)
 							{
 								lpffreq = 20000;
 							}
-							this.CHx[Global.CurrOutCH].LPFFreq = lpffreq;
-							this.CHx[Global.CurrOutCH].bFilterManualChg = true;
+							CHx[Global.CurrOutCH].LPFFreq = lpffreq;
+							CHx[Global.CurrOutCH].bFilterManualChg = true;
 							this.OutputFilterSyncProcess();
 							this.vUpdateOutLPFThumbPosi(Global.CurrOutCH, false);
-							this.dummySerial.vSet_LPF(Global.CurrOutCH, this.CHx[Global.CurrOutCH].LPFType, this.CHx[Global.CurrOutCH].LPFFreq, this.CHx[Global.CurrOutCH].LPFSlope, this.CHx[Global.CurrOutCH].FLBypass);
+							this.dummySerial.vSet_LPF(Global.CurrOutCH, CHx[Global.CurrOutCH].LPFType, CHx[Global.CurrOutCH].LPFFreq, CHx[Global.CurrOutCH].LPFSlope, CHx[Global.CurrOutCH].FLBypass);
 							this.vUpdateCurrCHCurve(Global.CurrOutCH);
 							Global.fgCurveChg = true;
 						}
-						this.richTextBox_LpfFreq.Text = this.CHx[Global.CurrOutCH].LPFFreq.ToString() + "Hz";
+						this.richTextBox_LpfFreq.Text = CHx[Global.CurrOutCH].LPFFreq.ToString() + "Hz";
 					}
 					// Obs.Peq gates only the frequency and Q steps. The gain step below sits
 					// outside this check and runs whatever Obs.Peq is.
@@ -1062,9 +1062,9 @@ namespace DA426
 						{
 							int num13 = Convert.ToInt32(name4.Remove(0, 18)) - 11;
 							// Band frequency steps by 1 Hz and stays within 20 to 20000 Hz.
-							if (this.CHx[Global.CurrOutCH].EQFc[num13] < 20000)
+							if (CHx[Global.CurrOutCH].EQFc[num13] < 20000)
 							{
-								this.CHx[Global.CurrOutCH].EQFc[num13]++;
+								CHx[Global.CurrOutCH].EQFc[num13]++;
 								this.vUpdateEQFcText(num13, false);
 								// Global.CurrBand is set before the sync call because the call is
 								// handed Global.CurrBand.
@@ -1080,7 +1080,7 @@ namespace DA426
 							int num14 = Convert.ToInt32(name4.Remove(0, 16)) - 11;
 							if (num14 < 31)
 							{
-								num = Math.Round(this.CHx[Global.CurrOutCH].EQQ[num14], 1);
+								num = Math.Round(CHx[Global.CurrOutCH].EQQ[num14], 1);
 							}
 							else
 							{
@@ -1093,7 +1093,7 @@ namespace DA426
 								num += 0.1;
 								if (num14 < 31)
 								{
-									this.CHx[Global.CurrOutCH].EQQ[num14] = num;
+									CHx[Global.CurrOutCH].EQQ[num14] = num;
 									this.vUpdateEQQText(num14, false);
 									Global.CurrBand = num14;
 									this.OutputEQSyncProcess(Global.CurrOutCH, Global.CurrBand, 0.0, true);
@@ -1104,7 +1104,7 @@ namespace DA426
 									Global.TotalSetQ_Value = num;
 									for (int i = 0; i < 31; i++)
 									{
-										this.CHx[Global.CurrOutCH].EQQ[i] = num;
+										CHx[Global.CurrOutCH].EQQ[i] = num;
 										this.vUpdateEQQText(i, false);
 										Global.CurrBand = i;
 										this.OutputEQSyncProcess(Global.CurrOutCH, Global.CurrBand, 0.0, true);
@@ -1122,7 +1122,7 @@ namespace DA426
 						// itself. ReturnValueFlag for the band is cleared before each step.
 						int num15 = Convert.ToInt32(name4.Remove(0, 18)) - 11;
 						Global.ReturnValueFlag[num15] = false;
-						num = Math.Round(this.CHx[Global.CurrOutCH].EQGain[num15], 1);
+						num = Math.Round(CHx[Global.CurrOutCH].EQGain[num15], 1);
 						if (num < 12.0)
 						{
 							Global.CurrBand = num15;
@@ -1145,7 +1145,7 @@ namespace DA426
 						// 0. Global.CurrOutCH is switched to this channel before the sync, which
 						// is then called with it.
 						int num16 = Convert.ToInt32(name4.Remove(0, 17)) - 1;
-						if (this.CHx[num16].Vol < 0.0)
+						if (CHx[num16].Vol < 0.0)
 						{
 							Global.CurrOutCH = num16;
 							this.OutputVolSyncProcess(Global.CurrOutCH, 0.1, false);
@@ -1157,18 +1157,18 @@ namespace DA426
 						// "richTextBox_DelayCH" is 19 characters long, so suffix 1 is channel 0.
 						// Delay is an int stepped by 1 between 0 and 1500.
 						int num17 = Convert.ToInt32(name4.Remove(0, 19)) - 1;
-						num = (double)this.CHx[num17].Delay;
+						num = (double)CHx[num17].Delay;
 						if (num < 1500.0)
 						{
 							num += 1.0;
 							this.OutputDelaySyncProcess(num17, 1, false);
-							this.vUpdateCHDelay(num17, this.CHx[num17].Delay);
+							this.vUpdateCHDelay(num17, CHx[num17].Delay);
 							this.vUpdateOutDelayThumbPosi(num17, false);
 							// Delay becomes the value read before the press plus 1, overwriting
 							// whatever OutputDelaySyncProcess left there. vUpdateCHDelay above
 							// therefore sees Delay as it stood before this line. In the Down
 							// branch the assignment comes before vUpdateCHDelay.
-							this.CHx[num17].Delay = (int)num;
+							CHx[num17].Delay = (int)num;
 						}
 					}
 				}
@@ -1330,68 +1330,68 @@ namespace DA426
 					}
 					if (name5.Contains("richTextBox_HpfFreq"))
 					{
-						if (this.CHx[Global.CurrOutCH].HPFFreq > 20)
+						if (CHx[Global.CurrOutCH].HPFFreq > 20)
 						{
-							double num25 = (double)this.CHx[Global.CurrOutCH].HPFFreq * 0.02;
+							double num25 = (double)CHx[Global.CurrOutCH].HPFFreq * 0.02;
 							double num26 = 0.0;
 							if (num25 < 1.0)
 							{
 								num25 = 1.0;
 							}
-							num26 = (double)this.CHx[Global.CurrOutCH].HPFFreq - num25;
+							num26 = (double)CHx[Global.CurrOutCH].HPFFreq - num25;
 							if (num26 < 20.0)
 							{
-								this.CHx[Global.CurrOutCH].HPFFreq = 20;
+								CHx[Global.CurrOutCH].HPFFreq = 20;
 							}
 							else
 							{
-								this.CHx[Global.CurrOutCH].HPFFreq = (int)num26;
+								CHx[Global.CurrOutCH].HPFFreq = (int)num26;
 							}
-							this.CHx[Global.CurrOutCH].bFilterManualChg = true;
+							CHx[Global.CurrOutCH].bFilterManualChg = true;
 							this.OutputFilterSyncProcess();
 							this.vUpdateOutHPFThumbPosi(Global.CurrOutCH, false);
-							this.dummySerial.vSet_HPF(Global.CurrOutCH, this.CHx[Global.CurrOutCH].HPFType, this.CHx[Global.CurrOutCH].HPFFreq, this.CHx[Global.CurrOutCH].HPFSlope, this.CHx[Global.CurrOutCH].FHBypass);
+							this.dummySerial.vSet_HPF(Global.CurrOutCH, CHx[Global.CurrOutCH].HPFType, CHx[Global.CurrOutCH].HPFFreq, CHx[Global.CurrOutCH].HPFSlope, CHx[Global.CurrOutCH].FHBypass);
 							this.vUpdateCurrCHCurve(Global.CurrOutCH);
 							Global.fgCurveChg = true;
 						}
-						this.richTextBox_HpfFreq.Text = this.CHx[Global.CurrOutCH].HPFFreq.ToString() + "Hz";
+						this.richTextBox_HpfFreq.Text = CHx[Global.CurrOutCH].HPFFreq.ToString() + "Hz";
 					}
 					if (name5.Contains("richTextBox_LpfFreq"))
 					{
-						if (this.CHx[Global.CurrOutCH].LPFFreq > 20)
+						if (CHx[Global.CurrOutCH].LPFFreq > 20)
 						{
-							double num27 = (double)this.CHx[Global.CurrOutCH].LPFFreq * 0.02;
+							double num27 = (double)CHx[Global.CurrOutCH].LPFFreq * 0.02;
 							double num28 = 0.0;
 							if (num27 < 1.0)
 							{
 								num27 = 1.0;
 							}
-							num28 = (double)this.CHx[Global.CurrOutCH].LPFFreq - num27;
+							num28 = (double)CHx[Global.CurrOutCH].LPFFreq - num27;
 							if (num28 < 20.0)
 							{
-								this.CHx[Global.CurrOutCH].LPFFreq = 20;
+								CHx[Global.CurrOutCH].LPFFreq = 20;
 							}
 							else
 							{
-								this.CHx[Global.CurrOutCH].LPFFreq = (int)num28;
+								CHx[Global.CurrOutCH].LPFFreq = (int)num28;
 							}
-							this.CHx[Global.CurrOutCH].bFilterManualChg = true;
+							CHx[Global.CurrOutCH].bFilterManualChg = true;
 							this.OutputFilterSyncProcess();
 							this.vUpdateOutLPFThumbPosi(Global.CurrOutCH, false);
-							this.dummySerial.vSet_LPF(Global.CurrOutCH, this.CHx[Global.CurrOutCH].LPFType, this.CHx[Global.CurrOutCH].LPFFreq, this.CHx[Global.CurrOutCH].LPFSlope, this.CHx[Global.CurrOutCH].FLBypass);
+							this.dummySerial.vSet_LPF(Global.CurrOutCH, CHx[Global.CurrOutCH].LPFType, CHx[Global.CurrOutCH].LPFFreq, CHx[Global.CurrOutCH].LPFSlope, CHx[Global.CurrOutCH].FLBypass);
 							this.vUpdateCurrCHCurve(Global.CurrOutCH);
 							Global.fgCurveChg = true;
 						}
-						this.richTextBox_LpfFreq.Text = this.CHx[Global.CurrOutCH].LPFFreq.ToString() + "Hz";
+						this.richTextBox_LpfFreq.Text = CHx[Global.CurrOutCH].LPFFreq.ToString() + "Hz";
 					}
 					if (this.Obs.Peq)
 					{
 						if (name5.Contains("richTextBox_EqFreq") && Global.CurrOutCH < 8 && Global.OutputEQLinkFlag[Global.CurrOutCH])
 						{
 							int num29 = Convert.ToInt32(name5.Remove(0, 18)) - 11;
-							if (this.CHx[Global.CurrOutCH].EQFc[num29] > 20)
+							if (CHx[Global.CurrOutCH].EQFc[num29] > 20)
 							{
-								this.CHx[Global.CurrOutCH].EQFc[num29]--;
+								CHx[Global.CurrOutCH].EQFc[num29]--;
 								this.vUpdateEQFcText(num29, false);
 								Global.CurrBand = num29;
 								this.OutputEQSyncProcess(Global.CurrOutCH, Global.CurrBand, 0.0, true);
@@ -1403,7 +1403,7 @@ namespace DA426
 							int num30 = Convert.ToInt32(name5.Remove(0, 16)) - 11;
 							if (num30 < 31)
 							{
-								num = Math.Round(this.CHx[Global.CurrOutCH].EQQ[num30], 1);
+								num = Math.Round(CHx[Global.CurrOutCH].EQQ[num30], 1);
 							}
 							else
 							{
@@ -1416,7 +1416,7 @@ namespace DA426
 								num -= 0.1;
 								if (num30 < 31)
 								{
-									this.CHx[Global.CurrOutCH].EQQ[num30] = num;
+									CHx[Global.CurrOutCH].EQQ[num30] = num;
 									this.vUpdateEQQText(num30, false);
 									Global.CurrBand = num30;
 									this.OutputEQSyncProcess(Global.CurrOutCH, Global.CurrBand, 0.0, true);
@@ -1427,7 +1427,7 @@ namespace DA426
 									Global.TotalSetQ_Value = num;
 									for (int j = 0; j < 31; j++)
 									{
-										this.CHx[Global.CurrOutCH].EQQ[j] = num;
+										CHx[Global.CurrOutCH].EQQ[j] = num;
 										this.vUpdateEQQText(j, false);
 										Global.CurrBand = j;
 										this.OutputEQSyncProcess(Global.CurrOutCH, Global.CurrBand, 0.0, true);
@@ -1442,7 +1442,7 @@ namespace DA426
 					{
 						int num31 = Convert.ToInt32(name5.Remove(0, 18)) - 11;
 						Global.ReturnValueFlag[num31] = false;
-						num = Math.Round(this.CHx[Global.CurrOutCH].EQGain[num31], 1);
+						num = Math.Round(CHx[Global.CurrOutCH].EQGain[num31], 1);
 						if (num > -12.0)
 						{
 							Global.CurrBand = num31;
@@ -1460,7 +1460,7 @@ namespace DA426
 					if (name5.Contains("richTextBox_VolCH"))
 					{
 						int num32 = Convert.ToInt32(name5.Remove(0, 17)) - 1;
-						if (this.CHx[num32].Vol > -60.0)
+						if (CHx[num32].Vol > -60.0)
 						{
 							Global.CurrOutCH = num32;
 							this.OutputVolSyncProcess(Global.CurrOutCH, -0.1, false);
@@ -1470,15 +1470,15 @@ namespace DA426
 					if (name5.Contains("richTextBox_DelayCH"))
 					{
 						int num33 = Convert.ToInt32(name5.Remove(0, 19)) - 1;
-						num = (double)this.CHx[num33].Delay;
+						num = (double)CHx[num33].Delay;
 						// The lower bound is 0. One press from 1 gives 0, and at 0 nothing
 						// changes.
 						if (num > 0.0)
 						{
 							num -= 1.0;
 							this.OutputDelaySyncProcess(num33, -1, false);
-							this.CHx[num33].Delay = (int)num;
-							this.vUpdateCHDelay(num33, this.CHx[num33].Delay);
+							CHx[num33].Delay = (int)num;
+							this.vUpdateCHDelay(num33, CHx[num33].Delay);
 							this.vUpdateOutDelayThumbPosi(num33, false);
 						}
 					}

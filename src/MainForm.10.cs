@@ -306,7 +306,6 @@ namespace DA426
                         }
                         break;
                     case "Matr":
-                        freq = Convert.ToDouble(GetDig(rtb.Text));
                         string style = rtb.Name.Remove(0, 14);
                             if (freq >= 0 && freq <= 1)
                             {
@@ -378,7 +377,6 @@ namespace DA426
                             }
                         break;
                     case "InVo":
-                        freq = Convert.ToDouble(GetDig(rtb.Text));
                         style = rtb.Name.Remove(0, 14);
                             if (freq >= -60 && freq <= 3)
                             {

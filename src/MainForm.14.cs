@@ -11,7 +11,7 @@ namespace DA426
 {
     public partial class MainForm : Form
     {
-        public static Form_DummySerial dummySerial = new Form_DummySerial();
+        public Form_DummySerial dummySerial = new Form_DummySerial();
 
         /// <summary>
         /// Pre-filled with eight entries so indices 0 to 7 are valid from the start.

@@ -626,7 +626,6 @@ namespace DA426
                     if (Global.OutputDelayLinkFlag[i])
                     {
                         CHx[i].Delay += Ofst;
-                        CHx[i].Delay -= Ofst;
                         vUpdateDelayText(i + 1, false);
                         // The channel being dragged already has its thumb in place. Only the other
                         // linked thumbs are moved.

@@ -106,7 +106,7 @@ namespace DA426
 			return (Bitmap) obj2;
 		}
 
-		public static Image GetResourceImage(string strImageName)
+		public Image GetResourceImage(string strImageName)
 		{
 			object obj2 = Properties.Resources.ResourceManager.GetObject(strImageName, Properties.Resources.Culture);
 			return (Image) obj2;

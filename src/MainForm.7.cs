@@ -388,99 +388,119 @@ namespace DA426
 
 		void 全频ToolStripMenuItem_Click(object sender, EventArgs e)
 		{
+			vSetFreqResp(0);
 
 		}
 		
 		void 高频ToolStripMenuItem_Click(object sender, EventArgs e)
 		{
+			vSetFreqResp(1);
 
 		}
 		
 		void 中频ToolStripMenuItem_Click(object sender, EventArgs e)
 		{
+			vSetFreqResp(2);
 
 		}
 		
 		void 低频ToolStripMenuItem_Click(object sender, EventArgs e)
 		{
+			vSetFreqResp(3);
 
 		}
 		
 		void 全频ToolStripMenuItem1_Click(object sender, EventArgs e)
 		{
+			vSetFreqResp(4);
 
 		}
 		
 		void 高频ToolStripMenuItem1_Click(object sender, EventArgs e)
 		{
+			vSetFreqResp(5);
 
 		}
 		
 		void 中频ToolStripMenuItem1_Click(object sender, EventArgs e)
 		{
+			vSetFreqResp(6);
 
 		}
 		
 		void 低频ToolStripMenuItem1_Click(object sender, EventArgs e)
 		{
+			vSetFreqResp(7);
 
 		}
 		
 		void 全频ToolStripMenuItem2_Click(object sender, EventArgs e)
 		{
+			vSetFreqResp(8);
 
 		}
 		
 		void 高频ToolStripMenuItem2_Click(object sender, EventArgs e)
 		{
+			vSetFreqResp(9);
 
 		}
 		
 		void 中频ToolStripMenuItem2_Click(object sender, EventArgs e)
 		{
+			vSetFreqResp(10);
 
 		}
 		
 		void 低频ToolStripMenuItem2_Click(object sender, EventArgs e)
 		{
+			vSetFreqResp(11);
 
 		}
 		
 		void 全频ToolStripMenuItem3_Click(object sender, EventArgs e)
 		{
+			vSetFreqResp(12);
 
 		}
 		
 		void 高频ToolStripMenuItem3_Click(object sender, EventArgs e)
 		{
+			vSetFreqResp(13);
 
 		}
 		
 		void 中频ToolStripMenuItem3_Click(object sender, EventArgs e)
 		{
+			vSetFreqResp(14);
 
 		}
 		
 		void 低频ToolStripMenuItem3_Click(object sender, EventArgs e)
 		{
+			vSetFreqResp(15);
 
 		}
 		
 		void 左超低ToolStripMenuItem_Click(object sender, EventArgs e)
 		{
+			vSetFreqResp(16);
 
 		}
 		void 右超低ToolStripMenuItem_Click(object sender, EventArgs e)
 		{
+			vSetFreqResp(17);
 
 		}
 		void 单通道ToolStripMenuItem_Click(object sender, EventArgs e)
 		{
+			vSetFreqResp(18);
 
 		}
 		
 		void 中置ToolStripMenuItem1_Click(object sender, EventArgs e)
 		{
+			vSetFreqResp(19);
 
 		}
 		

@@ -4,12 +4,9 @@ using System.Timers;
 using System.IO.Ports;
 using System.Windows.Forms;
 using System.Management;
-using GARVEREN.Framework.ProAlgorithm.System;
-using GARVEREN.Framework.ProAlgorithm.FilterDesign;
 
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Diagnostics.SymbolStore;
-using GARVEREN.Framework.ProAlgorithm.SignalProcess;
 
 namespace DA426
 {

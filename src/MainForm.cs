@@ -29,8 +29,7 @@ namespace DA426
     {
         #region 电脑鼠标 API
         //通过Win32函数SetCursorPos设置鼠标位置（在用户界面层设置的鼠标位置不能在系统界面层使用）
-        [DllImport("User32.dll")]
-        public static extern void SetCursorPos(int x, int y);            //定义鼠标位置坐标
+        public static void SetCursorPos(int x, int y) { Cursor.Position = new Point(x, y); } //定义鼠标位置坐标
         //获取当前鼠标的位置
         //注：使用时须引用 System和System.Runtime.InteropServices 
         //导入Win32函数GetCursorPos   

@@ -319,6 +319,80 @@ namespace DA426
                 vUpdateMarkPosi(Global.CurrOutCH, false);
             }
 
+            vSendCHName();
+
+
+            Global.fgCurveChg = true;
+            // After the per-channel loop, the current channel goes back to index 0, so the display
+            // below shows the first channel.
+            Global.CurrOutCH = 0;
+            Global.MainVol = SCCOMx[0].sMainVol;
+            Global.MainMute = SCCOMx[0].sMainMute;
+            Global.Source = SCCOMx[0].sSource;
+            Global.SourceHlMode = SCCOMx[0].sHlMode;
+            Global.SourceAuxMode = SCCOMx[0].sAuxMode;
+            for (iData = 0; iData < 8; iData++)
+            {
+                Global.SourceVol[iData] = SCCOMx[0].sSourceVol[iData];
+            }
+            for (iData = 0; iData < 8; iData++)
+            {
+                Global.VolIn[iData] = SCCOMx[0].sVolIn[iData];
+            }
+
+
+            vUpdateMainThumbPosi();
+            vUpdateCHThumbPosi(Global.CurrOutCH, true);
+            vUpdateVolText();
+
+
+
+            // The scene's main mute is applied last and mutes all eight channels, overriding any
+            // per-channel unmute sent in the loop.
+            if (Global.MainMute == 1)
+            {
+                pictureBox_MainMute.Image = GetResourceImage("AllMuteOn");
+                for (iData = 0; iData < 8; iData++)
+                {
+                    dummySerial.vSet_Mute(iData, 1);
+                }
+            }
+            else
+            {
+                pictureBox_MainMute.Image = GetResourceImage("AllMuteOff");
+            }
+
+            vUpdateCurrCHCurve(0);
+            vUpdateFilterDisp();
+            vWriteEQCoef(Global.CurrOutCH, 0, true);
+            vUpdateEQFcText(Global.CurrOutCH, true);
+            vUpdateEQQText(Global.CurrOutCH, true);
+            vUpdateEQGainText(Global.CurrOutCH, true);
+            vUpdateEQThumbPosi(Global.CurrOutCH, true);
+            vUpdateMarkPosi(Global.CurrOutCH, true);
+
+
+
+            Global.fgCurveChg = true;
+            Global.fgVolMainChg = true;
+            Global.fgUpdateCHName = true;
+            Global.fgUpdateCHCoef = true;
+            
+
+            // This blocks the calling thread for 50 ms before the scene-save command.
+            System.Threading.Thread.Sleep(50);
+            // Scene numbers are 1-based and the name array is 0-based. The default case above
+            // guarantees 1 to 9 here.
+            dummySerial.vSet_SceneSave(Global.fgALlSceneCnt, Global.SenceNameString[(Global.fgALlSceneCnt - 1)]);
+        }
+
+        /// <summary>
+        /// Sends the channel roles (FreqResp) as the device's channel-name codes, with the sub flags
+        /// and the compensation values.
+        /// </summary>
+        void vSendCHName()
+        {
+            int iData;
             /*********set H,L filter compenaste and frequncy response******/
 
 
@@ -409,70 +483,6 @@ namespace DA426
             dummySerial.vSet_CH_Name(front_channel_vals[0], front_channel_vals[1], front_channel_vals[2], front_channel_vals[3], front_channel_vals[4], front_channel_vals[5]);
 
             dummySerial.vSet_CH_Compensate(CHx[0].Compensate, CHx[1].Compensate, CHx[2].Compensate, CHx[3].Compensate, CHx[4].Compensate, CHx[5].Compensate);
-
-
-            Global.fgCurveChg = true;
-            // After the per-channel loop, the current channel goes back to index 0, so the display
-            // below shows the first channel.
-            Global.CurrOutCH = 0;
-            Global.MainVol = SCCOMx[0].sMainVol;
-            Global.MainMute = SCCOMx[0].sMainMute;
-            Global.Source = SCCOMx[0].sSource;
-            Global.SourceHlMode = SCCOMx[0].sHlMode;
-            Global.SourceAuxMode = SCCOMx[0].sAuxMode;
-            for (iData = 0; iData < 8; iData++)
-            {
-                Global.SourceVol[iData] = SCCOMx[0].sSourceVol[iData];
-            }
-            for (iData = 0; iData < 8; iData++)
-            {
-                Global.VolIn[iData] = SCCOMx[0].sVolIn[iData];
-            }
-
-
-            vUpdateMainThumbPosi();
-            vUpdateCHThumbPosi(Global.CurrOutCH, true);
-            vUpdateVolText();
-
-
-
-            // The scene's main mute is applied last and mutes all eight channels, overriding any
-            // per-channel unmute sent in the loop.
-            if (Global.MainMute == 1)
-            {
-                pictureBox_MainMute.Image = GetResourceImage("AllMuteOn");
-                for (iData = 0; iData < 8; iData++)
-                {
-                    dummySerial.vSet_Mute(iData, 1);
-                }
-            }
-            else
-            {
-                pictureBox_MainMute.Image = GetResourceImage("AllMuteOff");
-            }
-
-            vUpdateCurrCHCurve(0);
-            vUpdateFilterDisp();
-            vWriteEQCoef(Global.CurrOutCH, 0, true);
-            vUpdateEQFcText(Global.CurrOutCH, true);
-            vUpdateEQQText(Global.CurrOutCH, true);
-            vUpdateEQGainText(Global.CurrOutCH, true);
-            vUpdateEQThumbPosi(Global.CurrOutCH, true);
-            vUpdateMarkPosi(Global.CurrOutCH, true);
-
-
-
-            Global.fgCurveChg = true;
-            Global.fgVolMainChg = true;
-            Global.fgUpdateCHName = true;
-            Global.fgUpdateCHCoef = true;
-            
-
-            // This blocks the calling thread for 50 ms before the scene-save command.
-            System.Threading.Thread.Sleep(50);
-            // Scene numbers are 1-based and the name array is 0-based. The default case above
-            // guarantees 1 to 9 here.
-            dummySerial.vSet_SceneSave(Global.fgALlSceneCnt, Global.SenceNameString[(Global.fgALlSceneCnt - 1)]);
         }
 
         /// <summary>

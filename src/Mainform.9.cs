@@ -174,6 +174,25 @@ namespace DA426
 		}
 		public void vUpdateCurrCHCurve(int ch)
 		{
+            // The curve of one output channel: its 31 EQ bands, then the HPF and LPF unless bypassed.
+            if (ch < 0 || ch >= 8) return;
+            Array.Clear(BiQuad.Biquad.lstcalc[ch].main_y, 0, 510);
+            Array.Clear(BiQuad.Biquad.lstcalc[ch].hband_y, 0, 510);
+            Array.Clear(BiQuad.Biquad.lstcalc[ch].lband_y, 0, 510);
+            Array.Clear(BiQuad.Biquad.lstcalc[ch].pband_y, 0, 31 * 510);
+            for (int i = 0; i < 31; i++)
+            {
+                BiQuad.Biquad.DrawPeakCurve(i, CHx[ch].EQGain[i], CHx[ch].EQFc[i], CHx[ch].EQQ[i], 0, ch);
+            }
+            if (CHx[ch].FHBypass != 1)
+            {
+                Mainform_DrawHpfFilterCurve(0, CHx[ch].HPFFreq, 0.70, CHx[ch].HPFType, CHx[ch].HPFSlope, ch);
+            }
+            if (CHx[ch].FLBypass != 1)
+            {
+                Mainform_DrawLpfFilterCurve(0, CHx[ch].LPFFreq, 0.70, CHx[ch].LPFType, CHx[ch].LPFSlope, ch);
+            }
+            Global.fgCurveChg = true;
 		}
 		
         /// <summary>
@@ -183,94 +202,7 @@ namespace DA426
         /// </summary>
         private void Mainform_DrawHpfFilterCurve(int band, double F, double lQ, int Ftype, int Slope, int cur_ix)
 		{
-            
-            // This is the cutoff as an angular frequency for a 48 kHz sample rate. Each plot point
-            // is scaled the same way, so only the ratio of F to the plot frequency matters. An F
-            // of zero makes dc zero, and every point is then 0 dB.
-            float dc = (float)(2 * Math.PI * F / (double)48000);
-            int n;
-            float dw0;
-            float yy_mag=0;
-
-            // Slope arrives zero-based. After the increment it is the filter order, so 1 is the 6
-            // dB per octave case tested below, and Linkwitz uses 2*Slope as its exponent.
-            Slope++;
-            if (CHx[cur_ix].HPFType == 0)//Linkwitz
-			{
-                for (n = 0; n < 510; n++)
-                {
-                    dw0 = (float)(2 * Math.PI * Global.Coordinate_Freq[n] / (double)48000);
-                    // At the cutoff the ratio is 1, so the magnitude is 1/sqrt(2), about -3.01 dB,
-                    // at any order. One octave below with Slope 2, the ratio 2 gives 1/sqrt(1+16),
-                    // about -12.30 dB.
-                    yy_mag = (float)(1 / Math.Sqrt(1 + Math.Pow(dc / dw0, 2*Slope)));
-                    // This converts the amplitude to dB. A plot frequency of zero makes the ratio
-                    // infinite, the magnitude zero and the result negative infinity.
-                    yy_mag = (float)(Math.Log10(yy_mag) * (float)20);
-                    BiQuad.Biquad.lstcalc[cur_ix].hband_y[0, n] = yy_mag;
-                    // This branch assigns main_y instead of adding to it, so anything already
-                    // summed there is replaced. Every other HPF and LPF branch adds with +=, so
-                    // when several curves are drawn into one channel, the call order changes the
-                    // result.
-                    BiQuad.Biquad.lstcalc[cur_ix].main_y[n] = yy_mag;
-                }
-            }
-
-            else if (CHx[cur_ix].HPFType == 1)//BUTTERWORTH
-            {
-                if (Slope == 1)//6DB
-                {
-                    for (n = 0; n < 510; n++)
-                    {
-                        dw0 = (float)(2 * Math.PI * Global.Coordinate_Freq[n] / (double)48000);
-                        yy_mag = (float)(1 / Math.Sqrt(1 + Math.Pow(dc / dw0, 2)));
-                        yy_mag = (float)(Math.Log10(yy_mag) * (float)20);
-                        BiQuad.Biquad.lstcalc[cur_ix].hband_y[0, n] = yy_mag;
-                        BiQuad.Biquad.lstcalc[cur_ix].main_y[n] += yy_mag;
-                    }
-                }
-                else
-                {
-                    for (n = 0; n < 510; n++)
-                    {
-                        dw0 = (float)(2 * Math.PI * Global.Coordinate_Freq[n] / (double)48000);
-                        // There is no square root here. At the cutoff the value is 1/2, about
-                        // -6.02 dB. With Slope 2, one octave below gives 1/(1+4), about -13.98 dB.
-                        yy_mag = (float)(1 / (1 + Math.Pow(dc / dw0, Slope)));
-                        yy_mag = (float)(Math.Log10(yy_mag) * (float)20);
-                        BiQuad.Biquad.lstcalc[cur_ix].hband_y[0, n] = yy_mag;
-                        BiQuad.Biquad.lstcalc[cur_ix].main_y[n] += yy_mag;
-                        
-                    }}
-			}
-			else if (CHx[cur_ix].HPFType == 2)//BESSEL
-			{
-                if (Slope == 1)//6DB
-                {
-                    for (n = 0; n < 510; n++)
-                    {
-                        dw0 = (float)(2 * Math.PI * Global.Coordinate_Freq[n] / (double)48000);
-                        yy_mag = (float)(1 / Math.Sqrt(1 + Math.Pow(dc / dw0, 2)));
-                        yy_mag = (float)(Math.Log10(yy_mag) * (float)20);
-                        BiQuad.Biquad.lstcalc[cur_ix].lband_y[0, n] = yy_mag;
-                        BiQuad.Biquad.lstcalc[cur_ix].main_y[n] += yy_mag;
-                    }
-                }
-                else
-                {
-                    for (n = 0; n < 510; n++)
-                    {
-                        dw0 = (float)(2 * Math.PI * Global.Coordinate_Freq[n] / (double)48000);
-                        // The weight is 2*Slope-1. With Slope 2 the cutoff value is 3/(3+1) =
-                        // 0.75, about -2.50 dB, so the knee is softer than in the Butterworth
-                        // branch with the same order.
-                        yy_mag = (float)((double)(Slope * 2 - 1) / ((double)(Slope * 2 - 1) + Math.Pow(dc / dw0, Slope)));
-                        yy_mag = (float)(Math.Log10(yy_mag) * (float)20);
-                        BiQuad.Biquad.lstcalc[cur_ix].lband_y[0, n] = yy_mag;
-                        BiQuad.Biquad.lstcalc[cur_ix].main_y[n] += yy_mag;
-                        
-                    }} 
-			}
+            BiQuad.Biquad.DrawHpfFilterCurve(band, F, lQ, CHx[cur_ix].HPFType, Slope, cur_ix);
 		}
 		
         /// <summary>
@@ -280,90 +212,7 @@ namespace DA426
         /// </summary>
         private void Mainform_DrawLpfFilterCurve(int band, double F, double lQ, int Ftype, int Slope, int cur_ix)  
 		{
-            
-            // An F of zero makes dc zero, so dw0/dc is infinite at every point and each stored
-            // value becomes negative infinity.
-            float dc = (float)(2 * Math.PI * F / (double)48000);
-            int n;
-            float dw0;
-            float yy_mag=0;
-			
-            Slope++;
-			
-            if (CHx[cur_ix].LPFType == 0)//Linkwitz
-			{
-                for (n = 0; n < 510; n++)
-                {
-                    dw0 = (float)(2 * Math.PI * Global.Coordinate_Freq[n] / (double)48000);
-                    // The ratio is inverted compared with the HPF, so attenuation grows above the
-                    // cutoff. One octave above with Slope 2 gives about -12.30 dB, and the cutoff
-                    // stays at -3.01 dB.
-                    yy_mag = (float)(1 / Math.Sqrt(1 + Math.Pow(dw0 / dc, 2*Slope)));
-                    yy_mag = (float)(Math.Log10(yy_mag) * (float)20);
-
-                    BiQuad.Biquad.lstcalc[cur_ix].lband_y[0, n] = yy_mag;
-                    BiQuad.Biquad.lstcalc[cur_ix].main_y[n] += yy_mag;
-                    
-                }
-			}
-			
-            else if (CHx[cur_ix].LPFType == 1)//BUTTERWORTH
-            {
-                if (Slope == 1)//6DB
-                {
-                    for (n = 0; n < 510; n++)
-                    {
-                        dw0 = (float)(2 * Math.PI * Global.Coordinate_Freq[n] / (double)48000);
-                        yy_mag = (float)(1 / Math.Sqrt(1 + Math.Pow(dw0 / dc, 2)));
-                        yy_mag = (float)(Math.Log10(yy_mag) * (float)20);
-
-                        BiQuad.Biquad.lstcalc[cur_ix].lband_y[0, n] = yy_mag;
-                        BiQuad.Biquad.lstcalc[cur_ix].main_y[n] += yy_mag;
-                    }
-                }
-                else
-                {
-                    for (n = 0; n < 510; n++)
-                    {
-                        dw0 = (float)(2 * Math.PI * Global.Coordinate_Freq[n] / (double)48000);
-                        yy_mag = (float)(1 / (1 + Math.Pow(dw0 / dc, Slope)));
-                        yy_mag = (float)(Math.Log10(yy_mag) * (float)20);
-
-                        BiQuad.Biquad.lstcalc[cur_ix].lband_y[0, n] = yy_mag;
-                        BiQuad.Biquad.lstcalc[cur_ix].main_y[n] += yy_mag;
-                    }
-                }
-			}
-
-			else if (CHx[cur_ix].LPFType == 2)//BESSEL
-			{
-                if (Slope == 1)//6DB
-                {
-                    for (n = 0; n < 510; n++)
-                    {
-                        dw0 = (float)(2 * Math.PI * Global.Coordinate_Freq[n] / (double)48000);
-                        yy_mag = (float)(1 / Math.Sqrt(1 + Math.Pow(dw0 / dc, 2)));
-                        yy_mag = (float)(Math.Log10(yy_mag) * (float)20);
-
-                        BiQuad.Biquad.lstcalc[cur_ix].lband_y[0, n] = yy_mag;
-                        BiQuad.Biquad.lstcalc[cur_ix].main_y[n] += yy_mag;
-                    }
-                }
-                else
-                {
-					for (n = 0; n < 510; n++)
-					{
-						dw0 = (float)(2 * Math.PI * Global.Coordinate_Freq[n] /(double)48000);
-						// With Slope 2, one octave above the cutoff gives 3/(3+4) ≈ 0.43, about
-						// -7.36 dB.
-						yy_mag = (float)((double)(Slope * 2 - 1) / ((double)(Slope * 2 - 1) + Math.Pow((float)(dw0 / dc),(double)Slope)));
-						yy_mag = (float)(Math.Log10(yy_mag) * (float)20);
-
-                        BiQuad.Biquad.lstcalc[cur_ix].lband_y[0, n] = yy_mag;
-                        BiQuad.Biquad.lstcalc[cur_ix].main_y[n] += yy_mag;
-                    }
-                } 
-			}
+            BiQuad.Biquad.DrawLpfFilterCurve(band, F, lQ, CHx[cur_ix].LPFType, Slope, cur_ix);
 		}
 		/// <summary>
 		/// This shows the first six channel buttons as unselected and clears their BtCH flags, so
