@@ -57,6 +57,7 @@ namespace DA426
                 Global.fgUpdateCHName = false;
                 vSendCHName();
             }
+            vReadBackTick();
         }
 
         /// <summary>

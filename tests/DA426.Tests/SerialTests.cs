@@ -1,0 +1,168 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace DA426.Tests
+{
+    /// <summary>
+    /// The device link, against the stand-in: run the tests under stubs/start-device.sh, which starts it and
+    /// preloads the pty shim.
+    /// </summary>
+    [Collection("MainForm")]
+    public class SerialTests
+    {
+        const string DeviceLog = "/tmp/da426-device.log";
+        const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+
+        static void WaitFor(Func<bool> done)
+        {
+            for (int i = 0; i < 400 && !done(); i++)
+            {
+                Thread.Sleep(20);
+                Application.DoEvents();
+            }
+            Assert.True(done());
+        }
+
+        /// <summary>Starts the program in a folder holding the upgrade-file placeholder and clicks Connect.</summary>
+        static MainForm StartConnected()
+        {
+            Assert.True(File.Exists("/tmp/da426-port"), "the stand-in is not running: use stubs/start-device.sh");
+            string dir = Path.Combine(Path.GetTempPath(), "da426-test");
+            Directory.CreateDirectory(dir);
+            File.WriteAllBytes(Path.Combine(dir, "VE-A8-D-Upgrade.bin"), new byte[16]);
+            Environment.CurrentDirectory = dir;
+            MainForm form = Ui.Start();
+            Ui.Click(form, "pictureBox_Connect");
+            WaitFor(() => Global.fgInitStart && Global.fgInitFinish);
+            return form;
+        }
+
+        static void Close(MainForm form)
+        {
+            Ui.Click(form, "pictureBox_Connect");
+            form.Close();
+        }
+
+        static void Menu(MainForm form, string item)
+        {
+            Ui.Get<ToolStripMenuItem>(form, item).PerformClick();
+        }
+
+        /// <summary>Answers the next file dialog with path, from inside its modal loop.</summary>
+        static void AnswerFileDialog(FileDialog dialog, string path)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                var box = (ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Any).GetValue(dialog);
+                if (box.Visible)
+                {
+                    timer.Stop();
+                    box.Text = path;
+                    typeof(FileDialog).GetMethod("OnClickOpenSaveButton", Any).Invoke(dialog, new object[] { null, EventArgs.Empty });
+                }
+            };
+            timer.Start();
+        }
+
+        static byte[] DeviceFrame(params byte[] payload)
+        {
+            byte[] f = new byte[] { 0xFA, 0x2A, 0x51, (byte)payload.Length }.Concat(payload).Concat(new byte[2]).ToArray();
+            f[f.Length - 2] = (byte)f.Take(f.Length - 2).Sum(b => b);
+            f[f.Length - 1] = 0xF5;
+            return f;
+        }
+
+        [Fact]
+        public void ConnectReadsTheDeviceBackAndASecondClickDisconnects()
+        {
+            MainForm form = StartConnected();
+            Assert.True(Global.fgSerialConnected);
+            Assert.False(Ui.Get<Panel>(form, "panel_ProgressInit").Visible);
+            Assert.Contains("read  reg B0", File.ReadAllText(DeviceLog));
+            Close(form);
+            Assert.False(Global.fgSerialConnected);
+        }
+
+        [Fact]
+        public void SettingReachesTheDeviceAndIsReadBackAfterRestart()
+        {
+            MainForm form = StartConnected();
+            Menu(form, "级ToolStripMenuItem7");
+            WaitFor(() => File.ReadAllText(DeviceLog).Contains("write reg 13 id 00: 03 03"));
+            Close(form);
+            Global.NoiseGate_Level = 0;
+            form = StartConnected();
+            Assert.Equal(3, Global.NoiseGate_Level);
+            Close(form);
+        }
+
+        [Fact]
+        public void SceneSavedOnTheDeviceIsLoadedBack()
+        {
+            MainForm form = StartConnected();
+            Menu(form, "级ToolStripMenuItem6");
+            Global.SceneName[2, 0] = 0;
+            Ui.Click(form, "pictureBox_Sence03");
+            Menu(form, "级ToolStripMenuItem9");
+            Ui.Click(form, "pictureBox_SenceLed03");
+            WaitFor(() => Global.ReadAllReg_Flag);
+            Assert.Equal(2, Global.NoiseGate_Level);
+            Assert.False(Ui.Get<Panel>(form, "panel_Progress").Visible);
+            Close(form);
+        }
+
+        [Fact]
+        public void SceneFileOpenedThenSavedComesBackByteForByte()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "da426-test"), open = Path.Combine(dir, "a.SCE"), save = Path.Combine(dir, "b.SCE");
+            byte[] image = new byte[0x800];
+            new Random(1).NextBytes(image);
+            Directory.CreateDirectory(dir);
+            File.WriteAllBytes(open, image);
+            File.Delete(save);
+            MainForm form = StartConnected();
+            AnswerFileDialog(Ui.Get<FileDialog>(form, "openFileDialog1"), open);
+            Menu(form, "toolStripMenuItem5");
+            WaitFor(() => Global.ReadAllReg_Flag);
+            AnswerFileDialog(Ui.Get<FileDialog>(form, "saveFileDialog1"), save);
+            Menu(form, "toolStripMenuItem4");
+            WaitFor(() => File.Exists(save));
+            Assert.Equal(image, File.ReadAllBytes(save));
+            Close(form);
+        }
+
+        [Fact]
+        public void FramesAreSplitByLenThoughThePayloadHoldsFaAndF5()
+        {
+            var serial = new MainForm.Form_DummySerial();
+            byte[] block = Enumerable.Repeat((byte)0xF5, 128).ToArray();
+            block[0] = 0xFA;
+            block[1] = 0x2A;
+            byte[] rx = DeviceFrame(new byte[] { 6, 0x36, 0 }.Concat(block).ToArray()).Concat(DeviceFrame(6, 0x09, 2, 0x05, 0xDC)).ToArray();
+            Global.PointerBuf = 0;
+            serial.vReceive(rx, 70);
+            serial.vReceive(rx.Skip(70).ToArray(), rx.Length - 70);
+            Assert.Equal(block, Global.TempSceneData.Take(128));
+            Assert.Equal(1500, MainForm.CHx[2].Delay);
+        }
+
+        [Fact]
+        public void FrameWithABadSumIsDropped()
+        {
+            var serial = new MainForm.Form_DummySerial();
+            byte[] bad = DeviceFrame(6, 0x0D, 0, 0x02, 0x8A);
+            bad[9]++;
+            byte[] rx = bad.Concat(DeviceFrame(6, 0x04, 1, 0x01, 0xF4)).ToArray();
+            Global.MainVol = 0;
+            serial.vReceive(rx, rx.Length);
+            Assert.Equal(0, Global.MainVol);
+            Assert.Equal(-10, MainForm.CHx[1].Vol);
+        }
+    }
+}
