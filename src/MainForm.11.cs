@@ -122,6 +122,8 @@ namespace DA426
                             }
                             else if (sres.Contains("pictureBox_EqThum") == true)
                             {
+                                if (Global.CurrOutCH >= 8 || !Global.OutputEQLinkFlag[Global.CurrOutCH])
+                                    return true;
                                 // The band index is the digits after the 17-character prefix
                                 // "pictureBox_EqThum", less 11. EqThum11 is band 0 and EqThum41 is
                                 // band 30, so there are 31 bands. A thumb name that does not end
@@ -225,6 +227,8 @@ namespace DA426
                             }
                             else if (sres.Contains("pictureBox_EqThum") == true)
                             {
+                                if (Global.CurrOutCH >= 8 || !Global.OutputEQLinkFlag[Global.CurrOutCH])
+                                    return true;
                                 int iBandIndex = Convert.ToInt32(sres.Remove(0, 17)) - 11;
                                 gain = Math.Round(CHx[Global.CurrOutCH].EQGain[iBandIndex], 1);
                                 // Down lowers the gain by 0.1 with a floor of -12, using the same
@@ -430,7 +434,8 @@ namespace DA426
                                 // next.
                                 Global.CurrOutCH = ch;
 
-                                OutputVolSyncProcess(Global.CurrOutCH, 0.1, false);
+                                if (CHx[ch].Vol < 0.0)
+                                    OutputVolSyncProcess(Global.CurrOutCH, 0.1, false);
 
                                 vUpdateCHThumbPosi(ch, false);
                                 obj = (PictureBox)pictureBox_OutVol.Controls["pictureBox_VolCH" + (ch + 1).ToString()];
@@ -802,7 +807,8 @@ namespace DA426
                                 ch--;
                                 Global.CurrOutCH = ch;
 
-                                OutputVolSyncProcess(Global.CurrOutCH, -0.1, false);
+                                if (CHx[ch].Vol > -60.0)
+                                    OutputVolSyncProcess(Global.CurrOutCH, -0.1, false);
 
                                 vUpdateCHThumbPosi(ch, false);
                                 obj = (PictureBox)pictureBox_OutVol.Controls["pictureBox_VolCH" + (ch + 1).ToString()];

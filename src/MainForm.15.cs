@@ -153,13 +153,17 @@ namespace DA426
         }
 
         /// <summary>
-        /// 频率响应菜单: opened on an output channel button, it greys the roles in use.
+        /// 频率响应菜单: a right click on an output channel button opens it for that channel, with the
+        /// roles in use greyed.
         /// </summary>
-        private void contextMenuStrip_FreqResp_Opening(object sender, System.ComponentModel.CancelEventArgs e)
+        private void pictureBox_CH_MouseUp(object sender, MouseEventArgs e)
         {
-            string name = contextMenuStrip_FreqResp.SourceControl.Name;
+            if (e.Button != MouseButtons.Right)
+                return;
+            string name = ((PictureBox)sender).Name;
             _FreqRespCHIdx = Convert.ToInt32(name.Remove(0, name.Length - 1)) - 1;
             vUpdateMenuMask();
+            contextMenuStrip_FreqResp.Show((PictureBox)sender, e.Location);
         }
 
         /// <summary>

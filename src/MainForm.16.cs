@@ -19,6 +19,9 @@ namespace DA426
                 blocks[i].Visible = menus[i] == sender;
                 menus[i].Image = GetResourceImage(images[i] + (menus[i] == sender ? "_Enter" : "_Nor"));
             }
+            // 矩阵页: the 2/4-input layout follows a source chosen while the page was hidden
+            if (sender == pictureBox_Menu03)
+                vUpdateSourceStatus(false);
         }
     }
 }

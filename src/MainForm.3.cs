@@ -307,6 +307,7 @@ namespace DA426
             Obs.Peq = false;
             pictureBox_EqGrap.Image = GetResourceImage("EqGrapOn");
             pictureBox_Peq.Image = GetResourceImage("PeqNor");
+            vDisableEQEdit(true);
 
             vUpdateCurrCHCurve(Global.CurrOutCH);
             // This flag asks for the curve display to be redrawn.

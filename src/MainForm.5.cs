@@ -410,6 +410,7 @@ namespace DA426
 						else
 						{
 							Global.M28_InputMatrixEn[Global.MatrixOutCH, Global.MatrixInCH] = false;
+							Global.M28_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH] = 0;
 						}
 
 						// After the toggle, the gains on this output are set again so that the
@@ -445,6 +446,7 @@ namespace DA426
 						else
 						{
 							Global.M48_InputMatrixEn[Global.MatrixOutCH, Global.MatrixInCH] = false;
+							Global.M48_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH] = 0;
 						}
 
 						// This chain is else-if, so a fuller set must be tested before its

@@ -15,56 +15,18 @@ namespace DA426.Tests
     [Collection("MainForm")]
     public class SerialTests
     {
-        const string DeviceLog = "/tmp/da426-device.log";
-        const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
-
-        static void WaitFor(Func<bool> done)
-        {
-            for (int i = 0; i < 400 && !done(); i++)
-            {
-                Thread.Sleep(20);
-                Application.DoEvents();
-            }
-            Assert.True(done());
-        }
-
-        /// <summary>Starts the program in a folder holding the upgrade-file placeholder and clicks Connect.</summary>
-        static MainForm StartConnected()
-        {
-            Assert.True(File.Exists("/tmp/da426-port"), "the stand-in is not running: use stubs/start-device.sh");
-            string dir = Path.Combine(Path.GetTempPath(), "da426-test");
-            Directory.CreateDirectory(dir);
-            File.WriteAllBytes(Path.Combine(dir, "VE-A8-D-Upgrade.bin"), new byte[16]);
-            Environment.CurrentDirectory = dir;
-            MainForm form = Ui.Start();
-            Ui.Click(form, "pictureBox_Connect");
-            WaitFor(() => Global.fgInitStart && Global.fgInitFinish);
-            return form;
-        }
-
-        static void Close(MainForm form)
-        {
-            Ui.Click(form, "pictureBox_Connect");
-            form.Close();
-        }
-
-        static void Menu(MainForm form, string item)
-        {
-            Ui.Get<ToolStripMenuItem>(form, item).PerformClick();
-        }
-
         /// <summary>Answers the next file dialog with path, from inside its modal loop.</summary>
         static void AnswerFileDialog(FileDialog dialog, string path)
         {
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += delegate
             {
-                var box = (ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Any).GetValue(dialog);
+                var box = (ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Ui.Any).GetValue(dialog);
                 if (box.Visible)
                 {
                     timer.Stop();
                     box.Text = path;
-                    typeof(FileDialog).GetMethod("OnClickOpenSaveButton", Any).Invoke(dialog, new object[] { null, EventArgs.Empty });
+                    typeof(FileDialog).GetMethod("OnClickOpenSaveButton", Ui.Any).Invoke(dialog, new object[] { null, EventArgs.Empty });
                 }
             };
             timer.Start();
@@ -81,40 +43,40 @@ namespace DA426.Tests
         [Fact]
         public void ConnectReadsTheDeviceBackAndASecondClickDisconnects()
         {
-            MainForm form = StartConnected();
+            MainForm form = Ui.StartConnected();
             Assert.True(Global.fgSerialConnected);
             Assert.False(Ui.Get<Panel>(form, "panel_ProgressInit").Visible);
-            Assert.Contains("read  reg B0", File.ReadAllText(DeviceLog));
-            Close(form);
+            Assert.Contains("read  reg B0", File.ReadAllText(Ui.DeviceLog));
+            Ui.Close(form);
             Assert.False(Global.fgSerialConnected);
         }
 
         [Fact]
         public void SettingReachesTheDeviceAndIsReadBackAfterRestart()
         {
-            MainForm form = StartConnected();
-            Menu(form, "级ToolStripMenuItem7");
-            WaitFor(() => File.ReadAllText(DeviceLog).Contains("write reg 13 id 00: 03 03"));
-            Close(form);
+            MainForm form = Ui.StartConnected();
+            Ui.Menu(form, "级ToolStripMenuItem7");
+            Ui.Logged("write reg 13 id 00: 03 03");
+            Ui.Close(form);
             Global.NoiseGate_Level = 0;
-            form = StartConnected();
+            form = Ui.StartConnected();
             Assert.Equal(3, Global.NoiseGate_Level);
-            Close(form);
+            Ui.Close(form);
         }
 
         [Fact]
         public void SceneSavedOnTheDeviceIsLoadedBack()
         {
-            MainForm form = StartConnected();
-            Menu(form, "级ToolStripMenuItem6");
+            MainForm form = Ui.StartConnected();
+            Ui.Menu(form, "级ToolStripMenuItem6");
             Global.SceneName[2, 0] = 0;
             Ui.Click(form, "pictureBox_Sence03");
-            Menu(form, "级ToolStripMenuItem9");
+            Ui.Menu(form, "级ToolStripMenuItem9");
             Ui.Click(form, "pictureBox_SenceLed03");
-            WaitFor(() => Global.ReadAllReg_Flag);
+            Ui.WaitFor(() => Global.ReadAllReg_Flag);
             Assert.Equal(2, Global.NoiseGate_Level);
             Assert.False(Ui.Get<Panel>(form, "panel_Progress").Visible);
-            Close(form);
+            Ui.Close(form);
         }
 
         [Fact]
@@ -126,15 +88,15 @@ namespace DA426.Tests
             Directory.CreateDirectory(dir);
             File.WriteAllBytes(open, image);
             File.Delete(save);
-            MainForm form = StartConnected();
+            MainForm form = Ui.StartConnected();
             AnswerFileDialog(Ui.Get<FileDialog>(form, "openFileDialog1"), open);
-            Menu(form, "toolStripMenuItem5");
-            WaitFor(() => Global.ReadAllReg_Flag);
+            Ui.Menu(form, "toolStripMenuItem5");
+            Ui.WaitFor(() => Global.ReadAllReg_Flag);
             AnswerFileDialog(Ui.Get<FileDialog>(form, "saveFileDialog1"), save);
-            Menu(form, "toolStripMenuItem4");
-            WaitFor(() => File.Exists(save));
+            Ui.Menu(form, "toolStripMenuItem4");
+            Ui.WaitFor(() => File.Exists(save));
             Assert.Equal(image, File.ReadAllBytes(save));
-            Close(form);
+            Ui.Close(form);
         }
 
         [Fact]
