@@ -1,4 +1,6 @@
 using System;
+using System.Linq;
+using System.Windows.Forms;
 using Xunit;
 
 namespace DA426.Tests
@@ -7,31 +9,40 @@ namespace DA426.Tests
     public class CurveTests
     {
         [Fact]
-        public void ChannelCurveShowsPeakAndCrossoverUnlessBypassed()
+        public void ResponseCurveShowsPeakAndCrossoverUnlessBypassed()
         {
-            MainForm form = new MainForm();
+            MainForm form = Ui.Start();
             try
             {
-                Global.CH ch = MainForm.CHx[0];
-                for (int b = 0; b < 31; b++) { ch.EQFc[b] = ch.EQFcDefault[b]; ch.EQQ[b] = ch.EQQDefault[b]; ch.EQGain[b] = 0; }
-                ch.EQFc[17] = 1000; ch.EQGain[17] = 6; ch.EQQ[17] = 2;
-                ch.HPFFreq = 100; ch.HPFType = 0; ch.HPFSlope = 3; ch.FHBypass = 0;
-                ch.LPFFreq = 5000; ch.LPFType = 0; ch.LPFSlope = 3; ch.FLBypass = 0;
-                Global.fgCurveChg = false;
-                form.vUpdateCurrCHCurve(0);
-                Assert.True(Global.fgCurveChg);
+                Ui.Click(form, "pictureBox_MainEQSA01");
+                Ui.Click(form, "pictureBox_Peq");
+                Ui.Enter(form, "richTextBox_EqGain28", "6");
+                Ui.Enter(form, "richTextBox_EqQc28", "2");
+                Ui.Enter(form, "richTextBox_HpfFreq", "100");
+                Ui.Enter(form, "richTextBox_LpfFreq", "5000");
                 Assert.InRange(Db(1000), 5.7, 6.3);
                 Assert.InRange(Db(25) - Db(50), -25.0, -23.0);   // -24 dB/Oct below the HPF
                 Assert.True(Db(10000) < -20);
 
-                ch.FHBypass = 1; ch.FLBypass = 1;
-                form.vUpdateCurrCHCurve(0);
+                Ui.Click(form, "pictureBox_Display");
+                Ui.Click(form, "pictureBox_Display");
+                DisplayForm display = Application.OpenForms.OfType<DisplayForm>().Single();
+                CheckBox ch1 = display.Controls.OfType<CheckBox>().First(c => c.Text == "CH1");
+                ch1.Checked = false;
+                Assert.False(Global.DisplayLineFlag[0]);
+                ch1.Checked = true;
+                display.Close();
+                Assert.False(Global.DisplayForm_Flag);
+
+                Ui.Pick(form, "pictureBox_HpfSlope", "contextMenuStrip_FilterSlope", 8);
+                Ui.Pick(form, "pictureBox_LpfSlope", "contextMenuStrip_FilterSlope", 8);
                 Assert.InRange(Db(25), -0.1, 0.1);
                 Assert.InRange(Db(15000), -0.1, 0.1);
+                Ui.Click(form, "pictureBox_MainEQSA01");
             }
             finally
             {
-                form.Dispose();
+                form.Close();
             }
         }
 
