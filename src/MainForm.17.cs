@@ -86,7 +86,11 @@ namespace DA426
                         vUpdateCHThumbPosi(0, true);
                         vUpdateMainThumbPosi();
                         Update_NoiseGate();
-                        Global.fgCurveChg = true;
+                        // the curves follow the channels read back (vUpdateCurrCHCurve raises fgCurveChg)
+                        for (int ch = 0; ch < 8; ch++)
+                        {
+                            vUpdateCurrCHCurve(ch);
+                        }
                     }
                 }
             }
