@@ -2,7 +2,9 @@
 // end of a pseudo-terminal pair and speaks DA426's frame, FA A2 51 LEN payload SUM F5 (answers carry 2A for A2),
 // payload = mode (05 write, 06 read), register, id, values. It keeps the last value written for each register
 // and id (plain defaults at start), answers a read with one frame per value in the layout of the write and then
-// a frame whose value is 01 (OK), keeps scene slots 1..6 and a 2048-byte scene image, and logs one line per frame.
+// a frame whose value is 01 (OK), keeps scene slots 1..6, and logs one line per frame. The 2048-byte scene image
+// (register 36, 16 blocks of 128) holds the current settings: the values of the keys of Defaults() in key order, one
+// after the other, zero-padded; a read makes it from them, and a write of its last block takes them back out of it.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -25,7 +27,29 @@ static class DeviceStandIn
     static SortedDictionary<int, byte[]> live = Defaults();
     static readonly Dictionary<int, SortedDictionary<int, byte[]>> slots = new Dictionary<int, SortedDictionary<int, byte[]>>();
     static readonly byte[][] names = new byte[7][];
-    static readonly byte[] image = new byte[2048];
+    static readonly byte[] image = new byte[2048]; // the blocks written so far
+
+    static byte[] Image()
+    {
+        var img = new byte[2048];
+        int at = 0;
+        foreach (var kv in Defaults())
+        {
+            Array.Copy(live[kv.Key], 0, img, at, kv.Value.Length);
+            at += kv.Value.Length;
+        }
+        return img;
+    }
+
+    static void Apply(byte[] img)
+    {
+        int at = 0;
+        foreach (var kv in Defaults())
+        {
+            live[kv.Key] = img.Skip(at).Take(kv.Value.Length).ToArray();
+            at += kv.Value.Length;
+        }
+    }
 
     static int Key(int reg, int id, byte[] v)
     {
@@ -117,8 +141,11 @@ static class DeviceStandIn
             if (reg == SCENE_NAME)
                 Reply(SCENE_NAME, id, names[id] ?? new byte[16]);
             else if (reg == SCENE_BLOCK)
+            {
+                byte[] img = Image();
                 for (int blk = 0; blk < 16; blk++)
-                    Reply(SCENE_BLOCK, blk, image.Skip(blk * 128).Take(128).ToArray());
+                    Reply(SCENE_BLOCK, blk, img.Skip(blk * 128).Take(128).ToArray());
+            }
             else
                 foreach (var kv in live)
                     if (reg == ALL ? kv.Key >> 24 != EQ : kv.Key >> 24 == reg && (kv.Key >> 16 & 0xFF) == id)
@@ -145,6 +172,8 @@ static class DeviceStandIn
                 break;
             case SCENE_BLOCK:
                 Array.Copy(v, 0, image, id * 128, 128);
+                if (id == 15)
+                    Apply(image);
                 break;
             default:
                 if (reg == MUTE && id == 0xFF)

@@ -80,22 +80,24 @@ namespace DA426.Tests
         }
 
         [Fact]
-        public void SceneFileOpenedThenSavedComesBackByteForByte()
+        public void SceneFileSavedThenOpenedBringsItsSettingsBack()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "da426-test"), open = Path.Combine(dir, "a.SCE"), save = Path.Combine(dir, "b.SCE");
-            byte[] image = new byte[0x800];
-            new Random(1).NextBytes(image);
+            string dir = Path.Combine(Path.GetTempPath(), "da426-test"), file = Path.Combine(dir, "scene1.SCE");
             Directory.CreateDirectory(dir);
-            File.WriteAllBytes(open, image);
-            File.Delete(save);
+            File.Delete(file);
             MainForm form = Ui.StartConnected();
-            AnswerFileDialog(Ui.Get<FileDialog>(form, "openFileDialog1"), open);
+            Ui.Click(form, "pictureBox_Menu07");
+            Ui.Enter(form, "richTextBox_VolCH2", "-12");
+            AnswerFileDialog(Ui.Get<FileDialog>(form, "saveFileDialog1"), file);
+            Ui.Menu(form, "toolStripMenuItem4");
+            Ui.WaitFor(() => File.Exists(file));
+            Ui.Enter(form, "richTextBox_VolCH2", "-30");
+            Ui.Logged("write reg 04 id 01: 01 2C");
+            AnswerFileDialog(Ui.Get<FileDialog>(form, "openFileDialog1"), file);
             Ui.Menu(form, "toolStripMenuItem5");
             Ui.WaitFor(() => Global.ReadAllReg_Flag);
-            AnswerFileDialog(Ui.Get<FileDialog>(form, "saveFileDialog1"), save);
-            Ui.Menu(form, "toolStripMenuItem4");
-            Ui.WaitFor(() => File.Exists(save));
-            Assert.Equal(image, File.ReadAllBytes(save));
+            Assert.Equal(-12, MainForm.CHx[1].Vol);
+            Assert.Equal("-12.0dB", Ui.Get<RichTextBox>(form, "richTextBox_VolCH2").Text);
             Ui.Close(form);
         }
 
