@@ -191,6 +191,9 @@ namespace DA426
                 }
 
                 Global.fgCurveDrawing = false;
+                objGraphics.Dispose();
+                foreach (Pen pen in new[] { myPen1, myPen2, myPen3, myPen4, myPen5, myPen6, myPen7, myPen8 })
+                    pen.Dispose();
                 return objBitmap;
             }
         }

@@ -932,13 +932,13 @@ namespace DA426
 								if (Global.Matrix_Mode == 0)
 								{
 									Global.M28_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH] = num6;
-									this.dummySerial.vSet_InputMatrix28(Global.MatrixOutCH, Global.MatrixInCH, (int)(num6 * 100.0));
+									this.dummySerial.vSet_InputMatrix28(Global.MatrixOutCH, Global.MatrixInCH, (int)Math.Round(num6 * 100.0));
 									name4 = Global.M28_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH].ToString();
 								}
 								else
 								{
 									Global.M48_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH] = num6;
-									this.dummySerial.vSet_InputMatrix48(Global.MatrixOutCH, Global.MatrixInCH, (int)(num6 * 100.0));
+									this.dummySerial.vSet_InputMatrix48(Global.MatrixOutCH, Global.MatrixInCH, (int)Math.Round(num6 * 100.0));
 									name4 = Global.M48_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH].ToString();
 								}
 							}
@@ -1084,7 +1084,7 @@ namespace DA426
 							}
 							else
 							{
-								num = Global.TotalSetQ_Value;
+								num = Math.Round(Global.TotalSetQ_Value, 1);
 							}
 							// Q stops rising once it reaches 10.0, in 0.1 steps starting from the
 							// value rounded to one decimal. For example, 1.0 becomes 1.1.
@@ -1260,13 +1260,13 @@ namespace DA426
 								if (Global.Matrix_Mode == 0)
 								{
 									Global.M28_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH] = num20;
-									this.dummySerial.vSet_InputMatrix28(Global.MatrixOutCH, Global.MatrixInCH, (int)(num20 * 100.0));
+									this.dummySerial.vSet_InputMatrix28(Global.MatrixOutCH, Global.MatrixInCH, (int)Math.Round(num20 * 100.0));
 									name5 = Global.M28_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH].ToString();
 								}
 								else
 								{
 									Global.M48_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH] = num20;
-									this.dummySerial.vSet_InputMatrix48(Global.MatrixOutCH, Global.MatrixInCH, (int)(num20 * 100.0));
+									this.dummySerial.vSet_InputMatrix48(Global.MatrixOutCH, Global.MatrixInCH, (int)Math.Round(num20 * 100.0));
 									name5 = Global.M48_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH].ToString();
 								}
 							}
@@ -1407,7 +1407,7 @@ namespace DA426
 							}
 							else
 							{
-								num = Global.TotalSetQ_Value;
+								num = Math.Round(Global.TotalSetQ_Value, 1);
 							}
 							// Q stops falling at 0.4. From 0.5 one press gives 0.4, and 0.4 is not
 							// above 0.4, so it stays.

@@ -356,13 +356,13 @@ namespace DA426
                                         if (Global.Matrix_Mode == 0)
                                         {
                                             Global.M28_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH] = freq;
-                                            dummySerial.vSet_InputMatrix28(Global.MatrixOutCH, Global.MatrixInCH, (int)(freq * 100));
+                                            dummySerial.vSet_InputMatrix28(Global.MatrixOutCH, Global.MatrixInCH, (int)Math.Round(freq * 100));
                                             Global.M28_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH].ToString();
                                         }
                                         else
                                         {
                                             Global.M48_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH] = freq;
-                                            dummySerial.vSet_InputMatrix48(Global.MatrixOutCH, Global.MatrixInCH, (int)(freq * 100));
+                                            dummySerial.vSet_InputMatrix48(Global.MatrixOutCH, Global.MatrixInCH, (int)Math.Round(freq * 100));
                                             Global.M48_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH].ToString();
                                         }
                                     }
@@ -509,7 +509,7 @@ namespace DA426
 		/// </summary>
 		void WriteListToTextFile(	List<string>	list,string	txtFile)
 		{
-			System.IO.FileStream tfs = new FileStream(txtFile, FileMode.OpenOrCreate, FileAccess.Write);
+			System.IO.FileStream tfs = new FileStream(txtFile, FileMode.Create, FileAccess.Write);
 			StreamWriter sw = new StreamWriter(tfs);
 			sw.Flush();
 			sw.BaseStream.Seek(0, SeekOrigin.Begin);
@@ -524,7 +524,7 @@ namespace DA426
 
         void WriteSence2BinFile(List<string> list, string txtFile)
         {
-            System.IO.FileStream tfs = new FileStream(txtFile, FileMode.OpenOrCreate, FileAccess.Write);
+            System.IO.FileStream tfs = new FileStream(txtFile, FileMode.Create, FileAccess.Write);
             StreamWriter sw = new StreamWriter(tfs);
             sw.Flush();
             sw.BaseStream.Seek(0, SeekOrigin.Begin);
@@ -542,10 +542,11 @@ namespace DA426
 			System.IO.FileStream tfs = new FileStream(txtFile, FileMode.OpenOrCreate, FileAccess.Write);
 			StreamWriter sw = new StreamWriter(tfs);
 			sw.Flush();
-	        // Scene 1 starts writing at the beginning of the file, and every later scene appends
+	        // Scene 1 empties the file and writes from its beginning, and every later scene appends
 	        // at the end. Scenes must therefore be saved in order from 1.
 	        if (Global.fgALlSceneCnt == 1)
 	        {
+	            sw.BaseStream.SetLength(0);
 	            sw.BaseStream.Seek(0, SeekOrigin.Begin);
 	        }
 	        else
@@ -773,9 +774,15 @@ namespace DA426
 		{
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
 			{
-                // The file must hold at least 2048 bytes. If it is shorter, ReadByte throws
-                // partway, after some blocks have already been sent.
+                // The file must hold at least 2048 bytes. A shorter one is refused before any block
+                // is sent.
                 System.IO.FileStream fs = new FileStream(openFileDialog1.FileName, FileMode.Open, FileAccess.Read);
+                if (fs.Length < 0x800)
+                {
+                    fs.Close();
+                    MessageBox.Show(this, "场景文件有错误");
+                    return;
+                }
 				BinaryReader br =new BinaryReader(fs);
 				br.BaseStream.Seek(0, SeekOrigin.Begin);
 				int	i=0,j=0;

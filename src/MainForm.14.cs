@@ -177,8 +177,11 @@ namespace DA426
             Application.SetCompatibleTextRenderingDefault(false);
 
             // Held in a static field so the named mutex stays reachable, and owned, for the life
-            // of the process.
-            mutex = new Mutex(true, "OnlyRun");
+            // of the process. A second copy finds it taken and quits.
+            bool createdNew;
+            mutex = new Mutex(true, "OnlyRun", out createdNew);
+            if (!createdNew)
+                return;
 
             Application.Run(new MainForm());
         }

@@ -62,6 +62,7 @@ namespace DA426
             Point[] p = pp.ToArray();
             gp.AddPolygon(p);
             fm.Region = new Region(gp);
+            gp.Dispose();
         }
 
         /// <summary>

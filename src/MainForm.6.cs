@@ -360,8 +360,8 @@ namespace DA426
                 case "pictureBox_SenceLed02":
                     if (fgHaveName(0x01) == true)
                     {
-                        Global.SceneName[0, 0] = 83; //S
-                        Global.SceneName[0, 1] = 50; //2
+                        Global.SceneName[0x01, 0] = 83; //S
+                        Global.SceneName[0x01, 1] = 50; //2
                         
                         pictureBox_SenceLed02.Image = GetResourceImage("LedOn");
                         Global.CurrSceneId = 0x02;
@@ -386,8 +386,8 @@ namespace DA426
                 case "pictureBox_SenceLed03":
                     if (fgHaveName(0x02) == true)
                     {
-                        Global.SceneName[0, 0] = 83; //S
-                        Global.SceneName[0, 1] = 51; //3
+                        Global.SceneName[0x02, 0] = 83; //S
+                        Global.SceneName[0x02, 1] = 51; //3
                         
                         pictureBox_SenceLed03.Image = GetResourceImage("LedOn");
                         Global.CurrSceneId = 0x03;
@@ -412,8 +412,8 @@ namespace DA426
                 case "pictureBox_SenceLed04":
                     if (fgHaveName(0x03) == true)
                     {
-                        Global.SceneName[0, 0] = 83; //S
-                        Global.SceneName[0, 1] = 52; //4
+                        Global.SceneName[0x03, 0] = 83; //S
+                        Global.SceneName[0x03, 1] = 52; //4
 
                         pictureBox_SenceLed04.Image = GetResourceImage("LedOn");
                         Global.CurrSceneId = 0x04;
@@ -438,8 +438,8 @@ namespace DA426
                 case "pictureBox_SenceLed05":
                     if (fgHaveName(0x04) == true)
                     {
-                        Global.SceneName[0, 0] = 83; //S
-                        Global.SceneName[0, 1] = 53; //5
+                        Global.SceneName[0x04, 0] = 83; //S
+                        Global.SceneName[0x04, 1] = 53; //5
 
                         pictureBox_SenceLed05.Image = GetResourceImage("LedOn");
                         Global.CurrSceneId = 0x05;
@@ -464,8 +464,8 @@ namespace DA426
                 case "pictureBox_SenceLed06":
                     if (fgHaveName(0x05) == true)
                     {
-                        Global.SceneName[0, 0] = 83; //S
-                        Global.SceneName[0, 1] = 54; //6
+                        Global.SceneName[0x05, 0] = 83; //S
+                        Global.SceneName[0x05, 1] = 54; //6
 
                         pictureBox_SenceLed06.Image = GetResourceImage("LedOn");
                         Global.CurrSceneId = 0x06;

@@ -803,7 +803,7 @@ namespace DA426
 							dummySerial.vSet_InputMatrix28(
 							                               Global.MatrixOutCH,
 							                               Global.MatrixInCH,
-							                               (int)(rtbMatrix*100)
+							                               (int)Math.Round(rtbMatrix*100)
 							                              );
 					
 						} else {
@@ -824,7 +824,7 @@ namespace DA426
 							dummySerial.vSet_InputMatrix48(
 							                               Global.MatrixOutCH, 
 							                               Global.MatrixInCH, 
-							                               (int)(rtbMatrix*100)
+							                               (int)Math.Round(rtbMatrix*100)
 							                              );
 						}
 						
@@ -870,7 +870,7 @@ namespace DA426
 				return;
 			}
 			
-			thumb.Focus();
+			pictureBox_Main.Focus();
 		}
 
 		void DelCHThumbMouseDown(object sender, MouseEventArgs e)

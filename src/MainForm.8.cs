@@ -607,6 +607,7 @@ namespace DA426
                         EqReset eqReset = new EqReset();
                         eqReset.Location = new Point(base.Location.X + 450, base.Location.Y + 250);
                         eqReset.ShowDialog();
+                        eqReset.Dispose();
                         // The EqReset dialog sets Global.fgEqReset to confirm. It is cleared here
                         // so the next dialog starts unconfirmed.
                         if (!Global.fgEqReset)
@@ -729,10 +730,11 @@ namespace DA426
                     binaryReader.BaseStream.Seek(0L, SeekOrigin.Begin);
                     Global.CurrentUpgradeFile_Length = fileStream.Length;
                     // Only files shorter than UPGRADEFILE_MAX are accepted. A file exactly at the
-                    // limit is rejected too.
+                    // limit is rejected too, and is read and checked again on the next click.
                     bool flag3 = Global.CurrentUpgradeFile_Length >= Global.UPGRADEFILE_MAX;
                     if (flag3)
                     {
+                        Global.OpenUpgradeFile_Flag = false;
                         binaryReader.Close();
                         fileStream.Close();
                         MessageBox.Show(this, "升级文件过大，请联系原厂更新工具", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2);

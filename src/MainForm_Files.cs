@@ -212,19 +212,22 @@ namespace DA426
             {
                 SCCOMx[0].sSourceVol[iData] = readingData[iData + 5 + Offset];
             }
-            // This sends Global.SourceVol as it stands now. The scene's source volumes reach
-            // Global.SourceVol only at the copy further down. Volume maps to a device level as dB
-            // times 10 plus 600, so -12.5 becomes 475 and 0 becomes 600.
-            dummySerial.vSet_VolPre(0, (int)(Global.SourceVol[0] * 10 + 600));
-            dummySerial.vSet_VolPre(1, (int)(Global.SourceVol[1] * 10 + 600));
-            dummySerial.vSet_VolPre(2, (int)(Global.SourceVol[2] * 10 + 600));
-            dummySerial.vSet_VolPre(3, (int)(Global.SourceVol[3] * 10 + 600));
-            dummySerial.vSet_VolPre(4, (int)(Global.SourceVol[4] * 10 + 600));
+            // This sends the scene's source volumes; they reach Global.SourceVol only at the copy
+            // further down. Volume maps to a device level as dB times 10 plus 600, so -12.5
+            // becomes 475 and 0 becomes 600.
+            dummySerial.vSet_VolPre(0, (int)(SCCOMx[0].sSourceVol[0] * 10 + 600));
+            dummySerial.vSet_VolPre(1, (int)(SCCOMx[0].sSourceVol[1] * 10 + 600));
+            dummySerial.vSet_VolPre(2, (int)(SCCOMx[0].sSourceVol[2] * 10 + 600));
+            dummySerial.vSet_VolPre(3, (int)(SCCOMx[0].sSourceVol[3] * 10 + 600));
+            dummySerial.vSet_VolPre(4, (int)(SCCOMx[0].sSourceVol[4] * 10 + 600));
             for (iData = 0; iData < 8; iData++)
             {
                 SCCOMx[0].sVolIn[iData] = readingData[13 + iData + Offset];
             }
 
+
+            // Every channel is muted once before the loop, which releases the unmuted ones.
+            dummySerial.vSet_Mute(0xFF, 1);
 
             for (iData = 0; iData < 8; iData++)
             {
@@ -240,17 +243,15 @@ namespace DA426
                 CHx[iData].Vol = readingData[datapost + 2];
                 vUpdateCHVol(iData, (int)(CHx[iData].Vol * 10 + 600));
 
-                dummySerial.vSet_Mute(0xFF, 1);
-
                 CHx[iData].Phase = (int)readingData[datapost + 3];
                 if(CHx[iData].Phase == 0x01)
                 {
-                    ((PictureBox)OutDelayBlock.Controls["pictureBox_PhaseCH" + (iData + 1)]).Image = GetResourceImage("CHPhaseInv");
+                    ((PictureBox)pictureBox_OutDelay.Controls["pictureBox_PhaseCH" + (iData + 1)]).Image = GetResourceImage("CHPhaseInv");
                     dummySerial.vSet_Polarity(iData, 1);
                 }
                 else
                 {
-                    ((PictureBox)OutDelayBlock.Controls["pictureBox_PhaseCH" + (iData + 1)]).Image = GetResourceImage("CHPhaseNonInv");
+                    ((PictureBox)pictureBox_OutDelay.Controls["pictureBox_PhaseCH" + (iData + 1)]).Image = GetResourceImage("CHPhaseNonInv");
                     dummySerial.vSet_Polarity(iData, 0);
                 }
 
@@ -265,10 +266,9 @@ namespace DA426
                 else
                 {
                     ((PictureBox)pictureBox_Main.Controls["pictureBox_MuteCH" + (iData + 1)]).Image = GetResourceImage("CheckNor");
-                    // An unmuted channel is released only while main mute is off. Global.MainMute
-                    // here still holds the value from before this scene; the scene's main mute is
-                    // applied after the loop.
-                    if(Global.MainMute == 0)
+                    // An unmuted channel is released only while the scene's main mute is off; the
+                    // scene's main mute is applied after the loop.
+                    if(SCCOMx[0].sMainMute == 0)
                     {
                         dummySerial.vSet_Mute(iData, 0);
                     }

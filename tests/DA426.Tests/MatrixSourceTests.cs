@@ -1,3 +1,4 @@
+using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -55,6 +56,11 @@ namespace DA426.Tests
             Ui.Click(form, "pictureBox_Menu03");
             Assert.Equal(0, Global.Matrix_Mode);
             Assert.False(cell13.Visible);
+            foreach (int inCh in new[] { 1, 2 })
+                if (!Global.M28_InputMatrixEn[1, inCh])
+                    Ui.Click(form, "pictureBox_MatrixEn1" + inCh);
+            Ui.Click(form, "pictureBox_MatrixEn12");
+            Ui.WaitFor(() => File.ReadAllText(Ui.DeviceLog).EndsWith("write reg 0C id 01: 00 01 64\nwrite reg 0C id 01: 00 02 00\n"));
             Ui.Menu(form, "级ToolStripMenuItem9");
             Ui.Menu(form, "关闭ToolStripMenuItem1");
             Ui.Logged("write reg 13 id 00: 05 05\nwrite reg 13 id 00: 00 00");

@@ -43,7 +43,16 @@ namespace DA426.Tests
         [Fact]
         public void ConnectReadsTheDeviceBackAndASecondClickDisconnects()
         {
-            MainForm form = Ui.StartConnected();
+            string dir = Path.Combine(Path.GetTempPath(), "da426-test");
+            Directory.CreateDirectory(dir);
+            File.WriteAllBytes(Path.Combine(dir, "VE-A8-D-Upgrade.bin"), new byte[Global.UPGRADEFILE_MAX]);
+            Environment.CurrentDirectory = dir;
+            MainForm form = Ui.Start();
+            for (int i = 0; i < 2; i++)
+                Assert.Equal("升级文件过大，请联系原厂更新工具", Ui.Message(() => Ui.Click(form, "pictureBox_Connect")));
+            Assert.False(Global.fgSerialConnected);
+            form.Close();
+            form = Ui.StartConnected();
             Assert.True(Global.fgSerialConnected);
             Assert.False(Ui.Get<Panel>(form, "panel_ProgressInit").Visible);
             Assert.Contains("read  reg B0", File.ReadAllText(Ui.DeviceLog));
@@ -72,7 +81,9 @@ namespace DA426.Tests
             Global.SceneName[2, 0] = 0;
             Ui.Click(form, "pictureBox_Sence03");
             Ui.Menu(form, "级ToolStripMenuItem9");
+            byte slot1 = Global.SceneName[0, 1];
             Ui.Click(form, "pictureBox_SenceLed03");
+            Assert.Equal(slot1, Global.SceneName[0, 1]);
             Ui.WaitFor(() => Global.ReadAllReg_Flag);
             Assert.Equal(2, Global.NoiseGate_Level);
             Assert.False(Ui.Get<Panel>(form, "panel_Progress").Visible);
@@ -98,6 +109,9 @@ namespace DA426.Tests
             Ui.WaitFor(() => Global.ReadAllReg_Flag);
             Assert.Equal(-12, MainForm.CHx[1].Vol);
             Assert.Equal("-12.0dB", Ui.Get<RichTextBox>(form, "richTextBox_VolCH2").Text);
+            File.WriteAllBytes(file, new byte[300]);
+            AnswerFileDialog(Ui.Get<FileDialog>(form, "openFileDialog1"), file);
+            Assert.Equal("场景文件有错误", Ui.Message(() => Ui.Menu(form, "toolStripMenuItem5")));
             Ui.Close(form);
         }
 
