@@ -11,7 +11,7 @@ namespace DA426
     partial class MainForm
     {
 
-        private void InitializeComponentPart7()
+        private void InitializeDelayAndInputFilter()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             this.pictureBox_PhaseCH7.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pictureBox_PhaseCH7.BackgroundImage")));

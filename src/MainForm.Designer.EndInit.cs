@@ -11,7 +11,7 @@ namespace DA426
         /// <summary>
         /// Closes each control's BeginInit and SuspendLayout; the form lays out after its panels.
         /// </summary>
-        private void InitializeComponentPart11()
+        private void InitializeEndInit()
         {
             ((ISupportInitialize)this.pictureBox_MainEQSA09).EndInit();
             ((ISupportInitialize)this.pictureBox_MainEQ).EndInit();

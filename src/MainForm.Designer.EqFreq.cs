@@ -2,7 +2,7 @@ namespace DA426
 {
     public partial class MainForm : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart5()
+        private void InitializeEqFreq()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             // 

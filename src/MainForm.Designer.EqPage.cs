@@ -8,7 +8,7 @@ namespace DA426
 {
 	public partial class MainForm : Form
 	{
-		private void InitializeComponentPart6()
+		private void InitializeEqPage()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
 			this.pictureBox_EqThum25.MouseLeave += new System.EventHandler(this.ThumbMouseLeave);

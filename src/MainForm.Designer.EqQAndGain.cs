@@ -2,7 +2,7 @@ namespace DA426
 {
     public partial class MainForm : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart4()
+        private void InitializeEqQAndGain()
         {
             // 
             // richTextBox_EqQc42

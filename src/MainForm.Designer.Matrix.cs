@@ -2,7 +2,7 @@ namespace DA426
 {
     partial class MainForm
     {
-        private void InitializeComponentPart8()
+        private void InitializeMatrix()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             // 

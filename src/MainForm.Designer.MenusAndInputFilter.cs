@@ -9,7 +9,7 @@ namespace DA426
 {
     public partial class MainForm : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart2()
+        private void InitializeMenusAndInputFilter()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox_VolCH1)).BeginInit();

@@ -776,16 +776,16 @@ namespace DA426
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox_VolCH4)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox_VolCH3)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox_VolCH2)).BeginInit();
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
-            this.InitializeComponentPart7();
-            this.InitializeComponentPart8();
-            this.InitializeComponentPart9();
-            this.InitializeComponentPart10();
-            this.InitializeComponentPart11();
+            this.InitializeMenusAndInputFilter();
+            this.InitializeInputVolume();
+            this.InitializeEqQAndGain();
+            this.InitializeEqFreq();
+            this.InitializeEqPage();
+            this.InitializeDelayAndInputFilter();
+            this.InitializeMatrix();
+            this.InitializeOutputFilterAndVolume();
+            this.InitializeMainScreen();
+            this.InitializeEndInit();
         }
     }
 }
