@@ -98,126 +98,126 @@ namespace DA426
             this.contextMenuStrip_Scene.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(44)))), ((int)(((byte)(61)))));
             this.contextMenuStrip_Scene.Font = new System.Drawing.Font("微软雅黑", 11.00F);
             this.contextMenuStrip_Scene.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItem5,
-            this.toolStripMenuItem4,
-            this.群延时ToolStripMenuItem,
-            this.系统复位ToolStripMenuItem1});
+            this.openToolStripMenuItem,
+            this.saveAsToolStripMenuItem,
+            this.noiseGateToolStripMenuItem,
+            this.defaultSettingsToolStripMenuItem});
             this.contextMenuStrip_Scene.Name = "contextMenuStrip_Scene";
             this.contextMenuStrip_Scene.RenderMode = System.Windows.Forms.ToolStripRenderMode.Professional;
             this.contextMenuStrip_Scene.ShowImageMargin = false;
             this.contextMenuStrip_Scene.Size = new System.Drawing.Size(114, 100);
             this.contextMenuStrip_Scene.Closed += new System.Windows.Forms.ToolStripDropDownClosedEventHandler(this.contextMenuStrip_Scene_Closed);
             // 
-            // toolStripMenuItem5
+            // openToolStripMenuItem
             // 
-            this.toolStripMenuItem5.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(44)))), ((int)(((byte)(61)))));
-            this.toolStripMenuItem5.ForeColor = System.Drawing.Color.White;
-            this.toolStripMenuItem5.Name = "toolStripMenuItem5";
-            this.toolStripMenuItem5.Size = new System.Drawing.Size(113, 24);
-            this.toolStripMenuItem5.Text = "打开...";
-            this.toolStripMenuItem5.Click += new System.EventHandler(this.toolStripMenuItem5_Click);
+            this.openToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(44)))), ((int)(((byte)(61)))));
+            this.openToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.openToolStripMenuItem.Name = "openToolStripMenuItem";
+            this.openToolStripMenuItem.Size = new System.Drawing.Size(113, 24);
+            this.openToolStripMenuItem.Text = "打开...";
+            this.openToolStripMenuItem.Click += new System.EventHandler(this.openToolStripMenuItem_Click);
             // 
-            // toolStripMenuItem4
+            // saveAsToolStripMenuItem
             // 
-            this.toolStripMenuItem4.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(44)))), ((int)(((byte)(61)))));
-            this.toolStripMenuItem4.ForeColor = System.Drawing.Color.White;
-            this.toolStripMenuItem4.Name = "toolStripMenuItem4";
-            this.toolStripMenuItem4.Size = new System.Drawing.Size(113, 24);
-            this.toolStripMenuItem4.Text = "另存为...";
-            this.toolStripMenuItem4.Click += new System.EventHandler(this.toolStripMenuItem4_Click);
+            this.saveAsToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(44)))), ((int)(((byte)(61)))));
+            this.saveAsToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.saveAsToolStripMenuItem.Name = "saveAsToolStripMenuItem";
+            this.saveAsToolStripMenuItem.Size = new System.Drawing.Size(113, 24);
+            this.saveAsToolStripMenuItem.Text = "另存为...";
+            this.saveAsToolStripMenuItem.Click += new System.EventHandler(this.saveAsToolStripMenuItem_Click);
             // 
-            // 群延时ToolStripMenuItem
+            // noiseGateToolStripMenuItem
             // 
-            this.群延时ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.关闭ToolStripMenuItem1,
-            this.级ToolStripMenuItem5,
-            this.级ToolStripMenuItem6,
-            this.级ToolStripMenuItem7,
-            this.级ToolStripMenuItem8,
-            this.级ToolStripMenuItem9,
-            this.级ToolStripMenuItem10});
-            this.群延时ToolStripMenuItem.ForeColor = System.Drawing.Color.White;
-            this.群延时ToolStripMenuItem.Name = "群延时ToolStripMenuItem";
-            this.群延时ToolStripMenuItem.Size = new System.Drawing.Size(113, 24);
-            this.群延时ToolStripMenuItem.Text = "噪声门";
+            this.noiseGateToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.noiseGateOffToolStripMenuItem,
+            this.noiseGate5mVToolStripMenuItem,
+            this.noiseGate10mVToolStripMenuItem,
+            this.noiseGate15mVToolStripMenuItem,
+            this.noiseGate20mVToolStripMenuItem,
+            this.noiseGate25mVToolStripMenuItem,
+            this.noiseGate30mVToolStripMenuItem});
+            this.noiseGateToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.noiseGateToolStripMenuItem.Name = "noiseGateToolStripMenuItem";
+            this.noiseGateToolStripMenuItem.Size = new System.Drawing.Size(113, 24);
+            this.noiseGateToolStripMenuItem.Text = "噪声门";
             // 
-            // 关闭ToolStripMenuItem1
+            // noiseGateOffToolStripMenuItem
             // 
-            this.关闭ToolStripMenuItem1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(44)))), ((int)(((byte)(61)))));
-            this.关闭ToolStripMenuItem1.ForeColor = System.Drawing.Color.White;
-            this.关闭ToolStripMenuItem1.Name = "关闭ToolStripMenuItem1";
-            this.关闭ToolStripMenuItem1.Size = new System.Drawing.Size(120, 24);
-            this.关闭ToolStripMenuItem1.Text = "关闭";
-            this.关闭ToolStripMenuItem1.Click += new System.EventHandler(this.NoiseToolStripMenuItem_Click);
+            this.noiseGateOffToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(44)))), ((int)(((byte)(61)))));
+            this.noiseGateOffToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.noiseGateOffToolStripMenuItem.Name = "noiseGateOffToolStripMenuItem";
+            this.noiseGateOffToolStripMenuItem.Size = new System.Drawing.Size(120, 24);
+            this.noiseGateOffToolStripMenuItem.Text = "关闭";
+            this.noiseGateOffToolStripMenuItem.Click += new System.EventHandler(this.NoiseToolStripMenuItem_Click);
             // 
-            // 级ToolStripMenuItem5
+            // noiseGate5mVToolStripMenuItem
             // 
-            this.级ToolStripMenuItem5.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(44)))), ((int)(((byte)(61)))));
-            this.级ToolStripMenuItem5.ForeColor = System.Drawing.Color.White;
-            this.级ToolStripMenuItem5.Name = "级ToolStripMenuItem5";
-            this.级ToolStripMenuItem5.Size = new System.Drawing.Size(120, 24);
-            this.级ToolStripMenuItem5.Text = "5mV";
-            this.级ToolStripMenuItem5.Click += new System.EventHandler(this.NoiseToolStripMenuItem_Click);
+            this.noiseGate5mVToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(44)))), ((int)(((byte)(61)))));
+            this.noiseGate5mVToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.noiseGate5mVToolStripMenuItem.Name = "noiseGate5mVToolStripMenuItem";
+            this.noiseGate5mVToolStripMenuItem.Size = new System.Drawing.Size(120, 24);
+            this.noiseGate5mVToolStripMenuItem.Text = "5mV";
+            this.noiseGate5mVToolStripMenuItem.Click += new System.EventHandler(this.NoiseToolStripMenuItem_Click);
             // 
-            // 级ToolStripMenuItem6
+            // noiseGate10mVToolStripMenuItem
             // 
-            this.级ToolStripMenuItem6.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(44)))), ((int)(((byte)(61)))));
-            this.级ToolStripMenuItem6.ForeColor = System.Drawing.Color.White;
-            this.级ToolStripMenuItem6.Name = "级ToolStripMenuItem6";
-            this.级ToolStripMenuItem6.Size = new System.Drawing.Size(120, 24);
-            this.级ToolStripMenuItem6.Text = "10mV";
-            this.级ToolStripMenuItem6.Click += new System.EventHandler(this.NoiseToolStripMenuItem_Click);
+            this.noiseGate10mVToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(44)))), ((int)(((byte)(61)))));
+            this.noiseGate10mVToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.noiseGate10mVToolStripMenuItem.Name = "noiseGate10mVToolStripMenuItem";
+            this.noiseGate10mVToolStripMenuItem.Size = new System.Drawing.Size(120, 24);
+            this.noiseGate10mVToolStripMenuItem.Text = "10mV";
+            this.noiseGate10mVToolStripMenuItem.Click += new System.EventHandler(this.NoiseToolStripMenuItem_Click);
             // 
-            // 级ToolStripMenuItem7
+            // noiseGate15mVToolStripMenuItem
             // 
-            this.级ToolStripMenuItem7.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(44)))), ((int)(((byte)(61)))));
-            this.级ToolStripMenuItem7.ForeColor = System.Drawing.Color.White;
-            this.级ToolStripMenuItem7.Name = "级ToolStripMenuItem7";
-            this.级ToolStripMenuItem7.Size = new System.Drawing.Size(120, 24);
-            this.级ToolStripMenuItem7.Text = "15mV";
-            this.级ToolStripMenuItem7.Click += new System.EventHandler(this.NoiseToolStripMenuItem_Click);
+            this.noiseGate15mVToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(44)))), ((int)(((byte)(61)))));
+            this.noiseGate15mVToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.noiseGate15mVToolStripMenuItem.Name = "noiseGate15mVToolStripMenuItem";
+            this.noiseGate15mVToolStripMenuItem.Size = new System.Drawing.Size(120, 24);
+            this.noiseGate15mVToolStripMenuItem.Text = "15mV";
+            this.noiseGate15mVToolStripMenuItem.Click += new System.EventHandler(this.NoiseToolStripMenuItem_Click);
             // 
-            // 级ToolStripMenuItem8
+            // noiseGate20mVToolStripMenuItem
             // 
-            this.级ToolStripMenuItem8.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(44)))), ((int)(((byte)(61)))));
-            this.级ToolStripMenuItem8.ForeColor = System.Drawing.Color.White;
-            this.级ToolStripMenuItem8.Name = "级ToolStripMenuItem8";
-            this.级ToolStripMenuItem8.Size = new System.Drawing.Size(120, 24);
-            this.级ToolStripMenuItem8.Text = "20mV";
-            this.级ToolStripMenuItem8.Click += new System.EventHandler(this.NoiseToolStripMenuItem_Click);
+            this.noiseGate20mVToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(44)))), ((int)(((byte)(61)))));
+            this.noiseGate20mVToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.noiseGate20mVToolStripMenuItem.Name = "noiseGate20mVToolStripMenuItem";
+            this.noiseGate20mVToolStripMenuItem.Size = new System.Drawing.Size(120, 24);
+            this.noiseGate20mVToolStripMenuItem.Text = "20mV";
+            this.noiseGate20mVToolStripMenuItem.Click += new System.EventHandler(this.NoiseToolStripMenuItem_Click);
             // 
-            // 级ToolStripMenuItem9
+            // noiseGate25mVToolStripMenuItem
             // 
-            this.级ToolStripMenuItem9.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(44)))), ((int)(((byte)(61)))));
-            this.级ToolStripMenuItem9.ForeColor = System.Drawing.Color.White;
-            this.级ToolStripMenuItem9.Name = "级ToolStripMenuItem9";
-            this.级ToolStripMenuItem9.Size = new System.Drawing.Size(120, 24);
-            this.级ToolStripMenuItem9.Text = "25mV";
-            this.级ToolStripMenuItem9.Click += new System.EventHandler(this.NoiseToolStripMenuItem_Click);
+            this.noiseGate25mVToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(44)))), ((int)(((byte)(61)))));
+            this.noiseGate25mVToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.noiseGate25mVToolStripMenuItem.Name = "noiseGate25mVToolStripMenuItem";
+            this.noiseGate25mVToolStripMenuItem.Size = new System.Drawing.Size(120, 24);
+            this.noiseGate25mVToolStripMenuItem.Text = "25mV";
+            this.noiseGate25mVToolStripMenuItem.Click += new System.EventHandler(this.NoiseToolStripMenuItem_Click);
             // 
-            // 级ToolStripMenuItem10
+            // noiseGate30mVToolStripMenuItem
             // 
-            this.级ToolStripMenuItem10.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(44)))), ((int)(((byte)(61)))));
-            this.级ToolStripMenuItem10.ForeColor = System.Drawing.Color.White;
-            this.级ToolStripMenuItem10.Name = "级ToolStripMenuItem10";
-            this.级ToolStripMenuItem10.Size = new System.Drawing.Size(120, 24);
-            this.级ToolStripMenuItem10.Text = "30mV";
-            this.级ToolStripMenuItem10.Click += new System.EventHandler(this.NoiseToolStripMenuItem_Click);
+            this.noiseGate30mVToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(44)))), ((int)(((byte)(61)))));
+            this.noiseGate30mVToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.noiseGate30mVToolStripMenuItem.Name = "noiseGate30mVToolStripMenuItem";
+            this.noiseGate30mVToolStripMenuItem.Size = new System.Drawing.Size(120, 24);
+            this.noiseGate30mVToolStripMenuItem.Text = "30mV";
+            this.noiseGate30mVToolStripMenuItem.Click += new System.EventHandler(this.NoiseToolStripMenuItem_Click);
             // 
-            // 系统复位ToolStripMenuItem1
+            // defaultSettingsToolStripMenuItem
             // 
-            this.系统复位ToolStripMenuItem1.ForeColor = System.Drawing.Color.White;
-            this.系统复位ToolStripMenuItem1.Name = "系统复位ToolStripMenuItem1";
-            this.系统复位ToolStripMenuItem1.Size = new System.Drawing.Size(113, 24);
-            this.系统复位ToolStripMenuItem1.Text = "默认设置";
-            this.系统复位ToolStripMenuItem1.Click += new System.EventHandler(this.系统复位ToolStripMenuItem_Click_1);
+            this.defaultSettingsToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.defaultSettingsToolStripMenuItem.Name = "defaultSettingsToolStripMenuItem";
+            this.defaultSettingsToolStripMenuItem.Size = new System.Drawing.Size(113, 24);
+            this.defaultSettingsToolStripMenuItem.Text = "默认设置";
+            this.defaultSettingsToolStripMenuItem.Click += new System.EventHandler(this.系统复位ToolStripMenuItem_Click);
             // 
             // contextMenuStrip_Opti
             // 
             this.contextMenuStrip_Opti.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(44)))), ((int)(((byte)(61)))));
             this.contextMenuStrip_Opti.Font = new System.Drawing.Font("微软雅黑", 11.00F);
             this.contextMenuStrip_Opti.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItem2,
+            this.groupDelayToolStripMenuItem,
             this.toolStripMenuItem8,
             this.toolStripMenuItem7,
             this.系统复位ToolStripMenuItem});
@@ -226,87 +226,87 @@ namespace DA426
             this.contextMenuStrip_Opti.Size = new System.Drawing.Size(114, 100);
             this.contextMenuStrip_Opti.Closed += new System.Windows.Forms.ToolStripDropDownClosedEventHandler(this.contextMenuStrip_Opti_Closed);
             // 
-            // toolStripMenuItem2
+            // groupDelayToolStripMenuItem
             // 
-            this.toolStripMenuItem2.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.启动延迟ToolStripMenuItem,
-            this.toolStripMenuItem3,
-            this.级ToolStripMenuItem,
-            this.级ToolStripMenuItem1,
-            this.级ToolStripMenuItem2,
-            this.级ToolStripMenuItem3,
-            this.级ToolStripMenuItem4});
-            this.toolStripMenuItem2.ForeColor = System.Drawing.Color.White;
-            this.toolStripMenuItem2.Name = "toolStripMenuItem2";
-            this.toolStripMenuItem2.Size = new System.Drawing.Size(113, 24);
-            this.toolStripMenuItem2.Text = "群延时";
+            this.groupDelayToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.groupDelayOffToolStripMenuItem,
+            this.groupDelayLevel1ToolStripMenuItem,
+            this.groupDelayLevel2ToolStripMenuItem,
+            this.groupDelayLevel3ToolStripMenuItem,
+            this.groupDelayLevel4ToolStripMenuItem,
+            this.groupDelayLevel5ToolStripMenuItem,
+            this.groupDelayLevel6ToolStripMenuItem});
+            this.groupDelayToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.groupDelayToolStripMenuItem.Name = "groupDelayToolStripMenuItem";
+            this.groupDelayToolStripMenuItem.Size = new System.Drawing.Size(113, 24);
+            this.groupDelayToolStripMenuItem.Text = "群延时";
             // 
-            // 启动延迟ToolStripMenuItem
+            // groupDelayOffToolStripMenuItem
             // 
-            this.启动延迟ToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(44)))), ((int)(((byte)(61)))));
-            this.启动延迟ToolStripMenuItem.Checked = true;
-            this.启动延迟ToolStripMenuItem.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.启动延迟ToolStripMenuItem.ForeColor = System.Drawing.Color.White;
-            this.启动延迟ToolStripMenuItem.Name = "启动延迟ToolStripMenuItem";
-            this.启动延迟ToolStripMenuItem.Size = new System.Drawing.Size(108, 24);
-            this.启动延迟ToolStripMenuItem.Text = "关闭";
-            this.启动延迟ToolStripMenuItem.Click += new System.EventHandler(this.NoiseToolStripMenuItem_Click);
+            this.groupDelayOffToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(44)))), ((int)(((byte)(61)))));
+            this.groupDelayOffToolStripMenuItem.Checked = true;
+            this.groupDelayOffToolStripMenuItem.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.groupDelayOffToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.groupDelayOffToolStripMenuItem.Name = "groupDelayOffToolStripMenuItem";
+            this.groupDelayOffToolStripMenuItem.Size = new System.Drawing.Size(108, 24);
+            this.groupDelayOffToolStripMenuItem.Text = "关闭";
+            this.groupDelayOffToolStripMenuItem.Click += new System.EventHandler(this.NoiseToolStripMenuItem_Click);
             // 
-            // toolStripMenuItem3
+            // groupDelayLevel1ToolStripMenuItem
             // 
-            this.toolStripMenuItem3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(44)))), ((int)(((byte)(61)))));
-            this.toolStripMenuItem3.ForeColor = System.Drawing.Color.White;
-            this.toolStripMenuItem3.Name = "toolStripMenuItem3";
-            this.toolStripMenuItem3.Size = new System.Drawing.Size(108, 24);
-            this.toolStripMenuItem3.Text = "1级";
-            this.toolStripMenuItem3.Click += new System.EventHandler(this.NoiseToolStripMenuItem_Click);
+            this.groupDelayLevel1ToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(44)))), ((int)(((byte)(61)))));
+            this.groupDelayLevel1ToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.groupDelayLevel1ToolStripMenuItem.Name = "groupDelayLevel1ToolStripMenuItem";
+            this.groupDelayLevel1ToolStripMenuItem.Size = new System.Drawing.Size(108, 24);
+            this.groupDelayLevel1ToolStripMenuItem.Text = "1级";
+            this.groupDelayLevel1ToolStripMenuItem.Click += new System.EventHandler(this.NoiseToolStripMenuItem_Click);
             // 
-            // 级ToolStripMenuItem
+            // groupDelayLevel2ToolStripMenuItem
             // 
-            this.级ToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(44)))), ((int)(((byte)(61)))));
-            this.级ToolStripMenuItem.Checked = true;
-            this.级ToolStripMenuItem.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.级ToolStripMenuItem.ForeColor = System.Drawing.Color.White;
-            this.级ToolStripMenuItem.Name = "级ToolStripMenuItem";
-            this.级ToolStripMenuItem.Size = new System.Drawing.Size(108, 24);
-            this.级ToolStripMenuItem.Text = "2级";
-            this.级ToolStripMenuItem.Click += new System.EventHandler(this.NoiseToolStripMenuItem_Click);
+            this.groupDelayLevel2ToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(44)))), ((int)(((byte)(61)))));
+            this.groupDelayLevel2ToolStripMenuItem.Checked = true;
+            this.groupDelayLevel2ToolStripMenuItem.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.groupDelayLevel2ToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.groupDelayLevel2ToolStripMenuItem.Name = "groupDelayLevel2ToolStripMenuItem";
+            this.groupDelayLevel2ToolStripMenuItem.Size = new System.Drawing.Size(108, 24);
+            this.groupDelayLevel2ToolStripMenuItem.Text = "2级";
+            this.groupDelayLevel2ToolStripMenuItem.Click += new System.EventHandler(this.NoiseToolStripMenuItem_Click);
             // 
-            // 级ToolStripMenuItem1
+            // groupDelayLevel3ToolStripMenuItem
             // 
-            this.级ToolStripMenuItem1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(44)))), ((int)(((byte)(61)))));
-            this.级ToolStripMenuItem1.ForeColor = System.Drawing.Color.White;
-            this.级ToolStripMenuItem1.Name = "级ToolStripMenuItem1";
-            this.级ToolStripMenuItem1.Size = new System.Drawing.Size(108, 24);
-            this.级ToolStripMenuItem1.Text = "3级";
-            this.级ToolStripMenuItem1.Click += new System.EventHandler(this.NoiseToolStripMenuItem_Click);
+            this.groupDelayLevel3ToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(44)))), ((int)(((byte)(61)))));
+            this.groupDelayLevel3ToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.groupDelayLevel3ToolStripMenuItem.Name = "groupDelayLevel3ToolStripMenuItem";
+            this.groupDelayLevel3ToolStripMenuItem.Size = new System.Drawing.Size(108, 24);
+            this.groupDelayLevel3ToolStripMenuItem.Text = "3级";
+            this.groupDelayLevel3ToolStripMenuItem.Click += new System.EventHandler(this.NoiseToolStripMenuItem_Click);
             // 
-            // 级ToolStripMenuItem2
+            // groupDelayLevel4ToolStripMenuItem
             // 
-            this.级ToolStripMenuItem2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(44)))), ((int)(((byte)(61)))));
-            this.级ToolStripMenuItem2.ForeColor = System.Drawing.Color.White;
-            this.级ToolStripMenuItem2.Name = "级ToolStripMenuItem2";
-            this.级ToolStripMenuItem2.Size = new System.Drawing.Size(108, 24);
-            this.级ToolStripMenuItem2.Text = "4级";
-            this.级ToolStripMenuItem2.Click += new System.EventHandler(this.NoiseToolStripMenuItem_Click);
+            this.groupDelayLevel4ToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(44)))), ((int)(((byte)(61)))));
+            this.groupDelayLevel4ToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.groupDelayLevel4ToolStripMenuItem.Name = "groupDelayLevel4ToolStripMenuItem";
+            this.groupDelayLevel4ToolStripMenuItem.Size = new System.Drawing.Size(108, 24);
+            this.groupDelayLevel4ToolStripMenuItem.Text = "4级";
+            this.groupDelayLevel4ToolStripMenuItem.Click += new System.EventHandler(this.NoiseToolStripMenuItem_Click);
             // 
-            // 级ToolStripMenuItem3
+            // groupDelayLevel5ToolStripMenuItem
             // 
-            this.级ToolStripMenuItem3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(44)))), ((int)(((byte)(61)))));
-            this.级ToolStripMenuItem3.ForeColor = System.Drawing.Color.White;
-            this.级ToolStripMenuItem3.Name = "级ToolStripMenuItem3";
-            this.级ToolStripMenuItem3.Size = new System.Drawing.Size(108, 24);
-            this.级ToolStripMenuItem3.Text = "5级";
-            this.级ToolStripMenuItem3.Click += new System.EventHandler(this.NoiseToolStripMenuItem_Click);
+            this.groupDelayLevel5ToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(44)))), ((int)(((byte)(61)))));
+            this.groupDelayLevel5ToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.groupDelayLevel5ToolStripMenuItem.Name = "groupDelayLevel5ToolStripMenuItem";
+            this.groupDelayLevel5ToolStripMenuItem.Size = new System.Drawing.Size(108, 24);
+            this.groupDelayLevel5ToolStripMenuItem.Text = "5级";
+            this.groupDelayLevel5ToolStripMenuItem.Click += new System.EventHandler(this.NoiseToolStripMenuItem_Click);
             // 
-            // 级ToolStripMenuItem4
+            // groupDelayLevel6ToolStripMenuItem
             // 
-            this.级ToolStripMenuItem4.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(44)))), ((int)(((byte)(61)))));
-            this.级ToolStripMenuItem4.ForeColor = System.Drawing.Color.White;
-            this.级ToolStripMenuItem4.Name = "级ToolStripMenuItem4";
-            this.级ToolStripMenuItem4.Size = new System.Drawing.Size(108, 24);
-            this.级ToolStripMenuItem4.Text = "6级";
-            this.级ToolStripMenuItem4.Click += new System.EventHandler(this.NoiseToolStripMenuItem_Click);
+            this.groupDelayLevel6ToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(44)))), ((int)(((byte)(61)))));
+            this.groupDelayLevel6ToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.groupDelayLevel6ToolStripMenuItem.Name = "groupDelayLevel6ToolStripMenuItem";
+            this.groupDelayLevel6ToolStripMenuItem.Size = new System.Drawing.Size(108, 24);
+            this.groupDelayLevel6ToolStripMenuItem.Text = "6级";
+            this.groupDelayLevel6ToolStripMenuItem.Click += new System.EventHandler(this.NoiseToolStripMenuItem_Click);
             // 
             // toolStripMenuItem8
             // 
@@ -330,7 +330,7 @@ namespace DA426
             this.系统复位ToolStripMenuItem.Name = "系统复位ToolStripMenuItem";
             this.系统复位ToolStripMenuItem.Size = new System.Drawing.Size(113, 24);
             this.系统复位ToolStripMenuItem.Text = "系统复位";
-            this.系统复位ToolStripMenuItem.Click += new System.EventHandler(this.系统复位ToolStripMenuItem_Click_1);
+            this.系统复位ToolStripMenuItem.Click += new System.EventHandler(this.系统复位ToolStripMenuItem_Click);
             // 
             // contextMenuStrip_FreqResp
             // 

@@ -16,47 +16,45 @@ namespace DA426
         {
             // Every entry is cleared first so at most one stays ticked; a level outside 0..6
             // leaves none ticked.
-            this.toolStripMenuItem3.Checked = false;
-            this.启动延迟ToolStripMenuItem.Checked = false;
-            this.级ToolStripMenuItem1.Checked = false;
-            this.级ToolStripMenuItem.Checked = false;
-            this.级ToolStripMenuItem4.Checked = false;
-            this.级ToolStripMenuItem3.Checked = false;
-            this.级ToolStripMenuItem2.Checked = false;
+            this.groupDelayLevel1ToolStripMenuItem.Checked = false;
+            this.groupDelayOffToolStripMenuItem.Checked = false;
+            this.groupDelayLevel3ToolStripMenuItem.Checked = false;
+            this.groupDelayLevel2ToolStripMenuItem.Checked = false;
+            this.groupDelayLevel6ToolStripMenuItem.Checked = false;
+            this.groupDelayLevel5ToolStripMenuItem.Checked = false;
+            this.groupDelayLevel4ToolStripMenuItem.Checked = false;
 
-            // The level-to-entry mapping does not follow the item name suffixes, so check it here
-            // before adding or renaming entries.
             if (Global.NoiseGate_Level == 0)
             {
-                this.启动延迟ToolStripMenuItem.Checked = true;
+                this.groupDelayOffToolStripMenuItem.Checked = true;
             }
             else if (Global.NoiseGate_Level == 1)
             {
-                this.toolStripMenuItem3.Checked = true;
+                this.groupDelayLevel1ToolStripMenuItem.Checked = true;
 
             }
             else if (Global.NoiseGate_Level == 2)
             {
-                this.级ToolStripMenuItem.Checked = true;
+                this.groupDelayLevel2ToolStripMenuItem.Checked = true;
             }
             else if (Global.NoiseGate_Level == 3)
             {
-                this.级ToolStripMenuItem1.Checked = true;
+                this.groupDelayLevel3ToolStripMenuItem.Checked = true;
 
             }
             else if (Global.NoiseGate_Level == 4)
             {
-                this.级ToolStripMenuItem2.Checked = true;
+                this.groupDelayLevel4ToolStripMenuItem.Checked = true;
 
             }
             else if (Global.NoiseGate_Level == 5)
             {
-                this.级ToolStripMenuItem3.Checked = true;
+                this.groupDelayLevel5ToolStripMenuItem.Checked = true;
 
             }
             else if (Global.NoiseGate_Level == 6)
             {
-                this.级ToolStripMenuItem4.Checked = true;
+                this.groupDelayLevel6ToolStripMenuItem.Checked = true;
 
             }
 
@@ -64,7 +62,7 @@ namespace DA426
         }
 
 
-        private void 系统复位ToolStripMenuItem_Click_1(object sender, EventArgs e)
+        private void 系统复位ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Without a serial connection the click does nothing and no warning is shown.
             if (Global.fgSerialConnected)

@@ -621,13 +621,13 @@ namespace DA426
 
             // These checks are cleared before Update_NoiseGate runs, so a check left from an
             // earlier opening stays only if set again.
-            启动延迟ToolStripMenuItem.Checked = false;
-            toolStripMenuItem3.Checked = false;
-            级ToolStripMenuItem.Checked = false;
-            级ToolStripMenuItem1.Checked = false;
-            级ToolStripMenuItem2.Checked = false;
-            级ToolStripMenuItem3.Checked = false;
-            级ToolStripMenuItem4.Checked = false;
+            groupDelayOffToolStripMenuItem.Checked = false;
+            groupDelayLevel1ToolStripMenuItem.Checked = false;
+            groupDelayLevel2ToolStripMenuItem.Checked = false;
+            groupDelayLevel3ToolStripMenuItem.Checked = false;
+            groupDelayLevel4ToolStripMenuItem.Checked = false;
+            groupDelayLevel5ToolStripMenuItem.Checked = false;
+            groupDelayLevel6ToolStripMenuItem.Checked = false;
 
             Update_NoiseGate();
         }

@@ -586,7 +586,7 @@ namespace DA426
 		        return slist;
 		}
 	    
-	    void toolStripMenuItem4_Click(object sender, EventArgs e)
+	    void saveAsToolStripMenuItem_Click(object sender, EventArgs e)
 	    {
 	        // Without a serial link, the buffered scene is saved straight to a file. With a link,
 	        // a scene read is requested and the progress display is enabled.
@@ -770,7 +770,7 @@ namespace DA426
 					return;
 	    }
 
-		void toolStripMenuItem5_Click(object sender, EventArgs e)
+		void openToolStripMenuItem_Click(object sender, EventArgs e)
 		{
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
 			{

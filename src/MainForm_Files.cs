@@ -562,107 +562,107 @@ namespace DA426
 
             switch (strName)
             {
-                case "关闭ToolStripMenuItem1":
+                case "noiseGateOffToolStripMenuItem":
                     dummySerial.vSet_NoiseGate(0, 0);
                     Global.NoiseGate_Level = 0;
-                    关闭ToolStripMenuItem1.Checked = true;
-                    级ToolStripMenuItem5.Checked = false;
-                    级ToolStripMenuItem6.Checked = false;
-                    级ToolStripMenuItem7.Checked = false;
-                    级ToolStripMenuItem8.Checked = false;
-                    级ToolStripMenuItem9.Checked = false;
-                    级ToolStripMenuItem10.Checked = false;
+                    noiseGateOffToolStripMenuItem.Checked = true;
+                    noiseGate5mVToolStripMenuItem.Checked = false;
+                    noiseGate10mVToolStripMenuItem.Checked = false;
+                    noiseGate15mVToolStripMenuItem.Checked = false;
+                    noiseGate20mVToolStripMenuItem.Checked = false;
+                    noiseGate25mVToolStripMenuItem.Checked = false;
+                    noiseGate30mVToolStripMenuItem.Checked = false;
                     break;
 
-                case "级ToolStripMenuItem5":
+                case "noiseGate5mVToolStripMenuItem":
                     dummySerial.vSet_NoiseGate(1, 1);
                     Global.NoiseGate_Level = 1;
-                    关闭ToolStripMenuItem1.Checked = false;
-                    级ToolStripMenuItem5.Checked = true;
-                    级ToolStripMenuItem6.Checked = false;
-                    级ToolStripMenuItem7.Checked = false;
-                    级ToolStripMenuItem8.Checked = false;
-                    级ToolStripMenuItem9.Checked = false;
-                    级ToolStripMenuItem10.Checked = false;
+                    noiseGateOffToolStripMenuItem.Checked = false;
+                    noiseGate5mVToolStripMenuItem.Checked = true;
+                    noiseGate10mVToolStripMenuItem.Checked = false;
+                    noiseGate15mVToolStripMenuItem.Checked = false;
+                    noiseGate20mVToolStripMenuItem.Checked = false;
+                    noiseGate25mVToolStripMenuItem.Checked = false;
+                    noiseGate30mVToolStripMenuItem.Checked = false;
                     break;
 
-                case "级ToolStripMenuItem6":
+                case "noiseGate10mVToolStripMenuItem":
                     dummySerial.vSet_NoiseGate(2, 2);
                     Global.NoiseGate_Level = 2;
-                    关闭ToolStripMenuItem1.Checked = false;
-                    级ToolStripMenuItem5.Checked = false;
-                    级ToolStripMenuItem6.Checked = true;
-                    级ToolStripMenuItem7.Checked = false;
-                    级ToolStripMenuItem8.Checked = false;
-                    级ToolStripMenuItem9.Checked = false;
-                    级ToolStripMenuItem10.Checked = false;
+                    noiseGateOffToolStripMenuItem.Checked = false;
+                    noiseGate5mVToolStripMenuItem.Checked = false;
+                    noiseGate10mVToolStripMenuItem.Checked = true;
+                    noiseGate15mVToolStripMenuItem.Checked = false;
+                    noiseGate20mVToolStripMenuItem.Checked = false;
+                    noiseGate25mVToolStripMenuItem.Checked = false;
+                    noiseGate30mVToolStripMenuItem.Checked = false;
                     break;
 
-                case "级ToolStripMenuItem7":
+                case "noiseGate15mVToolStripMenuItem":
                     dummySerial.vSet_NoiseGate(3, 3);
                     Global.NoiseGate_Level = 3;
-                    关闭ToolStripMenuItem1.Checked = false;
-                    级ToolStripMenuItem5.Checked = false;
-                    级ToolStripMenuItem6.Checked = false;
-                    级ToolStripMenuItem7.Checked = true;
-                    级ToolStripMenuItem8.Checked = false;
-                    级ToolStripMenuItem9.Checked = false;
-                    级ToolStripMenuItem10.Checked = false;
+                    noiseGateOffToolStripMenuItem.Checked = false;
+                    noiseGate5mVToolStripMenuItem.Checked = false;
+                    noiseGate10mVToolStripMenuItem.Checked = false;
+                    noiseGate15mVToolStripMenuItem.Checked = true;
+                    noiseGate20mVToolStripMenuItem.Checked = false;
+                    noiseGate25mVToolStripMenuItem.Checked = false;
+                    noiseGate30mVToolStripMenuItem.Checked = false;
                     break;
 
-                case "级ToolStripMenuItem8":
+                case "noiseGate20mVToolStripMenuItem":
                     dummySerial.vSet_NoiseGate(4, 4);
                     Global.NoiseGate_Level = 4;
-                    关闭ToolStripMenuItem1.Checked = false;
-                    级ToolStripMenuItem5.Checked = false;
-                    级ToolStripMenuItem6.Checked = false;
-                    级ToolStripMenuItem7.Checked = false;
-                    级ToolStripMenuItem8.Checked = true;
-                    级ToolStripMenuItem9.Checked = false;
-                    级ToolStripMenuItem10.Checked = false;
+                    noiseGateOffToolStripMenuItem.Checked = false;
+                    noiseGate5mVToolStripMenuItem.Checked = false;
+                    noiseGate10mVToolStripMenuItem.Checked = false;
+                    noiseGate15mVToolStripMenuItem.Checked = false;
+                    noiseGate20mVToolStripMenuItem.Checked = true;
+                    noiseGate25mVToolStripMenuItem.Checked = false;
+                    noiseGate30mVToolStripMenuItem.Checked = false;
                     break;
 
-                case "级ToolStripMenuItem9":
+                case "noiseGate25mVToolStripMenuItem":
                     dummySerial.vSet_NoiseGate(5, 5);
                     Global.NoiseGate_Level = 5;
-                    关闭ToolStripMenuItem1.Checked = false;
-                    级ToolStripMenuItem5.Checked = false;
-                    级ToolStripMenuItem6.Checked = false;
-                    级ToolStripMenuItem7.Checked = false;
-                    级ToolStripMenuItem8.Checked = false;
-                    级ToolStripMenuItem9.Checked = true;
-                    级ToolStripMenuItem10.Checked = false;
+                    noiseGateOffToolStripMenuItem.Checked = false;
+                    noiseGate5mVToolStripMenuItem.Checked = false;
+                    noiseGate10mVToolStripMenuItem.Checked = false;
+                    noiseGate15mVToolStripMenuItem.Checked = false;
+                    noiseGate20mVToolStripMenuItem.Checked = false;
+                    noiseGate25mVToolStripMenuItem.Checked = true;
+                    noiseGate30mVToolStripMenuItem.Checked = false;
                     break;
 
-                case "级ToolStripMenuItem10":
+                case "noiseGate30mVToolStripMenuItem":
                     dummySerial.vSet_NoiseGate(6, 6);
                     Global.NoiseGate_Level = 6;
-                    关闭ToolStripMenuItem1.Checked = false;
-                    级ToolStripMenuItem5.Checked = false;
-                    级ToolStripMenuItem6.Checked = false;
-                    级ToolStripMenuItem7.Checked = false;
-                    级ToolStripMenuItem8.Checked = false;
-                    级ToolStripMenuItem9.Checked = false;
-                    级ToolStripMenuItem10.Checked = true;
+                    noiseGateOffToolStripMenuItem.Checked = false;
+                    noiseGate5mVToolStripMenuItem.Checked = false;
+                    noiseGate10mVToolStripMenuItem.Checked = false;
+                    noiseGate15mVToolStripMenuItem.Checked = false;
+                    noiseGate20mVToolStripMenuItem.Checked = false;
+                    noiseGate25mVToolStripMenuItem.Checked = false;
+                    noiseGate30mVToolStripMenuItem.Checked = true;
                     break;
             }
         }
     
         /// <summary>
         /// This sets the same state as the level-1 item: it sends level 1, stores 1, and checks
-        /// only 级ToolStripMenuItem5.
+        /// only noiseGate5mVToolStripMenuItem.
         /// </summary>
-        private void toolStripMenuItem3_Click(object sender, EventArgs e)
+        private void groupDelayLevel1ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             dummySerial.vSet_NoiseGate(1, 1);
             Global.NoiseGate_Level = 1;
-            关闭ToolStripMenuItem1.Checked = false;
-            级ToolStripMenuItem5.Checked = true;
-            级ToolStripMenuItem6.Checked = false;
-            级ToolStripMenuItem7.Checked = false;
-            级ToolStripMenuItem8.Checked = false;
-            级ToolStripMenuItem9.Checked = false;
-            级ToolStripMenuItem10.Checked = false;
+            noiseGateOffToolStripMenuItem.Checked = false;
+            noiseGate5mVToolStripMenuItem.Checked = true;
+            noiseGate10mVToolStripMenuItem.Checked = false;
+            noiseGate15mVToolStripMenuItem.Checked = false;
+            noiseGate20mVToolStripMenuItem.Checked = false;
+            noiseGate25mVToolStripMenuItem.Checked = false;
+            noiseGate30mVToolStripMenuItem.Checked = false;
 
 
         }

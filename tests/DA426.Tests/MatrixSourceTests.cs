@@ -61,11 +61,11 @@ namespace DA426.Tests
                     Ui.Click(form, "pictureBox_MatrixEn1" + inCh);
             Ui.Click(form, "pictureBox_MatrixEn12");
             Ui.WaitFor(() => File.ReadAllText(Ui.DeviceLog).EndsWith("write reg 0C id 01: 00 01 64\nwrite reg 0C id 01: 00 02 00\n"));
-            Ui.Menu(form, "级ToolStripMenuItem9");
-            Ui.Menu(form, "关闭ToolStripMenuItem1");
+            Ui.Menu(form, "noiseGate25mVToolStripMenuItem");
+            Ui.Menu(form, "noiseGateOffToolStripMenuItem");
             Ui.Logged("write reg 13 id 00: 05 05\nwrite reg 13 id 00: 00 00");
-            Assert.True(Ui.Get<ToolStripMenuItem>(form, "关闭ToolStripMenuItem1").Checked);
-            Assert.False(Ui.Get<ToolStripMenuItem>(form, "级ToolStripMenuItem9").Checked);
+            Assert.True(Ui.Get<ToolStripMenuItem>(form, "noiseGateOffToolStripMenuItem").Checked);
+            Assert.False(Ui.Get<ToolStripMenuItem>(form, "noiseGate25mVToolStripMenuItem").Checked);
             Ui.Close(form);
         }
     }

@@ -64,7 +64,7 @@ namespace DA426.Tests
         public void SettingReachesTheDeviceAndIsReadBackAfterRestart()
         {
             MainForm form = Ui.StartConnected();
-            Ui.Menu(form, "级ToolStripMenuItem7");
+            Ui.Menu(form, "noiseGate15mVToolStripMenuItem");
             Ui.Logged("write reg 13 id 00: 03 03");
             Ui.Close(form);
             Global.NoiseGate_Level = 0;
@@ -77,10 +77,10 @@ namespace DA426.Tests
         public void SceneSavedOnTheDeviceIsLoadedBack()
         {
             MainForm form = Ui.StartConnected();
-            Ui.Menu(form, "级ToolStripMenuItem6");
+            Ui.Menu(form, "noiseGate10mVToolStripMenuItem");
             Global.SceneName[2, 0] = 0;
             Ui.Click(form, "pictureBox_Sence03");
-            Ui.Menu(form, "级ToolStripMenuItem9");
+            Ui.Menu(form, "noiseGate25mVToolStripMenuItem");
             byte slot1 = Global.SceneName[0, 1];
             Ui.Click(form, "pictureBox_SenceLed03");
             Assert.Equal(slot1, Global.SceneName[0, 1]);
@@ -100,18 +100,18 @@ namespace DA426.Tests
             Ui.Click(form, "pictureBox_Menu07");
             Ui.Enter(form, "richTextBox_VolCH2", "-12");
             AnswerFileDialog(Ui.Get<FileDialog>(form, "saveFileDialog1"), file);
-            Ui.Menu(form, "toolStripMenuItem4");
+            Ui.Menu(form, "saveAsToolStripMenuItem");
             Ui.WaitFor(() => File.Exists(file));
             Ui.Enter(form, "richTextBox_VolCH2", "-30");
             Ui.Logged("write reg 04 id 01: 01 2C");
             AnswerFileDialog(Ui.Get<FileDialog>(form, "openFileDialog1"), file);
-            Ui.Menu(form, "toolStripMenuItem5");
+            Ui.Menu(form, "openToolStripMenuItem");
             Ui.WaitFor(() => Global.ReadAllReg_Flag);
             Assert.Equal(-12, MainForm.CHx[1].Vol);
             Assert.Equal("-12.0dB", Ui.Get<RichTextBox>(form, "richTextBox_VolCH2").Text);
             File.WriteAllBytes(file, new byte[300]);
             AnswerFileDialog(Ui.Get<FileDialog>(form, "openFileDialog1"), file);
-            Assert.Equal("场景文件有错误", Ui.Message(() => Ui.Menu(form, "toolStripMenuItem5")));
+            Assert.Equal("场景文件有错误", Ui.Message(() => Ui.Menu(form, "openToolStripMenuItem")));
             Ui.Close(form);
         }
 
