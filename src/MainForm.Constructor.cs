@@ -7,8 +7,8 @@ namespace DA426 {
 
     public partial class MainForm : Form {
 
-        private readonly byte[,] INIT_CMD = new byte[,]{{9, 250, 162, 81, 3, 6, 176, 0, 166, 245}};
-        private readonly byte[,] INIT_CMD_EQ = new byte[,]{{5, 6, 8, 0, 0, 0}, {5, 6, 8, 1, 0, 0}, {5, 6, 8, 2, 0, 0}, {5, 6, 8, 3, 0, 0}, {5, 6, 8, 4, 0, 0}, {5, 6, 8, 5, 0, 0}, {5, 6, 8, 6, 0, 0}, {5, 6, 8, 7, 0, 0}};
+        private readonly byte[,] INIT_CMD = new byte[,]{{9, FRAME_HEADER, FRAME_SEND, 81, 3, REG_READ, 176, 0, 166, FRAME_END}};
+        private readonly byte[,] INIT_CMD_EQ = new byte[,]{{5, REG_READ, REG_EQ, 0, 0, 0}, {5, REG_READ, REG_EQ, 1, 0, 0}, {5, REG_READ, REG_EQ, 2, 0, 0}, {5, REG_READ, REG_EQ, 3, 0, 0}, {5, REG_READ, REG_EQ, 4, 0, 0}, {5, REG_READ, REG_EQ, 5, 0, 0}, {5, REG_READ, REG_EQ, 6, 0, 0}, {5, REG_READ, REG_EQ, 7, 0, 0}};
         private List<RichTextBox> rtbCHVolx = new List<RichTextBox>();
         private List<RichTextBox> rtbEQGainx = new List<RichTextBox>();
         private List<RichTextBox> rtbEQQx = new List<RichTextBox>();
@@ -30,17 +30,17 @@ namespace DA426 {
             int index = 0;
             // Log-spaced frequency axis from 20 Hz. With 510 points and a divisor of 510, the last
             // point (index 509) sits just below 20 kHz, and X runs 0 to 1018 in steps of 2.
-            float freqStep = ((float) (Math.Log((double) 20000.0) - Math.Log((double) 20.0))) / 510f;
-            for (index = 0; index < 0x1fe; index++) {
+            float freqStep = ((float) (Math.Log(20000.0) - Math.Log(20.0))) / 510f;
+            for (index = 0; index < 510; index++) {
                 Global.Coordinate_X[index] = index * 2;
-                Global.Coordinate_Freq[index] = (float) Math.Exp(Math.Log((double) 20.0) + (index * freqStep));
+                Global.Coordinate_Freq[index] = (float) Math.Exp(Math.Log(20.0) + (index * freqStep));
             }
             // The second axis has 601 points over 600 steps, so index 600 lands on 20 kHz exactly.
             // X2 is squeezed by 600/601, so the last point sits at about 599.0.
-            float freqStep2 = ((float) (Math.Log((double) 20000.0) - Math.Log((double) 20.0))) / 600f;
-            for (index = 0; index < 0x259; index++) {
+            float freqStep2 = ((float) (Math.Log(20000.0) - Math.Log(20.0))) / 600f;
+            for (index = 0; index < 601; index++) {
                 Global.Coordinate_X2[index] = (float) ((index * 600.0) / 601.0);
-                Global.Coordinate_Freq2[index] = (float) Math.Exp(Math.Log((double) 20.0) + (index * freqStep2));
+                Global.Coordinate_Freq2[index] = (float) Math.Exp(Math.Log(20.0) + (index * freqStep2));
             }
             Global.SetModeAdjustDelayBak[0] = 0xffff;
             Global.SetModeAdjustDelayBak[1] = 0xffff;
@@ -65,15 +65,15 @@ namespace DA426 {
             }
             // Numbers 11 through 41 give 31 boxes, and the gain, Q and frequency lists share the
             // same index order.
-            for (int m = 11; m < 0x2a; m++) {
+            for (int m = 11; m < 42; m++) {
                 RichTextBox gainBox = (RichTextBox) this.MainEQBlock.Controls["richTextBox_EqGain" + m];
                 this.rtbEQGainx.Add(gainBox);
             }
-            for (int n = 11; n < 0x2a; n++) {
+            for (int n = 11; n < 42; n++) {
                 RichTextBox qBox = (RichTextBox) this.MainEQBlock.Controls["richTextBox_EqQc" + n];
                 this.rtbEQQx.Add(qBox);
             }
-            for (int p = 11; p < 0x2a; p++) {
+            for (int p = 11; p < 42; p++) {
                 RichTextBox freqBox = (RichTextBox) this.MainEQBlock.Controls["richTextBox_EqFreq" + p];
                 this.rtbEQFcx.Add(freqBox);
             }
