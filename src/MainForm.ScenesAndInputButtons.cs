@@ -684,7 +684,7 @@ namespace DA426
         private void contextMenuStrip_FilterType_Closed(object sender, ToolStripDropDownClosedEventArgs e)
         {
             isMenuOpen = false;
-            _FilterOperateIdx = 0;
+            _FilterOperateIdx = FILTER_OPER_IDX_NONE;
 
             pictureBox_HpfType.Image = GetResourceImage("DownNor");
             pictureBox_LpfType.Image = GetResourceImage("DownNor");
@@ -697,7 +697,7 @@ namespace DA426
         private void contextMenuStrip_FilterSlope_Closed(object sender, ToolStripDropDownClosedEventArgs e)
         {
             isMenuOpen = false;
-            _FilterOperateIdx = 0;
+            _FilterOperateIdx = FILTER_OPER_IDX_NONE;
 
             pictureBox_HpfSlope.Image = GetResourceImage("DownNor");
             pictureBox_LpfSlope.Image = GetResourceImage("DownNor");
@@ -706,7 +706,7 @@ namespace DA426
         private void contextMenuStrip_DelayUnit_Closed(object sender, ToolStripDropDownClosedEventArgs e)
         {
             isMenuOpen = false;
-            _FilterOperateIdx = 0;
+            _FilterOperateIdx = FILTER_OPER_IDX_NONE;
             pictureBox_DelayUnit.Image = GetResourceImage("DownNor");
         }
 
@@ -725,7 +725,7 @@ namespace DA426
                 {
                     switch (_FilterOperateIdx)
                     {
-                        case 6: //输入HPF
+                        case FILTER_OPER_IDX_INHPF_TYPE: //输入HPF
                             label_InHpfType.Text = contextMenuStrip_FilterType.Items[i].Text;
                             // The type changes only for items 0 to 2.
                             if ((i >= 0) && (i < 3))
@@ -742,7 +742,7 @@ namespace DA426
                             dummySerial.vSet_Input_HPF(Global.CurrInCH, Global.InputHPFType[Global.CurrInCH], Global.InputHPFFreq[Global.CurrInCH], Global.InputHPFSlope[Global.CurrInCH], Global.InputFHBypass[Global.CurrInCH]);
                             InputFilterSyncProcess();
                             break;
-                        case 1: //输出HPF
+                        case FILTER_OPER_IDX_HPF_TYPE: //输出HPF
                             label_HpfType.Text = contextMenuStrip_FilterType.Items[i].Text;
                             if ((i >= 0) && (i < 3))
                                 CHx[Global.CurrOutCH].HPFType = Ftype[i];
@@ -786,7 +786,7 @@ namespace DA426
                             // Set after the curve of the current output channel has been rebuilt.
                             Global.fgCurveChg = true;
                             break;
-                        case 8: //输入LPF
+                        case FILTER_OPER_IDX_INLPF_TYPE: //输入LPF
                             label_InLpfType.Text = contextMenuStrip_FilterType.Items[i].Text;
                             if ((i >= 0) && (i < 3))
                                 Global.InputLPFType[Global.CurrInCH] = Ftype[i];
@@ -796,7 +796,7 @@ namespace DA426
                             dummySerial.vSet_Input_LPF(Global.CurrInCH, Global.InputLPFType[Global.CurrInCH], Global.InputLPFFreq[Global.CurrInCH], Global.InputLPFSlope[Global.CurrInCH], Global.InputFLBypass[Global.CurrInCH]);
                             InputFilterSyncProcess();
                             break;
-                        case 3: //输出LPF
+                        case FILTER_OPER_IDX_LPF_TYPE: //输出LPF
                             label_LpfType.Text = contextMenuStrip_FilterType.Items[i].Text;
                             if ((i >= 0) && (i < 3))
                                 CHx[Global.CurrOutCH].LPFType = Ftype[i];
