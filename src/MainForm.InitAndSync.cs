@@ -240,9 +240,9 @@ namespace DA426
         private void vMainInit()
         {
             #region 内存变量初值
-            for (int i = 0; i < 0x8; i++)
+            for (int i = 0; i < 8; i++)
             {
-                for (int j = 0; j < 0x1f; j++)
+                for (int j = 0; j < 31; j++)
                 {
                     CHx[i].EQFc[j] = CHx[i].EQFcDefault[j];
                     CHx[i].EQQ[j] = CHx[i].EQQDefault[j];
@@ -431,12 +431,12 @@ namespace DA426
         public void vDrawAuxCurve()
         {
             int AuxIdx = 0;
-            int A = GetCHMapType(Global.CurrOutCH);
+            int currMapType = GetCHMapType(Global.CurrOutCH);
             for (int j = 0; j < 8; j++)
             {
                 // If the selected channel's type is -1, every channel whose type is also -1 counts
                 // as a match.
-                if (GetCHMapType(j) == A)
+                if (GetCHMapType(j) == currMapType)
                 {
                     AuxIdx = GetAuxCurveIdx(CHx[j].FreqResp);
                     for (int i = 0; i < 31; i++)
@@ -445,16 +445,16 @@ namespace DA426
                     }
                     if (AuxIdx == 7)
                     {
-                        Biquad.DrawHpfFilterCurve(0, CHx[j].HPFFreq, 0.70, 1, (int)CHx[j].HPFSlope, AuxIdx);
+                        Biquad.DrawHpfFilterCurve(0, CHx[j].HPFFreq, 0.70, 1, CHx[j].HPFSlope, AuxIdx);
                     }
                     if (AuxIdx == 9)
                     {
-                        Biquad.DrawLpfFilterCurve(0, CHx[j].LPFFreq, 0.70, 0, (int)CHx[j].LPFSlope, AuxIdx);
+                        Biquad.DrawLpfFilterCurve(0, CHx[j].LPFFreq, 0.70, 0, CHx[j].LPFSlope, AuxIdx);
                     }
                     if (AuxIdx == 8)
                     {
-                        Biquad.DrawHpfFilterCurve(0, CHx[j].HPFFreq, 0.70, 1, (int)CHx[j].HPFSlope, AuxIdx);
-                        Biquad.DrawLpfFilterCurve(0, CHx[j].LPFFreq, 0.70, 0, (int)CHx[j].LPFSlope, AuxIdx);
+                        Biquad.DrawHpfFilterCurve(0, CHx[j].HPFFreq, 0.70, 1, CHx[j].HPFSlope, AuxIdx);
+                        Biquad.DrawLpfFilterCurve(0, CHx[j].LPFFreq, 0.70, 0, CHx[j].LPFSlope, AuxIdx);
                     }
                 }
             }
@@ -465,14 +465,14 @@ namespace DA426
         /// </summary>
         public void vUpdateFilterDisp()
         {
-            if (Global.CurrOutCH >= 0x8)
+            if (Global.CurrOutCH >= 8)
             {
-                Global.CurrOutCH = 0x0;
+                Global.CurrOutCH = 0;
             }
             richTextBox_HpfFreq.Text = CHx[Global.CurrOutCH].HPFFreq.ToString() + "Hz";
             richTextBox_LpfFreq.Text = CHx[Global.CurrOutCH].LPFFreq.ToString() + "Hz";
-            label_HpfType.Text = ftypestr[(int)CHx[Global.CurrOutCH].HPFType];
-            label_LpfType.Text = ftypestr[(int)CHx[Global.CurrOutCH].LPFType];
+            label_HpfType.Text = ftypestr[CHx[Global.CurrOutCH].HPFType];
+            label_LpfType.Text = ftypestr[CHx[Global.CurrOutCH].LPFType];
             // A bypassed filter shows entry 8 of fslopestr in place of its slope, so that table
             // needs at least 9 entries.
             if (CHx[Global.CurrOutCH].FHBypass == 1)
@@ -481,7 +481,7 @@ namespace DA426
             }
             else
             {
-                label_HpfSlope.Text = fslopestr[(int)CHx[Global.CurrOutCH].HPFSlope];
+                label_HpfSlope.Text = fslopestr[CHx[Global.CurrOutCH].HPFSlope];
             }
             if (CHx[Global.CurrOutCH].FLBypass == 1)
             {
@@ -489,7 +489,7 @@ namespace DA426
             }
             else
             {
-                label_LpfSlope.Text = fslopestr[(int)CHx[Global.CurrOutCH].LPFSlope];
+                label_LpfSlope.Text = fslopestr[CHx[Global.CurrOutCH].LPFSlope];
             }
 
         }
@@ -976,15 +976,15 @@ namespace DA426
         {
             richTextBox_InHpfFreq.Text = Global.InputHPFFreq[ch].ToString() + "Hz";
             richTextBox_InLpfFreq.Text = Global.InputLPFFreq[ch].ToString() + "Hz";
-            label_InHpfType.Text = ftypestr[(int)Global.InputHPFType[ch]];
-            label_InLpfType.Text = ftypestr[(int)Global.InputLPFType[ch]];
+            label_InHpfType.Text = ftypestr[Global.InputHPFType[ch]];
+            label_InLpfType.Text = ftypestr[Global.InputLPFType[ch]];
             if (Global.InputFHBypass[ch] == 1)
             {
                 label_InHpfSlope.Text = fslopestr[8];
             }
             else
             {
-                label_InHpfSlope.Text = fslopestr[(int)Global.InputHPFSlope[ch]];
+                label_InHpfSlope.Text = fslopestr[Global.InputHPFSlope[ch]];
             }
             if (Global.InputFLBypass[ch] == 1)
             {
@@ -992,7 +992,7 @@ namespace DA426
             }
             else
             {
-                label_InLpfSlope.Text = fslopestr[(int)Global.InputLPFSlope[ch]];
+                label_InLpfSlope.Text = fslopestr[Global.InputLPFSlope[ch]];
             }
 
         }
