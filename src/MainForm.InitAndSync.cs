@@ -278,18 +278,18 @@ namespace DA426
                 Global.InputVol[i] = 0;
             }
 
-            int x1 = 0;
-            int y1 = 0;
+            int inCh = 0;
+            int outCh = 0;
             // The matrix arrays are filled from index 1, rows 1..8 and columns 1..4. Index 0 is
             // left untouched.
-            for (y1 = 1; y1 < 9; y1++)
+            for (outCh = 1; outCh < 9; outCh++)
             {
-                for (x1 = 1; x1 < 5; x1++)
+                for (inCh = 1; inCh < 5; inCh++)
                 {
-                    Global.M28_InputMatrixEn[y1, x1] = false;
-                    Global.M28_InputMatrixVol[y1, x1] = 0.0f;
-                    Global.M48_InputMatrixEn[y1, x1] = false;
-                    Global.M48_InputMatrixVol[y1, x1] = 0.0f;
+                    Global.M28_InputMatrixEn[outCh, inCh] = false;
+                    Global.M28_InputMatrixVol[outCh, inCh] = 0.0f;
+                    Global.M48_InputMatrixEn[outCh, inCh] = false;
+                    Global.M48_InputMatrixVol[outCh, inCh] = 0.0f;
                 }
             }
             for (int i = 0; i < 8; i++)
