@@ -740,14 +740,14 @@ namespace DA426
         /// </summary>
         void pictureBox_EqLed_DoubleClick(object sender, EventArgs e)
         {            
-            string str = (sender as PictureBox).Name;
+            string ledName = (sender as PictureBox).Name;
             int pictureIdx = 0;
             try
             {
                 // The prefix "pictureBox_EqLed" is 16 characters, so removing them leaves the
                 // number: "pictureBox_EqLed23" gives 23. A suffix that is not a number throws, and
                 // the handler then does nothing.
-                pictureIdx = Convert.ToInt32(str.Remove(0, 16));
+                pictureIdx = Convert.ToInt32(ledName.Remove(0, 16));
             }
             catch
             {
@@ -795,11 +795,11 @@ namespace DA426
 
         void pictureBox_EqLed_Click(object sender, EventArgs e)
         {
-            string str = (sender as PictureBox).Name;
+            string ledName = (sender as PictureBox).Name;
             int pictureIdx = 0;
             try
             {
-                pictureIdx = Convert.ToInt32(str.Remove(0, 16));
+                pictureIdx = Convert.ToInt32(ledName.Remove(0, 16));
             }
             catch
             {
