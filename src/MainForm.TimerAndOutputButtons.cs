@@ -134,8 +134,8 @@ namespace DA426
         private void pictureBox_OutVolSA_Click(object sender, EventArgs e)
         {
             string name = ((PictureBox)sender).Name;
-            int temp = Convert.ToInt32(name.Remove(0, name.Length - 1));
-            if (temp == 9)
+            int box = Convert.ToInt32(name.Remove(0, name.Length - 1));
+            if (box == 9)
             {
                 bool link = Array.IndexOf(Global.OutputVolLinkFlag, false) >= 0;
                 Global.CurrOutCH = 0;
@@ -147,9 +147,9 @@ namespace DA426
                 }
                 return;
             }
-            Global.CurrOutCH = temp - 1;
-            Global.OutputVolLinkFlag[temp - 1] = !Global.OutputVolLinkFlag[temp - 1];
-            ((PictureBox)sender).Image = GetResourceImage(Global.OutputVolLinkFlag[temp - 1] ? "CheckEnter" : "CheckNor");
+            Global.CurrOutCH = box - 1;
+            Global.OutputVolLinkFlag[box - 1] = !Global.OutputVolLinkFlag[box - 1];
+            ((PictureBox)sender).Image = GetResourceImage(Global.OutputVolLinkFlag[box - 1] ? "CheckEnter" : "CheckNor");
         }
 
         /// <summary>
