@@ -370,7 +370,7 @@ namespace DA426
                     case REG_SCENE_BLOCK:
                         Array.Copy(b, o + 3, Global.TempSceneData, Global.PointerBuf, n);
                         Global.PointerBuf += n;
-                        Global.fgSingleSceneReadDoneFlag = Global.PointerBuf >= 0x800;
+                        Global.fgSingleSceneReadDoneFlag = Global.PointerBuf >= 2048;
                         break;
                 }
             }

@@ -98,8 +98,8 @@ namespace DA426
             {
                 panel_Progress.Visible = true;
                 label_Progress.Visible = true;
-                panel_Progress.Width = 3 + Global.PointerBuf * 450 / 0x800;
-                label_Progress.Text = (Global.PointerBuf * 100 / 0x800).ToString() + "%";
+                panel_Progress.Width = 3 + Global.PointerBuf * 450 / 2048;
+                label_Progress.Text = (Global.PointerBuf * 100 / 2048).ToString() + "%";
                 if (Global.fgSingleSceneReadDoneFlag)
                 {
                     Global.ReadBack_ProcessBar_Flag = false;
