@@ -315,11 +315,11 @@ namespace DA426
                                     // in the tens digit and the input channel in the units digit,
                                     // e.g. 23 gives output 2, input 3. Only the overall range 11
                                     // to 84 is checked.
-                                    int nCurrInCh = Convert.ToInt32(rtb.Name.Remove(0, 18));
-                                    if (nCurrInCh > 10 && nCurrInCh < 85)
+                                    int matrixNum = Convert.ToInt32(rtb.Name.Remove(0, 18));
+                                    if (matrixNum > 10 && matrixNum < 85)
                                     {
-                                        Global.MatrixOutCH = nCurrInCh / 10;
-                                        Global.MatrixInCH = nCurrInCh % 10;
+                                        Global.MatrixOutCH = matrixNum / 10;
+                                        Global.MatrixInCH = matrixNum % 10;
                                         // Levels from 0 to 1 are kept to two places and sent as
                                         // hundredths, e.g. 0.5 sends 50.
                                         freq = System.Math.Round(freq, 2);
@@ -366,8 +366,8 @@ namespace DA426
                                             Global.M48_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH].ToString();
                                         }
                                     }
-                                        this.InputMatrixDisplay(Global.MatrixInCH, nCurrInCh ,false);
-                                        vUpdateMatrixThumbPosi(Global.MatrixInCH, nCurrInCh,false);
+                                        this.InputMatrixDisplay(Global.MatrixInCH, matrixNum ,false);
+                                        vUpdateMatrixThumbPosi(Global.MatrixInCH, matrixNum,false);
                                     }
                                 }
                                 catch 
@@ -476,14 +476,14 @@ namespace DA426
 		    // Maps 20 to 20000 Hz on a log scale to 0 to 509, then doubles it. For example, 200 Hz
 		    // gives 169.67, then 339.33, then 336 after the -3 offset. freq must be positive for
 		    // Log10 to give a position.
-		    double temp = (System.Math.Log10(freq) - logMin) * 509 / (logMax - logMin);
-            temp = temp * 2;
+		    double pos = (System.Math.Log10(freq) - logMin) * 509 / (logMax - logMin);
+            pos = pos * 2;
             // The top frequency is pulled back 5 more, so 20000 Hz lands at 1010 rather than 1015.
             if (freq == 20000)
             {
-                temp = temp - 5;
+                pos = pos - 5;
             }
-            return (int)(temp) - 3;
+            return (int)(pos) - 3;
         }
 
 		public int GetMarkGainPoint(double	gain)
@@ -754,12 +754,12 @@ namespace DA426
 				Global.SaveSence_Flag = false;
 					if (saveFileDialog1.ShowDialog() == DialogResult.OK)
 					{
-                        byte[] temp = new byte[0x800];
+                        byte[] temp = new byte[2048];
 				        System.IO.FileStream fs = new FileStream(saveFileDialog1.FileName, FileMode.Create, FileAccess.Write);
 				        BinaryWriter br = new BinaryWriter(fs);
 				        br.Flush();
 				        br.BaseStream.Seek(0, SeekOrigin.Begin);
-				        for (int i = 0; i < 0x800; i++)
+				        for (int i = 0; i < 2048; i++)
 				        {
 					        br.Write(Global.TempSceneData[i]);
 				        }
