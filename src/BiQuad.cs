@@ -28,13 +28,13 @@ namespace BiQuad
         {
             if (cur_ix < 0) return;
             double A = Math.Pow(10, gain / 40);
-            double w0 = 2 * Math.PI * fc / (double)48000;
+            double w0 = 2 * Math.PI * fc / 48000.0;
             double alpha = Math.Sin(w0) / (2 * q);
             double b0 = 1 + alpha * A, b2 = 1 - alpha * A, a0 = 1 + alpha / A, a2 = 1 - alpha / A, a1 = -2 * Math.Cos(w0);
             for (int n = 0; n < 510; n++)
             {
                 // |b0 + a1*z^-1 + b2*z^-2| / |a0 + a1*z^-1 + a2*z^-2| at z = e^jw
-                double w = 2 * Math.PI * Global.Coordinate_Freq[n] / (double)48000;
+                double w = 2 * Math.PI * Global.Coordinate_Freq[n] / 48000.0;
                 double nr = b0 + a1 * Math.Cos(w) + b2 * Math.Cos(2 * w), ni = a1 * Math.Sin(w) + b2 * Math.Sin(2 * w);
                 double dr = a0 + a1 * Math.Cos(w) + a2 * Math.Cos(2 * w), di = a1 * Math.Sin(w) + a2 * Math.Sin(2 * w);
                 double yy_mag = 10 * Math.Log10((nr * nr + ni * ni) / (dr * dr + di * di));
@@ -53,7 +53,7 @@ namespace BiQuad
             // This is the cutoff as an angular frequency for a 48 kHz sample rate. Each plot point
             // is scaled the same way, so only the ratio of F to the plot frequency matters. An F
             // of zero makes dc zero, and every point is then 0 dB.
-            float dc = (float)(2 * Math.PI * F / (double)48000);
+            float dc = (float)(2 * Math.PI * F / 48000.0);
             int n;
             float dw0;
             float yy_mag=0;
@@ -65,14 +65,14 @@ namespace BiQuad
 			{
                 for (n = 0; n < 510; n++)
                 {
-                    dw0 = (float)(2 * Math.PI * Global.Coordinate_Freq[n] / (double)48000);
+                    dw0 = (float)(2 * Math.PI * Global.Coordinate_Freq[n] / 48000.0);
                     // At the cutoff the ratio is 1, so the magnitude is 1/sqrt(2), about -3.01 dB,
                     // at any order. One octave below with Slope 2, the ratio 2 gives 1/sqrt(1+16),
                     // about -12.30 dB.
                     yy_mag = (float)(1 / Math.Sqrt(1 + Math.Pow(dc / dw0, 2*Slope)));
                     // This converts the amplitude to dB. A plot frequency of zero makes the ratio
                     // infinite, the magnitude zero and the result negative infinity.
-                    yy_mag = (float)(Math.Log10(yy_mag) * (float)20);
+                    yy_mag = (float)(Math.Log10(yy_mag) * 20);
                     BiQuad.Biquad.lstcalc[cur_ix].hband_y[0, n] = yy_mag;
                     BiQuad.Biquad.lstcalc[cur_ix].main_y[n] += yy_mag;
                 }
@@ -84,9 +84,9 @@ namespace BiQuad
                 {
                     for (n = 0; n < 510; n++)
                     {
-                        dw0 = (float)(2 * Math.PI * Global.Coordinate_Freq[n] / (double)48000);
+                        dw0 = (float)(2 * Math.PI * Global.Coordinate_Freq[n] / 48000.0);
                         yy_mag = (float)(1 / Math.Sqrt(1 + Math.Pow(dc / dw0, 2)));
-                        yy_mag = (float)(Math.Log10(yy_mag) * (float)20);
+                        yy_mag = (float)(Math.Log10(yy_mag) * 20);
                         BiQuad.Biquad.lstcalc[cur_ix].hband_y[0, n] = yy_mag;
                         BiQuad.Biquad.lstcalc[cur_ix].main_y[n] += yy_mag;
                     }
@@ -95,11 +95,11 @@ namespace BiQuad
                 {
                     for (n = 0; n < 510; n++)
                     {
-                        dw0 = (float)(2 * Math.PI * Global.Coordinate_Freq[n] / (double)48000);
+                        dw0 = (float)(2 * Math.PI * Global.Coordinate_Freq[n] / 48000.0);
                         // There is no square root here. At the cutoff the value is 1/2, about
                         // -6.02 dB. With Slope 2, one octave below gives 1/(1+4), about -13.98 dB.
                         yy_mag = (float)(1 / (1 + Math.Pow(dc / dw0, Slope)));
-                        yy_mag = (float)(Math.Log10(yy_mag) * (float)20);
+                        yy_mag = (float)(Math.Log10(yy_mag) * 20);
                         BiQuad.Biquad.lstcalc[cur_ix].hband_y[0, n] = yy_mag;
                         BiQuad.Biquad.lstcalc[cur_ix].main_y[n] += yy_mag;
                         
@@ -111,9 +111,9 @@ namespace BiQuad
                 {
                     for (n = 0; n < 510; n++)
                     {
-                        dw0 = (float)(2 * Math.PI * Global.Coordinate_Freq[n] / (double)48000);
+                        dw0 = (float)(2 * Math.PI * Global.Coordinate_Freq[n] / 48000.0);
                         yy_mag = (float)(1 / Math.Sqrt(1 + Math.Pow(dc / dw0, 2)));
-                        yy_mag = (float)(Math.Log10(yy_mag) * (float)20);
+                        yy_mag = (float)(Math.Log10(yy_mag) * 20);
                         BiQuad.Biquad.lstcalc[cur_ix].hband_y[0, n] = yy_mag;
                         BiQuad.Biquad.lstcalc[cur_ix].main_y[n] += yy_mag;
                     }
@@ -122,12 +122,12 @@ namespace BiQuad
                 {
                     for (n = 0; n < 510; n++)
                     {
-                        dw0 = (float)(2 * Math.PI * Global.Coordinate_Freq[n] / (double)48000);
+                        dw0 = (float)(2 * Math.PI * Global.Coordinate_Freq[n] / 48000.0);
                         // The weight is 2*Slope-1. With Slope 2 the cutoff value is 3/(3+1) =
                         // 0.75, about -2.50 dB, so the knee is softer than in the Linkwitz
                         // branch with the same order.
                         yy_mag = (float)((double)(Slope * 2 - 1) / ((double)(Slope * 2 - 1) + Math.Pow(dc / dw0, Slope)));
-                        yy_mag = (float)(Math.Log10(yy_mag) * (float)20);
+                        yy_mag = (float)(Math.Log10(yy_mag) * 20);
                         BiQuad.Biquad.lstcalc[cur_ix].hband_y[0, n] = yy_mag;
                         BiQuad.Biquad.lstcalc[cur_ix].main_y[n] += yy_mag;
                         
@@ -144,7 +144,7 @@ namespace BiQuad
             
             // An F of zero makes dc zero, so dw0/dc is infinite at every point and each stored
             // value becomes negative infinity.
-            float dc = (float)(2 * Math.PI * F / (double)48000);
+            float dc = (float)(2 * Math.PI * F / 48000.0);
             int n;
             float dw0;
             float yy_mag=0;
@@ -155,12 +155,12 @@ namespace BiQuad
 			{
                 for (n = 0; n < 510; n++)
                 {
-                    dw0 = (float)(2 * Math.PI * Global.Coordinate_Freq[n] / (double)48000);
+                    dw0 = (float)(2 * Math.PI * Global.Coordinate_Freq[n] / 48000.0);
                     // The ratio is inverted compared with the HPF, so attenuation grows above the
                     // cutoff. One octave above with Slope 2 gives about -12.30 dB, and the cutoff
                     // stays at -3.01 dB.
                     yy_mag = (float)(1 / Math.Sqrt(1 + Math.Pow(dw0 / dc, 2*Slope)));
-                    yy_mag = (float)(Math.Log10(yy_mag) * (float)20);
+                    yy_mag = (float)(Math.Log10(yy_mag) * 20);
 
                     BiQuad.Biquad.lstcalc[cur_ix].lband_y[0, n] = yy_mag;
                     BiQuad.Biquad.lstcalc[cur_ix].main_y[n] += yy_mag;
@@ -174,9 +174,9 @@ namespace BiQuad
                 {
                     for (n = 0; n < 510; n++)
                     {
-                        dw0 = (float)(2 * Math.PI * Global.Coordinate_Freq[n] / (double)48000);
+                        dw0 = (float)(2 * Math.PI * Global.Coordinate_Freq[n] / 48000.0);
                         yy_mag = (float)(1 / Math.Sqrt(1 + Math.Pow(dw0 / dc, 2)));
-                        yy_mag = (float)(Math.Log10(yy_mag) * (float)20);
+                        yy_mag = (float)(Math.Log10(yy_mag) * 20);
 
                         BiQuad.Biquad.lstcalc[cur_ix].lband_y[0, n] = yy_mag;
                         BiQuad.Biquad.lstcalc[cur_ix].main_y[n] += yy_mag;
@@ -186,9 +186,9 @@ namespace BiQuad
                 {
                     for (n = 0; n < 510; n++)
                     {
-                        dw0 = (float)(2 * Math.PI * Global.Coordinate_Freq[n] / (double)48000);
+                        dw0 = (float)(2 * Math.PI * Global.Coordinate_Freq[n] / 48000.0);
                         yy_mag = (float)(1 / (1 + Math.Pow(dw0 / dc, Slope)));
-                        yy_mag = (float)(Math.Log10(yy_mag) * (float)20);
+                        yy_mag = (float)(Math.Log10(yy_mag) * 20);
 
                         BiQuad.Biquad.lstcalc[cur_ix].lband_y[0, n] = yy_mag;
                         BiQuad.Biquad.lstcalc[cur_ix].main_y[n] += yy_mag;
@@ -202,9 +202,9 @@ namespace BiQuad
                 {
                     for (n = 0; n < 510; n++)
                     {
-                        dw0 = (float)(2 * Math.PI * Global.Coordinate_Freq[n] / (double)48000);
+                        dw0 = (float)(2 * Math.PI * Global.Coordinate_Freq[n] / 48000.0);
                         yy_mag = (float)(1 / Math.Sqrt(1 + Math.Pow(dw0 / dc, 2)));
-                        yy_mag = (float)(Math.Log10(yy_mag) * (float)20);
+                        yy_mag = (float)(Math.Log10(yy_mag) * 20);
 
                         BiQuad.Biquad.lstcalc[cur_ix].lband_y[0, n] = yy_mag;
                         BiQuad.Biquad.lstcalc[cur_ix].main_y[n] += yy_mag;
@@ -214,11 +214,11 @@ namespace BiQuad
                 {
 					for (n = 0; n < 510; n++)
 					{
-						dw0 = (float)(2 * Math.PI * Global.Coordinate_Freq[n] /(double)48000);
+						dw0 = (float)(2 * Math.PI * Global.Coordinate_Freq[n] /48000.0);
 						// With Slope 2, one octave above the cutoff gives 3/(3+4) ≈ 0.43, about
 						// -7.36 dB.
-						yy_mag = (float)((double)(Slope * 2 - 1) / ((double)(Slope * 2 - 1) + Math.Pow((float)(dw0 / dc),(double)Slope)));
-						yy_mag = (float)(Math.Log10(yy_mag) * (float)20);
+						yy_mag = (float)((double)(Slope * 2 - 1) / ((double)(Slope * 2 - 1) + Math.Pow(dw0 / dc,Slope)));
+						yy_mag = (float)(Math.Log10(yy_mag) * 20);
 
                         BiQuad.Biquad.lstcalc[cur_ix].lband_y[0, n] = yy_mag;
                         BiQuad.Biquad.lstcalc[cur_ix].main_y[n] += yy_mag;
