@@ -17,8 +17,7 @@ namespace DA426
             // name. SceneName is indexed by slot 0 to 5, but the scene id sent to the device and
             // kept in CurrSceneId runs from 0x01 to 0x06, so slot n always pairs with id n+1. A
             // name that matches no case does nothing.
-            var temp = (sender as PictureBox).Name;
-            switch (temp)
+            switch ((sender as PictureBox).Name)
             {
                 case "pictureBox_Sence01":
                     // A slot without a name is saved at once; a named slot asks before
@@ -213,8 +212,7 @@ namespace DA426
         {
             // Calls fgHaveName for the hovered slot (0 to 5). The result is not used and no image
             // changes here.
-            var temp = (sender as PictureBox).Name;
-            switch (temp)
+            switch ((sender as PictureBox).Name)
             {
                 case "pictureBox_SenceLed01":
                     fgHaveName(0);
@@ -245,8 +243,7 @@ namespace DA426
         {
             // On leaving, the LED shows LedOn only if the slot has a name and its id (slot plus
             // one) is the current scene; otherwise it shows LedNor.
-            var temp = (sender as PictureBox).Name;
-            switch (temp)
+            switch ((sender as PictureBox).Name)
             {
                 case "pictureBox_SenceLed01":
                     if ((fgHaveName(0) == true) && (Global.CurrSceneId == 0x01))
@@ -321,8 +318,7 @@ namespace DA426
         {
             // Loads a stored scene, and a slot without a name ignores the click. Afterwards
             // exactly one LED is lit: the clicked one gets LedOn and the other five get LedNor.
-            var temp = (sender as PictureBox).Name;
-            switch (temp)
+            switch ((sender as PictureBox).Name)
             {
                 case "pictureBox_SenceLed01":
                     if (fgHaveName(0) == true)
