@@ -21,31 +21,31 @@ namespace DA426
 		{
 			// The check uses the runtime type's full name, so any control whose type name contains
 			// "RichTextBox" passes. All other senders are ignored.
-			string name = sender.GetType().ToString();
-			// num is scratch shared by the Q, gain and delay steps. Each branch reloads it before
+			string typeName = sender.GetType().ToString();
+			// value is scratch shared by the Q, gain and delay steps. Each branch reloads it before
 			// use.
-			double num = 0.0;
-			if (name.Contains("RichTextBox"))
+			double value = 0.0;
+			if (typeName.Contains("RichTextBox"))
 			{
 				if (e.KeyCode == Keys.Left)
 				{
-					string name2 = (sender as RichTextBox).Name;
-					if (name2.Contains("richTextBox_EqFreq") || name2.Contains("richTextBox_EqQc") || name2.Contains("richTextBox_EqGain"))
+					string controlName = (sender as RichTextBox).Name;
+					if (controlName.Contains("richTextBox_EqFreq") || controlName.Contains("richTextBox_EqQc") || controlName.Contains("richTextBox_EqGain"))
 					{
 						int num2 = 0;
-						if (name2.Contains("richTextBox_EqQc"))
+						if (controlName.Contains("richTextBox_EqQc"))
 						{
 							// "richTextBox_EqQc" is 16 characters long, and "richTextBox_EqFreq"
 							// and "richTextBox_EqGain" are 18. Stripping the prefix leaves the
 							// suffix, so field 11 is band 0 and field 41 is band 30. For example,
 							// "richTextBox_EqQc12" gives 12 - 11 = 1.
-							num2 = Convert.ToInt32(name2.Remove(0, 16)) - 11;
+							num2 = Convert.ToInt32(controlName.Remove(0, 16)) - 11;
 						}
 						else
 						{
-							num2 = Convert.ToInt32(name2.Remove(0, 18)) - 11;
+							num2 = Convert.ToInt32(controlName.Remove(0, 18)) - 11;
 						}
-						if (name2.Contains("richTextBox_EqFreq"))
+						if (controlName.Contains("richTextBox_EqFreq"))
 						{
 							// Left moves to the previous band, which is field number index + 10,
 							// and wraps from band 0 to field 41. Index 31, the EqQc42 all-bands
@@ -175,7 +175,7 @@ namespace DA426
 								this.richTextBox_EqFreq40.Focus();
 							}
 						}
-						else if (name2.Contains("richTextBox_EqGain"))
+						else if (controlName.Contains("richTextBox_EqGain"))
 						{
 							if (num2 == 0)
 							{
@@ -302,7 +302,7 @@ namespace DA426
 								this.richTextBox_EqGain40.Focus();
 							}
 						}
-						else if (name2.Contains("richTextBox_EqQc"))
+						else if (controlName.Contains("richTextBox_EqQc"))
 						{
 							if (num2 == 0)
 							{
@@ -433,19 +433,19 @@ namespace DA426
 				}
 				else if (e.KeyCode == Keys.Right)
 				{
-					string name3 = (sender as RichTextBox).Name;
-					if (name3.Contains("richTextBox_EqFreq") || name3.Contains("richTextBox_EqQc") || name3.Contains("richTextBox_EqGain"))
+					string controlName = (sender as RichTextBox).Name;
+					if (controlName.Contains("richTextBox_EqFreq") || controlName.Contains("richTextBox_EqQc") || controlName.Contains("richTextBox_EqGain"))
 					{
 						int num3 = 0;
-						if (name3.Contains("richTextBox_EqQc"))
+						if (controlName.Contains("richTextBox_EqQc"))
 						{
-							num3 = Convert.ToInt32(name3.Remove(0, 16)) - 11;
+							num3 = Convert.ToInt32(controlName.Remove(0, 16)) - 11;
 						}
 						else
 						{
-							num3 = Convert.ToInt32(name3.Remove(0, 18)) - 11;
+							num3 = Convert.ToInt32(controlName.Remove(0, 18)) - 11;
 						}
-						if (name3.Contains("richTextBox_EqFreq"))
+						if (controlName.Contains("richTextBox_EqFreq"))
 						{
 							// Right moves to the next band, which is field number index + 12. Band
 							// 29 goes to field 41, and band 30 wraps to field 11. Index 31 falls
@@ -575,7 +575,7 @@ namespace DA426
 								this.richTextBox_EqFreq40.Focus();
 							}
 						}
-						else if (name3.Contains("richTextBox_EqGain"))
+						else if (controlName.Contains("richTextBox_EqGain"))
 						{
 							if (num3 == 29)
 							{
@@ -702,7 +702,7 @@ namespace DA426
 								this.richTextBox_EqGain40.Focus();
 							}
 						}
-						else if (name3.Contains("richTextBox_EqQc"))
+						else if (controlName.Contains("richTextBox_EqQc"))
 						{
 							if (num3 == 29)
 							{
@@ -833,163 +833,163 @@ namespace DA426
 				}
 				else if (e.KeyCode == Keys.Up)
 				{
-					string name4 = (sender as RichTextBox).Name;
+					string controlName = (sender as RichTextBox).Name;
 					(sender as RichTextBox).Name.Substring(0, 18);
-					if (name4.Contains("richTextBox_InVolCH"))
+					if (controlName.Contains("richTextBox_InVolCH"))
 					{
-						int num4;
+						int channel;
 						try
 						{
 							// The channel is taken from the last character only, so
 							// "richTextBox_InVolCH3" gives 2. A non-digit makes Convert throw, and
 							// the whole key press is then dropped. Only channels 0 to 3 are acted
 							// on.
-							num4 = Convert.ToInt32(name4.Remove(0, name4.Length - 1)) - 1;
+							channel = Convert.ToInt32(controlName.Remove(0, controlName.Length - 1)) - 1;
 						}
 						catch (Exception)
 						{
 							return;
 						}
-						if (num4 >= 0 && num4 <= 3)
+						if (channel >= 0 && channel <= 3)
 						{
-							Global.CurrCHThumb = num4;
+							Global.CurrCHThumb = channel;
 							// Input level range is -60.0 to +3.0 in 0.1 steps. Rounding to one
 							// decimal keeps repeated 0.1 additions from drifting off the grid.
-							if (Global.InputVol[num4] < 3.0)
+							if (Global.InputVol[channel] < 3.0)
 							{
-								Global.InputVol[num4] += 0.1;
+								Global.InputVol[channel] += 0.1;
 							}
-							Global.InputVol[num4] = Math.Round(Global.InputVol[num4], 1);
+							Global.InputVol[channel] = Math.Round(Global.InputVol[channel], 1);
 							this.vUpdateInputSetText();
 							this.vUpdateInputThumbPosi();
 							// The device takes tenths of a unit offset by 600. For example, -60.0
 							// gives 0, 0.0 gives 600 and 2.5 gives 625.
-							this.dummySerial.vSet_VolPre(num4, (int)(Global.InputVol[num4] * 10.0 + 600.0));
+							this.dummySerial.vSet_VolPre(channel, (int)(Global.InputVol[channel] * 10.0 + 600.0));
 						}
 					}
-					if (name4.Contains("richTextBox_Matrix"))
+					if (controlName.Contains("richTextBox_Matrix"))
 					{
 						// "richTextBox_Matrix" is 18 characters long. The two remaining digits are
 						// the output channel (tens) and the input channel (ones). For example,
 						// "richTextBox_Matrix23" gives output 2 and input 3. Suffixes outside 11
 						// to 84 are ignored.
-						int num5 = Convert.ToInt32((sender as RichTextBox).Name.Remove(0, 18));
-						if (num5 > 10 && num5 < 85)
+						int matrixNum = Convert.ToInt32((sender as RichTextBox).Name.Remove(0, 18));
+						if (matrixNum > 10 && matrixNum < 85)
 						{
-							double num6 = 0.0;
-							Global.MatrixOutCH = num5 / 10;
-							Global.MatrixInCH = num5 % 10;
+							double gain = 0.0;
+							Global.MatrixOutCH = matrixNum / 10;
+							Global.MatrixInCH = matrixNum % 10;
 							// Matrix_Mode 0 selects the M28 gain table and the M28 device call,
 							// and any other value selects M48. The same output and input indices
 							// are used for both.
 							if (Global.Matrix_Mode == 0)
 							{
-								num6 = Math.Round(Global.M28_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH], 2);
+								gain = Math.Round(Global.M28_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH], 2);
 							}
 							else
 							{
-								num6 = Math.Round(Global.M48_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH], 2);
+								gain = Math.Round(Global.M48_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH], 2);
 							}
 							// Matrix gain steps by 0.01 between 0.0 and 1.0. The device gets the
 							// gain times 100, truncated to an int.
-							if (num6 < 1.0)
+							if (gain < 1.0)
 							{
-								num6 += 0.01;
+								gain += 0.01;
 							}
-							// From here on name4 holds the shown gain text instead of the control
+							// From here on controlName holds the shown gain text instead of the control
 							// name, so once a matrix field is handled none of the later name
 							// checks in this Up branch can match.
-							if (num6 == 0.0)
+							if (gain == 0.0)
 							{
 								if (Global.Matrix_Mode == 0)
 								{
 									Global.M28_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH] = 0.0;
-									this.dummySerial.vSet_InputMatrix28(Global.MatrixOutCH, Global.MatrixInCH, (int)(num6 * 100.0));
+									this.dummySerial.vSet_InputMatrix28(Global.MatrixOutCH, Global.MatrixInCH, (int)(gain * 100.0));
 								}
 								else
 								{
 									Global.M48_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH] = 0.0;
-									this.dummySerial.vSet_InputMatrix48(Global.MatrixOutCH, Global.MatrixInCH, (int)(num6 * 100.0));
+									this.dummySerial.vSet_InputMatrix48(Global.MatrixOutCH, Global.MatrixInCH, (int)(gain * 100.0));
 								}
-								name4 = "0.00";
+								controlName = "0.00";
 							}
-							else if (num6 == 1.0)
+							else if (gain == 1.0)
 							{
 								if (Global.Matrix_Mode == 0)
 								{
 									Global.M28_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH] = 1.0;
-									this.dummySerial.vSet_InputMatrix28(Global.MatrixOutCH, Global.MatrixInCH, (int)(num6 * 100.0));
+									this.dummySerial.vSet_InputMatrix28(Global.MatrixOutCH, Global.MatrixInCH, (int)(gain * 100.0));
 								}
 								else
 								{
 									Global.M48_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH] = 1.0;
-									this.dummySerial.vSet_InputMatrix48(Global.MatrixOutCH, Global.MatrixInCH, (int)(num6 * 100.0));
+									this.dummySerial.vSet_InputMatrix48(Global.MatrixOutCH, Global.MatrixInCH, (int)(gain * 100.0));
 								}
-								name4 = "1.00";
+								controlName = "1.00";
 							}
 							else
 							{
 								if (Global.Matrix_Mode == 0)
 								{
-									Global.M28_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH] = num6;
-									this.dummySerial.vSet_InputMatrix28(Global.MatrixOutCH, Global.MatrixInCH, (int)Math.Round(num6 * 100.0));
-									name4 = Global.M28_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH].ToString();
+									Global.M28_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH] = gain;
+									this.dummySerial.vSet_InputMatrix28(Global.MatrixOutCH, Global.MatrixInCH, (int)Math.Round(gain * 100.0));
+									controlName = Global.M28_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH].ToString();
 								}
 								else
 								{
-									Global.M48_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH] = num6;
-									this.dummySerial.vSet_InputMatrix48(Global.MatrixOutCH, Global.MatrixInCH, (int)Math.Round(num6 * 100.0));
-									name4 = Global.M48_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH].ToString();
+									Global.M48_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH] = gain;
+									this.dummySerial.vSet_InputMatrix48(Global.MatrixOutCH, Global.MatrixInCH, (int)Math.Round(gain * 100.0));
+									controlName = Global.M48_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH].ToString();
 								}
 							}
-							this.InputMatrixDisplay(Global.MatrixInCH, num5, false);
-							this.vUpdateMatrixThumbPosi(Global.MatrixInCH, num5, false);
+							this.InputMatrixDisplay(Global.MatrixInCH, matrixNum, false);
+							this.vUpdateMatrixThumbPosi(Global.MatrixInCH, matrixNum, false);
 						}
 					}
-					if (name4.Contains("richTextBox_InHpfFreq"))
+					if (controlName.Contains("richTextBox_InHpfFreq"))
 					{
 						// Input filters act on Global.CurrInCH, not on a channel taken from the
 						// control name. At 20000 Hz nothing is sent, but the text is still
 						// refreshed.
 						if (Global.InputHPFFreq[Global.CurrInCH] < 20000)
 						{
-							double num7 = (double)Global.InputHPFFreq[Global.CurrInCH] * 0.02;
-							int num8 = 0;
-							if (num7 < 1.0)
+							double step = (double)Global.InputHPFFreq[Global.CurrInCH] * 0.02;
+							int hpffreq = 0;
+							if (step < 1.0)
 							{
-								num7 = 1.0;
+								step = 1.0;
 							}
 							// The step is truncated, not the result. At 75 Hz the step is 1.5,
 							// which becomes 1, so the new value is 76. At 1000 Hz it becomes 1020.
 							// Below 50 Hz the 2% step is under 1 and is raised to 1 Hz.
-							num8 = Global.InputHPFFreq[Global.CurrInCH] + (int)num7;
-							if (num8 > 20000)
+							hpffreq = Global.InputHPFFreq[Global.CurrInCH] + (int)step;
+							if (hpffreq > 20000)
 							{
-								num8 = 20000;
+								hpffreq = 20000;
 							}
-							Global.InputHPFFreq[Global.CurrInCH] = num8;
+							Global.InputHPFFreq[Global.CurrInCH] = hpffreq;
 							this.dummySerial.vSet_Input_HPF(Global.CurrInCH, Global.InputHPFType[Global.CurrInCH], Global.InputHPFFreq[Global.CurrInCH], Global.InputHPFSlope[Global.CurrInCH], Global.InputFHBypass[Global.CurrInCH]);
 							this.vUpdateInputHPFThumbPosi(Global.CurrInCH, false);
 							this.InputFilterSyncProcess();
 						}
 						this.richTextBox_InHpfFreq.Text = Global.InputHPFFreq[Global.CurrInCH].ToString() + "Hz";
 					}
-					if (name4.Contains("richTextBox_InLpfFreq"))
+					if (controlName.Contains("richTextBox_InLpfFreq"))
 					{
 						if (Global.InputLPFFreq[Global.CurrInCH] < 20000)
 						{
-							double num9 = (double)Global.InputLPFFreq[Global.CurrInCH] * 0.02;
-							int num10 = 0;
-							if (num9 < 1.0)
+							double step = (double)Global.InputLPFFreq[Global.CurrInCH] * 0.02;
+							int lpffreq = 0;
+							if (step < 1.0)
 							{
-								num9 = 1.0;
+								step = 1.0;
 							}
-							num10 = Global.InputLPFFreq[Global.CurrInCH] + (int)num9;
-							if (num10 > 20000)
+							lpffreq = Global.InputLPFFreq[Global.CurrInCH] + (int)step;
+							if (lpffreq > 20000)
 							{
-								num10 = 20000;
+								lpffreq = 20000;
 							}
-							Global.InputLPFFreq[Global.CurrInCH] = num10;
+							Global.InputLPFFreq[Global.CurrInCH] = lpffreq;
 							this.dummySerial.vSet_Input_LPF(Global.CurrInCH, Global.InputLPFType[Global.CurrInCH], Global.InputLPFFreq[Global.CurrInCH], Global.InputLPFSlope[Global.CurrInCH], Global.InputFLBypass[Global.CurrInCH]);
 							this.vUpdateInputLPFThumbPosi(Global.CurrInCH, false);
 							this.InputFilterSyncProcess();
@@ -999,17 +999,17 @@ namespace DA426
 					// Contains("richTextBox_HpfFreq") does not match "richTextBox_InHpfFreq"
 					// because of the "In" between, so the input and output filter fields never
 					// trigger each other. The same holds for VolCH and InVolCH.
-					if (name4.Contains("richTextBox_HpfFreq"))
+					if (controlName.Contains("richTextBox_HpfFreq"))
 					{
 						if (CHx[Global.CurrOutCH].HPFFreq < 20000)
 						{
-							double num11 = (double)CHx[Global.CurrOutCH].HPFFreq * 0.02;
+							double step = (double)CHx[Global.CurrOutCH].HPFFreq * 0.02;
 							int hpffreq = 0;
-							if (num11 < 1.0)
+							if (step < 1.0)
 							{
-								num11 = 1.0;
+								step = 1.0;
 							}
-							hpffreq = CHx[Global.CurrOutCH].HPFFreq + (int)num11;
+							hpffreq = CHx[Global.CurrOutCH].HPFFreq + (int)step;
 							if (hpffreq > 20000)
 							{
 								hpffreq = 20000;
@@ -1027,17 +1027,17 @@ namespace DA426
 						}
 						this.richTextBox_HpfFreq.Text = CHx[Global.CurrOutCH].HPFFreq.ToString() + "Hz";
 					}
-					if (name4.Contains("richTextBox_LpfFreq"))
+					if (controlName.Contains("richTextBox_LpfFreq"))
 					{
 						if (CHx[Global.CurrOutCH].LPFFreq < 20000)
 						{
-							double num12 = (double)CHx[Global.CurrOutCH].LPFFreq * 0.02;
+							double step = (double)CHx[Global.CurrOutCH].LPFFreq * 0.02;
 							int lpffreq = 0;
-							if (num12 < 1.0)
+							if (step < 1.0)
 							{
-								num12 = 1.0;
+								step = 1.0;
 							}
-							lpffreq = CHx[Global.CurrOutCH].LPFFreq + (int)num12;
+							lpffreq = CHx[Global.CurrOutCH].LPFFreq + (int)step;
 							if (lpffreq > 20000)
 							{
 								lpffreq = 20000;
@@ -1058,117 +1058,117 @@ namespace DA426
 					{
 						// EQ arrow edits apply only to output channels below 8 whose
 						// OutputEQLinkFlag is set. Otherwise the key changes nothing.
-						if (name4.Contains("richTextBox_EqFreq") && Global.CurrOutCH < 8 && Global.OutputEQLinkFlag[Global.CurrOutCH])
+						if (controlName.Contains("richTextBox_EqFreq") && Global.CurrOutCH < 8 && Global.OutputEQLinkFlag[Global.CurrOutCH])
 						{
-							int num13 = Convert.ToInt32(name4.Remove(0, 18)) - 11;
+							int band = Convert.ToInt32(controlName.Remove(0, 18)) - 11;
 							// Band frequency steps by 1 Hz and stays within 20 to 20000 Hz.
-							if (CHx[Global.CurrOutCH].EQFc[num13] < 20000)
+							if (CHx[Global.CurrOutCH].EQFc[band] < 20000)
 							{
-								CHx[Global.CurrOutCH].EQFc[num13]++;
-								this.vUpdateEQFcText(num13, false);
+								CHx[Global.CurrOutCH].EQFc[band]++;
+								this.vUpdateEQFcText(band, false);
 								// Global.CurrBand is set before the sync call because the call is
 								// handed Global.CurrBand.
-								Global.CurrBand = num13;
+								Global.CurrBand = band;
 								this.OutputEQSyncProcess(Global.CurrOutCH, Global.CurrBand, 0.0, true);
-								this.vWriteEQCoef(Global.CurrOutCH, num13, false);
+								this.vWriteEQCoef(Global.CurrOutCH, band, false);
 							}
 						}
-						if (name4.Contains("richTextBox_EqQc") && Global.CurrOutCH < 8 && Global.OutputEQLinkFlag[Global.CurrOutCH])
+						if (controlName.Contains("richTextBox_EqQc") && Global.CurrOutCH < 8 && Global.OutputEQLinkFlag[Global.CurrOutCH])
 						{
 							// Index 31 is field EqQc42, which holds one Q shared by all 31 bands
 							// in Global.TotalSetQ_Value rather than a per-band value.
-							int num14 = Convert.ToInt32(name4.Remove(0, 16)) - 11;
-							if (num14 < 31)
+							int band = Convert.ToInt32(controlName.Remove(0, 16)) - 11;
+							if (band < 31)
 							{
-								num = Math.Round(CHx[Global.CurrOutCH].EQQ[num14], 1);
+								value = Math.Round(CHx[Global.CurrOutCH].EQQ[band], 1);
 							}
 							else
 							{
-								num = Math.Round(Global.TotalSetQ_Value, 1);
+								value = Math.Round(Global.TotalSetQ_Value, 1);
 							}
 							// Q stops rising once it reaches 10.0, in 0.1 steps starting from the
 							// value rounded to one decimal. For example, 1.0 becomes 1.1.
-							if (num < 10.0)
+							if (value < 10.0)
 							{
-								num += 0.1;
-								if (num14 < 31)
+								value += 0.1;
+								if (band < 31)
 								{
-									CHx[Global.CurrOutCH].EQQ[num14] = num;
-									this.vUpdateEQQText(num14, false);
-									Global.CurrBand = num14;
+									CHx[Global.CurrOutCH].EQQ[band] = value;
+									this.vUpdateEQQText(band, false);
+									Global.CurrBand = band;
 									this.OutputEQSyncProcess(Global.CurrOutCH, Global.CurrBand, 0.0, true);
-									this.vWriteEQCoef(Global.CurrOutCH, num14, false);
+									this.vWriteEQCoef(Global.CurrOutCH, band, false);
 								}
-								else if (num14 == 31)
+								else if (band == 31)
 								{
-									Global.TotalSetQ_Value = num;
+									Global.TotalSetQ_Value = value;
 									for (int i = 0; i < 31; i++)
 									{
-										CHx[Global.CurrOutCH].EQQ[i] = num;
+										CHx[Global.CurrOutCH].EQQ[i] = value;
 										this.vUpdateEQQText(i, false);
 										Global.CurrBand = i;
 										this.OutputEQSyncProcess(Global.CurrOutCH, Global.CurrBand, 0.0, true);
 										this.vWriteEQCoef(Global.CurrOutCH, i, false);
-										this.richTextBox_EqQc42.Text = num.ToString();
+										this.richTextBox_EqQc42.Text = value.ToString();
 									}
 								}
 							}
 						}
 					}
-					if (name4.Contains("richTextBox_EqGain") && Global.CurrOutCH < 8 && Global.OutputEQLinkFlag[Global.CurrOutCH])
+					if (controlName.Contains("richTextBox_EqGain") && Global.CurrOutCH < 8 && Global.OutputEQLinkFlag[Global.CurrOutCH])
 					{
 						// Gain is limited to plus or minus 12 within this handler. The 0.1 step is
 						// passed to OutputEQSyncProcess, and this handler never writes EQGain
 						// itself. ReturnValueFlag for the band is cleared before each step.
-						int num15 = Convert.ToInt32(name4.Remove(0, 18)) - 11;
-						Global.ReturnValueFlag[num15] = false;
-						num = Math.Round(CHx[Global.CurrOutCH].EQGain[num15], 1);
-						if (num < 12.0)
+						int band = Convert.ToInt32(controlName.Remove(0, 18)) - 11;
+						Global.ReturnValueFlag[band] = false;
+						value = Math.Round(CHx[Global.CurrOutCH].EQGain[band], 1);
+						if (value < 12.0)
 						{
-							Global.CurrBand = num15;
+							Global.CurrBand = band;
 							this.OutputEQSyncProcess(Global.CurrOutCH, Global.CurrBand, 0.1, false);
-							this.vUpdateEQThumbPosi(num15, false);
+							this.vUpdateEQThumbPosi(band, false);
 						}
 					}
 					// Master level range is -60.0 to 0.0. This handler sets only the fgVolMainChg
 					// flag and makes no device call.
-					if (name4.Contains("richTextBox_MainVol") && Global.MainVol < 0.0)
+					if (controlName.Contains("richTextBox_MainVol") && Global.MainVol < 0.0)
 					{
 						Global.MainVol += 0.1;
 						this.vUpdateMainThumbPosi();
 						this.vUpdateVolText();
 						Global.fgVolMainChg = true;
 					}
-					if (name4.Contains("richTextBox_VolCH"))
+					if (controlName.Contains("richTextBox_VolCH"))
 					{
 						// "richTextBox_VolCH" is 17 characters long, so suffix 1 is output channel
 						// 0. Global.CurrOutCH is switched to this channel before the sync, which
 						// is then called with it.
-						int num16 = Convert.ToInt32(name4.Remove(0, 17)) - 1;
-						if (CHx[num16].Vol < 0.0)
+						int channel = Convert.ToInt32(controlName.Remove(0, 17)) - 1;
+						if (CHx[channel].Vol < 0.0)
 						{
-							Global.CurrOutCH = num16;
+							Global.CurrOutCH = channel;
 							this.OutputVolSyncProcess(Global.CurrOutCH, 0.1, false);
-							this.vUpdateCHThumbPosi(num16, false);
+							this.vUpdateCHThumbPosi(channel, false);
 						}
 					}
-					if (name4.Contains("richTextBox_DelayCH"))
+					if (controlName.Contains("richTextBox_DelayCH"))
 					{
 						// "richTextBox_DelayCH" is 19 characters long, so suffix 1 is channel 0.
 						// Delay is an int stepped by 1 between 0 and 1500.
-						int num17 = Convert.ToInt32(name4.Remove(0, 19)) - 1;
-						num = (double)CHx[num17].Delay;
-						if (num < 1500.0)
+						int channel = Convert.ToInt32(controlName.Remove(0, 19)) - 1;
+						value = (double)CHx[channel].Delay;
+						if (value < 1500.0)
 						{
-							num += 1.0;
-							this.OutputDelaySyncProcess(num17, 1, false);
-							this.vUpdateCHDelay(num17, CHx[num17].Delay);
-							this.vUpdateOutDelayThumbPosi(num17, false);
+							value += 1.0;
+							this.OutputDelaySyncProcess(channel, 1, false);
+							this.vUpdateCHDelay(channel, CHx[channel].Delay);
+							this.vUpdateOutDelayThumbPosi(channel, false);
 							// Delay becomes the value read before the press plus 1, overwriting
 							// whatever OutputDelaySyncProcess left there. vUpdateCHDelay above
 							// therefore sees Delay as it stood before this line. In the Down
 							// branch the assignment comes before vUpdateCHDelay.
-							CHx[num17].Delay = (int)num;
+							CHx[channel].Delay = (int)value;
 						}
 					}
 				}
@@ -1177,125 +1177,125 @@ namespace DA426
 					// The Down branch mirrors Up with the lower bounds: input level -60, matrix 0,
 					// filters 20 Hz, band frequency 20 Hz, Q 0.4, gain -12, master -60, output
 					// level -60, delay 0.
-					string name5 = (sender as RichTextBox).Name;
+					string controlName = (sender as RichTextBox).Name;
 					(sender as RichTextBox).Name.Substring(0, 18);
-					if (name5.Contains("richTextBox_InVolCH"))
+					if (controlName.Contains("richTextBox_InVolCH"))
 					{
-						int num18;
+						int channel;
 						try
 						{
-							num18 = Convert.ToInt32(name5.Remove(0, name5.Length - 1)) - 1;
+							channel = Convert.ToInt32(controlName.Remove(0, controlName.Length - 1)) - 1;
 						}
 						catch (Exception)
 						{
 							return;
 						}
-						if (num18 >= 0 && num18 <= 3)
+						if (channel >= 0 && channel <= 3)
 						{
-							Global.CurrCHThumb = num18;
-							if (Global.InputVol[num18] > -60.0)
+							Global.CurrCHThumb = channel;
+							if (Global.InputVol[channel] > -60.0)
 							{
-								Global.InputVol[num18] -= 0.1;
+								Global.InputVol[channel] -= 0.1;
 							}
-							Global.InputVol[num18] = Math.Round(Global.InputVol[num18], 1);
+							Global.InputVol[channel] = Math.Round(Global.InputVol[channel], 1);
 							this.vUpdateInputSetText();
 							this.vUpdateInputThumbPosi();
 							// The same scale as the Up branch applies, so -60.0 sends 0.
-							this.dummySerial.vSet_VolPre(num18, (int)(Global.InputVol[num18] * 10.0 + 600.0));
+							this.dummySerial.vSet_VolPre(channel, (int)(Global.InputVol[channel] * 10.0 + 600.0));
 						}
 					}
-					if (name5.Contains("richTextBox_Matrix"))
+					if (controlName.Contains("richTextBox_Matrix"))
 					{
-						int num19 = Convert.ToInt32((sender as RichTextBox).Name.Remove(0, 18));
-						if (num19 > 10 && num19 < 85)
+						int matrixNum = Convert.ToInt32((sender as RichTextBox).Name.Remove(0, 18));
+						if (matrixNum > 10 && matrixNum < 85)
 						{
-							double num20 = 0.0;
-							Global.MatrixOutCH = num19 / 10;
-							Global.MatrixInCH = num19 % 10;
+							double gain = 0.0;
+							Global.MatrixOutCH = matrixNum / 10;
+							Global.MatrixInCH = matrixNum % 10;
 							if (Global.Matrix_Mode == 0)
 							{
-								num20 = Math.Round(Global.M28_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH], 2);
+								gain = Math.Round(Global.M28_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH], 2);
 							}
 							else
 							{
-								num20 = Math.Round(Global.M48_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH], 2);
+								gain = Math.Round(Global.M48_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH], 2);
 							}
-							if (num20 > 0.0)
+							if (gain > 0.0)
 							{
-								num20 -= 0.01;
+								gain -= 0.01;
 							}
-							// From here on name5 holds the shown gain text instead of the control
+							// From here on controlName holds the shown gain text instead of the control
 							// name, so once a matrix field is handled none of the later name
 							// checks in this Down branch can match.
-							if (num20 == 0.0)
+							if (gain == 0.0)
 							{
 								if (Global.Matrix_Mode == 0)
 								{
 									Global.M28_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH] = 0.0;
-									this.dummySerial.vSet_InputMatrix28(Global.MatrixOutCH, Global.MatrixInCH, (int)(num20 * 100.0));
+									this.dummySerial.vSet_InputMatrix28(Global.MatrixOutCH, Global.MatrixInCH, (int)(gain * 100.0));
 								}
 								else
 								{
 									Global.M48_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH] = 0.0;
-									this.dummySerial.vSet_InputMatrix48(Global.MatrixOutCH, Global.MatrixInCH, (int)(num20 * 100.0));
+									this.dummySerial.vSet_InputMatrix48(Global.MatrixOutCH, Global.MatrixInCH, (int)(gain * 100.0));
 								}
-								name5 = "0.00";
+								controlName = "0.00";
 							}
-							else if (num20 == 1.0)
+							else if (gain == 1.0)
 							{
 								if (Global.Matrix_Mode == 0)
 								{
 									Global.M28_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH] = 1.0;
-									this.dummySerial.vSet_InputMatrix28(Global.MatrixOutCH, Global.MatrixInCH, (int)(num20 * 100.0));
+									this.dummySerial.vSet_InputMatrix28(Global.MatrixOutCH, Global.MatrixInCH, (int)(gain * 100.0));
 								}
 								else
 								{
 									Global.M48_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH] = 1.0;
-									this.dummySerial.vSet_InputMatrix48(Global.MatrixOutCH, Global.MatrixInCH, (int)(num20 * 100.0));
+									this.dummySerial.vSet_InputMatrix48(Global.MatrixOutCH, Global.MatrixInCH, (int)(gain * 100.0));
 								}
-								name5 = "1.00";
+								controlName = "1.00";
 							}
 							else
 							{
 								if (Global.Matrix_Mode == 0)
 								{
-									Global.M28_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH] = num20;
-									this.dummySerial.vSet_InputMatrix28(Global.MatrixOutCH, Global.MatrixInCH, (int)Math.Round(num20 * 100.0));
-									name5 = Global.M28_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH].ToString();
+									Global.M28_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH] = gain;
+									this.dummySerial.vSet_InputMatrix28(Global.MatrixOutCH, Global.MatrixInCH, (int)Math.Round(gain * 100.0));
+									controlName = Global.M28_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH].ToString();
 								}
 								else
 								{
-									Global.M48_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH] = num20;
-									this.dummySerial.vSet_InputMatrix48(Global.MatrixOutCH, Global.MatrixInCH, (int)Math.Round(num20 * 100.0));
-									name5 = Global.M48_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH].ToString();
+									Global.M48_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH] = gain;
+									this.dummySerial.vSet_InputMatrix48(Global.MatrixOutCH, Global.MatrixInCH, (int)Math.Round(gain * 100.0));
+									controlName = Global.M48_InputMatrixVol[Global.MatrixOutCH, Global.MatrixInCH].ToString();
 								}
 							}
-							this.InputMatrixDisplay(Global.MatrixInCH, num19, false);
-							this.vUpdateMatrixThumbPosi(Global.MatrixInCH, num19, false);
+							this.InputMatrixDisplay(Global.MatrixInCH, matrixNum, false);
+							this.vUpdateMatrixThumbPosi(Global.MatrixInCH, matrixNum, false);
 						}
 					}
-					if (name5.Contains("richTextBox_InHpfFreq"))
+					if (controlName.Contains("richTextBox_InHpfFreq"))
 					{
 						if (Global.InputHPFFreq[Global.CurrInCH] > 20)
 						{
-							double num21 = (double)Global.InputHPFFreq[Global.CurrInCH] * 0.02;
-							double num22 = 0.0;
-							if (num21 < 1.0)
+							double step = (double)Global.InputHPFFreq[Global.CurrInCH] * 0.02;
+							double hpffreq = 0.0;
+							if (step < 1.0)
 							{
-								num21 = 1.0;
+								step = 1.0;
 							}
 							// The result is truncated, not the step. At 75 Hz the value is 75 -
 							// 1.5 = 73.5, which becomes 73, so Down can move 2 Hz where Up moves
 							// 1. At 1000 Hz the value becomes 980, and anything that would go
 							// below 20 is pinned to 20.
-							num22 = (double)Global.InputHPFFreq[Global.CurrInCH] - num21;
-							if (num22 < 20.0)
+							hpffreq = (double)Global.InputHPFFreq[Global.CurrInCH] - step;
+							if (hpffreq < 20.0)
 							{
 								Global.InputHPFFreq[Global.CurrInCH] = 20;
 							}
 							else
 							{
-								Global.InputHPFFreq[Global.CurrInCH] = (int)num22;
+								Global.InputHPFFreq[Global.CurrInCH] = (int)hpffreq;
 							}
 							this.dummySerial.vSet_Input_HPF(Global.CurrInCH, Global.InputHPFType[Global.CurrInCH], Global.InputHPFFreq[Global.CurrInCH], Global.InputHPFSlope[Global.CurrInCH], Global.InputFHBypass[Global.CurrInCH]);
 							this.vUpdateInputHPFThumbPosi(Global.CurrInCH, false);
@@ -1303,24 +1303,24 @@ namespace DA426
 						}
 						this.richTextBox_InHpfFreq.Text = Global.InputHPFFreq[Global.CurrInCH].ToString() + "Hz";
 					}
-					if (name5.Contains("richTextBox_InLpfFreq"))
+					if (controlName.Contains("richTextBox_InLpfFreq"))
 					{
 						if (Global.InputLPFFreq[Global.CurrInCH] > 20)
 						{
-							double num23 = (double)Global.InputLPFFreq[Global.CurrInCH] * 0.02;
-							double num24 = 0.0;
-							if (num23 < 1.0)
+							double step = (double)Global.InputLPFFreq[Global.CurrInCH] * 0.02;
+							double lpffreq = 0.0;
+							if (step < 1.0)
 							{
-								num23 = 1.0;
+								step = 1.0;
 							}
-							num24 = (double)Global.InputLPFFreq[Global.CurrInCH] - num23;
-							if (num24 < 20.0)
+							lpffreq = (double)Global.InputLPFFreq[Global.CurrInCH] - step;
+							if (lpffreq < 20.0)
 							{
 								Global.InputLPFFreq[Global.CurrInCH] = 20;
 							}
 							else
 							{
-								Global.InputLPFFreq[Global.CurrInCH] = (int)num24;
+								Global.InputLPFFreq[Global.CurrInCH] = (int)lpffreq;
 							}
 							this.dummySerial.vSet_Input_LPF(Global.CurrInCH, Global.InputLPFType[Global.CurrInCH], Global.InputLPFFreq[Global.CurrInCH], Global.InputLPFSlope[Global.CurrInCH], Global.InputFLBypass[Global.CurrInCH]);
 							this.vUpdateInputLPFThumbPosi(Global.CurrInCH, false);
@@ -1328,24 +1328,24 @@ namespace DA426
 						}
 						this.richTextBox_InLpfFreq.Text = Global.InputLPFFreq[Global.CurrInCH].ToString() + "Hz";
 					}
-					if (name5.Contains("richTextBox_HpfFreq"))
+					if (controlName.Contains("richTextBox_HpfFreq"))
 					{
 						if (CHx[Global.CurrOutCH].HPFFreq > 20)
 						{
-							double num25 = (double)CHx[Global.CurrOutCH].HPFFreq * 0.02;
-							double num26 = 0.0;
-							if (num25 < 1.0)
+							double step = (double)CHx[Global.CurrOutCH].HPFFreq * 0.02;
+							double hpffreq = 0.0;
+							if (step < 1.0)
 							{
-								num25 = 1.0;
+								step = 1.0;
 							}
-							num26 = (double)CHx[Global.CurrOutCH].HPFFreq - num25;
-							if (num26 < 20.0)
+							hpffreq = (double)CHx[Global.CurrOutCH].HPFFreq - step;
+							if (hpffreq < 20.0)
 							{
 								CHx[Global.CurrOutCH].HPFFreq = 20;
 							}
 							else
 							{
-								CHx[Global.CurrOutCH].HPFFreq = (int)num26;
+								CHx[Global.CurrOutCH].HPFFreq = (int)hpffreq;
 							}
 							CHx[Global.CurrOutCH].bFilterManualChg = true;
 							this.OutputFilterSyncProcess();
@@ -1356,24 +1356,24 @@ namespace DA426
 						}
 						this.richTextBox_HpfFreq.Text = CHx[Global.CurrOutCH].HPFFreq.ToString() + "Hz";
 					}
-					if (name5.Contains("richTextBox_LpfFreq"))
+					if (controlName.Contains("richTextBox_LpfFreq"))
 					{
 						if (CHx[Global.CurrOutCH].LPFFreq > 20)
 						{
-							double num27 = (double)CHx[Global.CurrOutCH].LPFFreq * 0.02;
-							double num28 = 0.0;
-							if (num27 < 1.0)
+							double step = (double)CHx[Global.CurrOutCH].LPFFreq * 0.02;
+							double lpffreq = 0.0;
+							if (step < 1.0)
 							{
-								num27 = 1.0;
+								step = 1.0;
 							}
-							num28 = (double)CHx[Global.CurrOutCH].LPFFreq - num27;
-							if (num28 < 20.0)
+							lpffreq = (double)CHx[Global.CurrOutCH].LPFFreq - step;
+							if (lpffreq < 20.0)
 							{
 								CHx[Global.CurrOutCH].LPFFreq = 20;
 							}
 							else
 							{
-								CHx[Global.CurrOutCH].LPFFreq = (int)num28;
+								CHx[Global.CurrOutCH].LPFFreq = (int)lpffreq;
 							}
 							CHx[Global.CurrOutCH].bFilterManualChg = true;
 							this.OutputFilterSyncProcess();
@@ -1386,100 +1386,100 @@ namespace DA426
 					}
 					if (this.Obs.Peq)
 					{
-						if (name5.Contains("richTextBox_EqFreq") && Global.CurrOutCH < 8 && Global.OutputEQLinkFlag[Global.CurrOutCH])
+						if (controlName.Contains("richTextBox_EqFreq") && Global.CurrOutCH < 8 && Global.OutputEQLinkFlag[Global.CurrOutCH])
 						{
-							int num29 = Convert.ToInt32(name5.Remove(0, 18)) - 11;
-							if (CHx[Global.CurrOutCH].EQFc[num29] > 20)
+							int band = Convert.ToInt32(controlName.Remove(0, 18)) - 11;
+							if (CHx[Global.CurrOutCH].EQFc[band] > 20)
 							{
-								CHx[Global.CurrOutCH].EQFc[num29]--;
-								this.vUpdateEQFcText(num29, false);
-								Global.CurrBand = num29;
+								CHx[Global.CurrOutCH].EQFc[band]--;
+								this.vUpdateEQFcText(band, false);
+								Global.CurrBand = band;
 								this.OutputEQSyncProcess(Global.CurrOutCH, Global.CurrBand, 0.0, true);
-								this.vWriteEQCoef(Global.CurrOutCH, num29, false);
+								this.vWriteEQCoef(Global.CurrOutCH, band, false);
 							}
 						}
-						if (name5.Contains("richTextBox_EqQc") && Global.CurrOutCH < 8 && Global.OutputEQLinkFlag[Global.CurrOutCH])
+						if (controlName.Contains("richTextBox_EqQc") && Global.CurrOutCH < 8 && Global.OutputEQLinkFlag[Global.CurrOutCH])
 						{
-							int num30 = Convert.ToInt32(name5.Remove(0, 16)) - 11;
-							if (num30 < 31)
+							int band = Convert.ToInt32(controlName.Remove(0, 16)) - 11;
+							if (band < 31)
 							{
-								num = Math.Round(CHx[Global.CurrOutCH].EQQ[num30], 1);
+								value = Math.Round(CHx[Global.CurrOutCH].EQQ[band], 1);
 							}
 							else
 							{
-								num = Math.Round(Global.TotalSetQ_Value, 1);
+								value = Math.Round(Global.TotalSetQ_Value, 1);
 							}
 							// Q stops falling at 0.4. From 0.5 one press gives 0.4, and 0.4 is not
 							// above 0.4, so it stays.
-							if (num > 0.4)
+							if (value > 0.4)
 							{
-								num -= 0.1;
-								if (num30 < 31)
+								value -= 0.1;
+								if (band < 31)
 								{
-									CHx[Global.CurrOutCH].EQQ[num30] = num;
-									this.vUpdateEQQText(num30, false);
-									Global.CurrBand = num30;
+									CHx[Global.CurrOutCH].EQQ[band] = value;
+									this.vUpdateEQQText(band, false);
+									Global.CurrBand = band;
 									this.OutputEQSyncProcess(Global.CurrOutCH, Global.CurrBand, 0.0, true);
-									this.vWriteEQCoef(Global.CurrOutCH, num30, false);
+									this.vWriteEQCoef(Global.CurrOutCH, band, false);
 								}
-								else if (num30 == 31)
+								else if (band == 31)
 								{
-									Global.TotalSetQ_Value = num;
+									Global.TotalSetQ_Value = value;
 									for (int j = 0; j < 31; j++)
 									{
-										CHx[Global.CurrOutCH].EQQ[j] = num;
+										CHx[Global.CurrOutCH].EQQ[j] = value;
 										this.vUpdateEQQText(j, false);
 										Global.CurrBand = j;
 										this.OutputEQSyncProcess(Global.CurrOutCH, Global.CurrBand, 0.0, true);
 										this.vWriteEQCoef(Global.CurrOutCH, j, false);
-										this.richTextBox_EqQc42.Text = num.ToString();
+										this.richTextBox_EqQc42.Text = value.ToString();
 									}
 								}
 							}
 						}
 					}
-					if (name5.Contains("richTextBox_EqGain") && Global.CurrOutCH < 8 && Global.OutputEQLinkFlag[Global.CurrOutCH])
+					if (controlName.Contains("richTextBox_EqGain") && Global.CurrOutCH < 8 && Global.OutputEQLinkFlag[Global.CurrOutCH])
 					{
-						int num31 = Convert.ToInt32(name5.Remove(0, 18)) - 11;
-						Global.ReturnValueFlag[num31] = false;
-						num = Math.Round(CHx[Global.CurrOutCH].EQGain[num31], 1);
-						if (num > -12.0)
+						int band = Convert.ToInt32(controlName.Remove(0, 18)) - 11;
+						Global.ReturnValueFlag[band] = false;
+						value = Math.Round(CHx[Global.CurrOutCH].EQGain[band], 1);
+						if (value > -12.0)
 						{
-							Global.CurrBand = num31;
+							Global.CurrBand = band;
 							this.OutputEQSyncProcess(Global.CurrOutCH, Global.CurrBand, -0.1, false);
-							this.vUpdateEQThumbPosi(num31, false);
+							this.vUpdateEQThumbPosi(band, false);
 						}
 					}
-					if (name5.Contains("richTextBox_MainVol") && Global.MainVol > -60.0)
+					if (controlName.Contains("richTextBox_MainVol") && Global.MainVol > -60.0)
 					{
 						Global.MainVol -= 0.1;
 						this.vUpdateMainThumbPosi();
 						this.vUpdateVolText();
 						Global.fgVolMainChg = true;
 					}
-					if (name5.Contains("richTextBox_VolCH"))
+					if (controlName.Contains("richTextBox_VolCH"))
 					{
-						int num32 = Convert.ToInt32(name5.Remove(0, 17)) - 1;
-						if (CHx[num32].Vol > -60.0)
+						int channel = Convert.ToInt32(controlName.Remove(0, 17)) - 1;
+						if (CHx[channel].Vol > -60.0)
 						{
-							Global.CurrOutCH = num32;
+							Global.CurrOutCH = channel;
 							this.OutputVolSyncProcess(Global.CurrOutCH, -0.1, false);
-							this.vUpdateCHThumbPosi(num32, false);
+							this.vUpdateCHThumbPosi(channel, false);
 						}
 					}
-					if (name5.Contains("richTextBox_DelayCH"))
+					if (controlName.Contains("richTextBox_DelayCH"))
 					{
-						int num33 = Convert.ToInt32(name5.Remove(0, 19)) - 1;
-						num = (double)CHx[num33].Delay;
+						int channel = Convert.ToInt32(controlName.Remove(0, 19)) - 1;
+						value = (double)CHx[channel].Delay;
 						// The lower bound is 0. One press from 1 gives 0, and at 0 nothing
 						// changes.
-						if (num > 0.0)
+						if (value > 0.0)
 						{
-							num -= 1.0;
-							this.OutputDelaySyncProcess(num33, -1, false);
-							CHx[num33].Delay = (int)num;
-							this.vUpdateCHDelay(num33, CHx[num33].Delay);
-							this.vUpdateOutDelayThumbPosi(num33, false);
+							value -= 1.0;
+							this.OutputDelaySyncProcess(channel, -1, false);
+							CHx[channel].Delay = (int)value;
+							this.vUpdateCHDelay(channel, CHx[channel].Delay);
+							this.vUpdateOutDelayThumbPosi(channel, false);
 						}
 					}
 				}
