@@ -953,7 +953,7 @@ namespace DA426
 						// refreshed.
 						if (Global.InputHPFFreq[Global.CurrInCH] < 20000)
 						{
-							double step = (double)Global.InputHPFFreq[Global.CurrInCH] * 0.02;
+							double step = Global.InputHPFFreq[Global.CurrInCH] * 0.02;
 							int hpffreq = 0;
 							if (step < 1.0)
 							{
@@ -978,7 +978,7 @@ namespace DA426
 					{
 						if (Global.InputLPFFreq[Global.CurrInCH] < 20000)
 						{
-							double step = (double)Global.InputLPFFreq[Global.CurrInCH] * 0.02;
+							double step = Global.InputLPFFreq[Global.CurrInCH] * 0.02;
 							int lpffreq = 0;
 							if (step < 1.0)
 							{
@@ -1003,7 +1003,7 @@ namespace DA426
 					{
 						if (CHx[Global.CurrOutCH].HPFFreq < 20000)
 						{
-							double step = (double)CHx[Global.CurrOutCH].HPFFreq * 0.02;
+							double step = CHx[Global.CurrOutCH].HPFFreq * 0.02;
 							int hpffreq = 0;
 							if (step < 1.0)
 							{
@@ -1031,7 +1031,7 @@ namespace DA426
 					{
 						if (CHx[Global.CurrOutCH].LPFFreq < 20000)
 						{
-							double step = (double)CHx[Global.CurrOutCH].LPFFreq * 0.02;
+							double step = CHx[Global.CurrOutCH].LPFFreq * 0.02;
 							int lpffreq = 0;
 							if (step < 1.0)
 							{
@@ -1157,7 +1157,7 @@ namespace DA426
 						// "richTextBox_DelayCH" is 19 characters long, so suffix 1 is channel 0.
 						// Delay is an int stepped by 1 between 0 and 1500.
 						int channel = Convert.ToInt32(controlName.Remove(0, 19)) - 1;
-						value = (double)CHx[channel].Delay;
+						value = CHx[channel].Delay;
 						if (value < 1500.0)
 						{
 							value += 1.0;
@@ -1278,7 +1278,7 @@ namespace DA426
 					{
 						if (Global.InputHPFFreq[Global.CurrInCH] > 20)
 						{
-							double step = (double)Global.InputHPFFreq[Global.CurrInCH] * 0.02;
+							double step = Global.InputHPFFreq[Global.CurrInCH] * 0.02;
 							double hpffreq = 0.0;
 							if (step < 1.0)
 							{
@@ -1288,7 +1288,7 @@ namespace DA426
 							// 1.5 = 73.5, which becomes 73, so Down can move 2 Hz where Up moves
 							// 1. At 1000 Hz the value becomes 980, and anything that would go
 							// below 20 is pinned to 20.
-							hpffreq = (double)Global.InputHPFFreq[Global.CurrInCH] - step;
+							hpffreq = Global.InputHPFFreq[Global.CurrInCH] - step;
 							if (hpffreq < 20.0)
 							{
 								Global.InputHPFFreq[Global.CurrInCH] = 20;
@@ -1307,13 +1307,13 @@ namespace DA426
 					{
 						if (Global.InputLPFFreq[Global.CurrInCH] > 20)
 						{
-							double step = (double)Global.InputLPFFreq[Global.CurrInCH] * 0.02;
+							double step = Global.InputLPFFreq[Global.CurrInCH] * 0.02;
 							double lpffreq = 0.0;
 							if (step < 1.0)
 							{
 								step = 1.0;
 							}
-							lpffreq = (double)Global.InputLPFFreq[Global.CurrInCH] - step;
+							lpffreq = Global.InputLPFFreq[Global.CurrInCH] - step;
 							if (lpffreq < 20.0)
 							{
 								Global.InputLPFFreq[Global.CurrInCH] = 20;
@@ -1332,13 +1332,13 @@ namespace DA426
 					{
 						if (CHx[Global.CurrOutCH].HPFFreq > 20)
 						{
-							double step = (double)CHx[Global.CurrOutCH].HPFFreq * 0.02;
+							double step = CHx[Global.CurrOutCH].HPFFreq * 0.02;
 							double hpffreq = 0.0;
 							if (step < 1.0)
 							{
 								step = 1.0;
 							}
-							hpffreq = (double)CHx[Global.CurrOutCH].HPFFreq - step;
+							hpffreq = CHx[Global.CurrOutCH].HPFFreq - step;
 							if (hpffreq < 20.0)
 							{
 								CHx[Global.CurrOutCH].HPFFreq = 20;
@@ -1360,13 +1360,13 @@ namespace DA426
 					{
 						if (CHx[Global.CurrOutCH].LPFFreq > 20)
 						{
-							double step = (double)CHx[Global.CurrOutCH].LPFFreq * 0.02;
+							double step = CHx[Global.CurrOutCH].LPFFreq * 0.02;
 							double lpffreq = 0.0;
 							if (step < 1.0)
 							{
 								step = 1.0;
 							}
-							lpffreq = (double)CHx[Global.CurrOutCH].LPFFreq - step;
+							lpffreq = CHx[Global.CurrOutCH].LPFFreq - step;
 							if (lpffreq < 20.0)
 							{
 								CHx[Global.CurrOutCH].LPFFreq = 20;
@@ -1470,7 +1470,7 @@ namespace DA426
 					if (controlName.Contains("richTextBox_DelayCH"))
 					{
 						int channel = Convert.ToInt32(controlName.Remove(0, 19)) - 1;
-						value = (double)CHx[channel].Delay;
+						value = CHx[channel].Delay;
 						// The lower bound is 0. One press from 1 gives 0, and at 0 nothing
 						// changes.
 						if (value > 0.0)
