@@ -20,27 +20,27 @@ namespace DA426
             {
                 // Moves the thumb by the cursor's change since the previous move, not to the
                 // cursor's absolute position. The clamps below keep it on the 600-pixel track.
-                int num = pictureBox.Location.X + (point.X - this.MousePrePosiX);
-                if (num > 842)
+                int thumbX = pictureBox.Location.X + (point.X - this.MousePrePosiX);
+                if (thumbX > 842)
                 {
-                    num = 842;
+                    thumbX = 842;
                 }
-                if (num < 242)
+                if (thumbX < 242)
                 {
-                    num = 242;
+                    thumbX = 242;
                 }
-                pictureBox.Location = new Point(num, pictureBox.Location.Y);
+                pictureBox.Location = new Point(thumbX, pictureBox.Location.Y);
                 string name = pictureBox.Name;
                 // X is clamped to 242..842 above, so the index runs from 0 to 600.
                 // Coordinate_Freq2 must hold at least 601 entries. The (int) cast drops any
                 // fractional Hz from the table value.
                 int index = pictureBox.Location.X - 242;
-                double num2 = Global.Coordinate_Freq2[index];
+                double freq = Global.Coordinate_Freq2[index];
                 // The thumb's control name decides the target. Output filters also redraw the
                 // channel curve. Input filters are indexed by CurrInCH and are not redrawn here.
                 if (name == "pictureBox_HpfFreq")
                 {
-                    CHx[Global.CurrOutCH].HPFFreq = (int)num2;
+                    CHx[Global.CurrOutCH].HPFFreq = (int)freq;
                     this.richTextBox_HpfFreq.Text = CHx[Global.CurrOutCH].HPFFreq.ToString() + "Hz";
                     this.vUpdateCurrCHCurve(Global.CurrOutCH);
                     dummySerial.vSet_HPF(Global.CurrOutCH, CHx[Global.CurrOutCH].HPFType, CHx[Global.CurrOutCH].HPFFreq, CHx[Global.CurrOutCH].HPFSlope, CHx[Global.CurrOutCH].FHBypass);
@@ -48,14 +48,14 @@ namespace DA426
                 }
                 else if (name == "pictureBox_InHpfFreq")
                 {
-                    Global.InputHPFFreq[Global.CurrInCH] = (int)num2;
+                    Global.InputHPFFreq[Global.CurrInCH] = (int)freq;
                     this.richTextBox_InHpfFreq.Text = Global.InputHPFFreq[Global.CurrInCH].ToString() + "Hz";
                     dummySerial.vSet_Input_HPF(Global.CurrInCH, Global.InputHPFType[Global.CurrInCH], Global.InputHPFFreq[Global.CurrInCH], Global.InputHPFSlope[Global.CurrInCH], Global.InputFHBypass[Global.CurrInCH]);
                     this.InputFilterSyncProcess();
                 }
                 else if (name == "pictureBox_LpfFreq")
                 {
-                    CHx[Global.CurrOutCH].LPFFreq = (int)num2;
+                    CHx[Global.CurrOutCH].LPFFreq = (int)freq;
                     this.richTextBox_LpfFreq.Text = CHx[Global.CurrOutCH].LPFFreq.ToString() + "Hz";
                     this.vUpdateCurrCHCurve(Global.CurrOutCH);
                     dummySerial.vSet_LPF(Global.CurrOutCH, CHx[Global.CurrOutCH].LPFType, CHx[Global.CurrOutCH].LPFFreq, CHx[Global.CurrOutCH].LPFSlope, CHx[Global.CurrOutCH].FLBypass);
@@ -63,7 +63,7 @@ namespace DA426
                 }
                 else if (name == "pictureBox_InLpfFreq")
                 {
-                    Global.InputLPFFreq[Global.CurrInCH] = (int)num2;
+                    Global.InputLPFFreq[Global.CurrInCH] = (int)freq;
                     this.richTextBox_InLpfFreq.Text = Global.InputLPFFreq[Global.CurrInCH].ToString() + "Hz";
                     dummySerial.vSet_Input_LPF(Global.CurrInCH, Global.InputLPFType[Global.CurrInCH], Global.InputLPFFreq[Global.CurrInCH], Global.InputLPFSlope[Global.CurrInCH], Global.InputFLBypass[Global.CurrInCH]);
                     this.InputFilterSyncProcess();
@@ -127,16 +127,16 @@ namespace DA426
             Point point = this.pictureBox_Main.PointToClient(Control.MousePosition);
             if (this.isDrag)
             {
-                int num = pictureBox.Location.Y + (point.Y - this.MousePrePosiY);
-                if (num > 421)
+                int thumbY = pictureBox.Location.Y + (point.Y - this.MousePrePosiY);
+                if (thumbY > 421)
                 {
-                    num = 421;
+                    thumbY = 421;
                 }
-                if (num < 108)
+                if (thumbY < 108)
                 {
-                    num = 108;
+                    thumbY = 108;
                 }
-                pictureBox.Location = new Point(pictureBox.Location.X, num);
+                pictureBox.Location = new Point(pictureBox.Location.X, thumbY);
                 // Maps the thumb's Y position to a main volume between -60.0 and 0.0 in steps of
                 // 0.1. Y=421 (the bottom) gives -60.0, and Y=108 gives 313 × 0.191693 − 60 ≈ 0.0.
                 // Y=265 gives 156 × 0.191693 − 60 = −30.096, which rounds to −30.1.
@@ -287,15 +287,14 @@ namespace DA426
         {
             // "pictureBox_" is 11 characters, so index 11 is the first letter after the prefix
             // ("pictureBox_Bt" gives "B"). A sender name shorter than 12 characters throws here.
-            string text = (sender as PictureBox).Name.Substring(11, 1);
-            string a = text;
-            if (!(a == "H"))
+            string letter = (sender as PictureBox).Name.Substring(11, 1);
+            if (!(letter == "H"))
             {
-                if (!(a == "A"))
+                if (!(letter == "A"))
                 {
-                    if (!(a == "O"))
+                    if (!(letter == "O"))
                     {
-                        if (a == "C")
+                        if (letter == "C")
                         {
                             if (!this.Obs.SourceCoax)
                             {
@@ -314,18 +313,17 @@ namespace DA426
 
         private void pictureBox_SourceMouseLeave(object sender, EventArgs e)
         {
-            string text = (sender as PictureBox).Name.Substring(11, 1);
-            string a = text;
+            string letter = (sender as PictureBox).Name.Substring(11, 1);
 
-            if (!(a == "H"))
+            if (!(letter == "H"))
             {
-                if (!(a == "A"))
+                if (!(letter == "A"))
                 {
-                    if (!(a == "O"))
+                    if (!(letter == "O"))
                     {
-                        if (!(a == "C"))
+                        if (!(letter == "C"))
                         {
-                            if (a == "B")
+                            if (letter == "B")
                             {
                                 if (!this.Obs.SourceBt)
                                 {
@@ -367,20 +365,19 @@ namespace DA426
 
         private void pictureBox_Source_click(object sender, EventArgs e)
         {
-            string text = (sender as PictureBox).Name.Substring(11, 1);
+            string letter = (sender as PictureBox).Name.Substring(11, 1);
             // All source flags and LEDs are cleared before exactly one flag is set, so
             // vUpdateSourceStatus(true) sees a single selected source.
             this.vClearSourceButtonImg();
-            string a = text;
-            if (!(a == "H"))
+            if (!(letter == "H"))
             {
-                if (!(a == "A"))
+                if (!(letter == "A"))
                 {
-                    if (!(a == "O"))
+                    if (!(letter == "O"))
                     {
-                        if (!(a == "C"))
+                        if (!(letter == "C"))
                         {
-                            if (a == "B")
+                            if (letter == "B")
                             {
                                 this.Obs.SourceBt = true;
                                 this.pictureBox_Bt.Image = this.GetResourceImage("LedOn");
@@ -523,16 +520,15 @@ namespace DA426
         {
             string name = (sender as PictureBox).Name;
             name.Substring(11, 1);
-            string a = name;
-            if (!(a == "pictureBox_EqGrap"))
+            if (!(name == "pictureBox_EqGrap"))
             {
-                if (!(a == "pictureBox_Peq"))
+                if (!(name == "pictureBox_Peq"))
                 {
-                    if (!(a == "pictureBox_EqReset"))
+                    if (!(name == "pictureBox_EqReset"))
                     {
-                        if (!(a == "pictureBox_EqBypass"))
+                        if (!(name == "pictureBox_EqBypass"))
                         {
-                            if (!(a == "pictureBox_AuxDisp"))
+                            if (!(name == "pictureBox_AuxDisp"))
                                 return;
                             // fgCurveChg is raised in both directions so the curve is redrawn with
                             // or without the auxiliary line.
@@ -566,9 +562,9 @@ namespace DA426
                                 // is resent when bypass is switched either way.
                                 dummySerial.vSet_VolMain(0, (int)(Global.MainVol * 10.0 + 600.0));
                                 Thread.Sleep(10);
-                                for (int num = 0; num < 8; num++)
+                                for (int ch = 0; ch < 8; ch++)
                                 {
-                                    dummySerial.vSet_EQBypass(num, 1);
+                                    dummySerial.vSet_EQBypass(ch, 1);
                                 }
                             }
                             else
@@ -580,9 +576,9 @@ namespace DA426
                                 Thread.Sleep(10);
                                 dummySerial.vSet_VolMain(0, (int)(Global.MainVol * 10.0 + 600.0));
                                 Thread.Sleep(10);
-                                for (int num2 = 0; num2 < 8; num2++)
+                                for (int ch = 0; ch < 8; ch++)
                                 {
-                                    dummySerial.vSet_EQBypass(num2, 0);
+                                    dummySerial.vSet_EQBypass(ch, 0);
                                 }
                             }
                         }
@@ -593,9 +589,9 @@ namespace DA426
                         // set. Otherwise it returns without showing the dialog or changing
                         // anything.
                         bool fgLinked = false;
-                        for (int num3 = 0; num3 < 8; num3++)
+                        for (int ch = 0; ch < 8; ch++)
                         {
-                            if (Global.OutputEQLinkFlag[num3])
+                            if (Global.OutputEQLinkFlag[ch])
                             {
                                 fgLinked = true;
                                 break;
@@ -676,12 +672,11 @@ namespace DA426
             this.MousePosiX = Control.MousePosition.X;
             this.MousePosiY = Control.MousePosition.Y;
             Point point = pictureBox_Main.PointToClient(Control.MousePosition);
-            int num = point.X;
-            int num2 = point.Y;
+            int x = point.X;
+            int y = point.Y;
             // Window dragging starts only inside the strip with y 1..24 and x 161..1159 of
             // pictureBox_Main.
-            bool flag = num2 > 0 && num2 < 25 && num > 160 && num < 1160;
-            if (flag)
+            if (y > 0 && y < 25 && x > 160 && x < 1160)
             {
                 this.isDrag = true;
             }
@@ -696,12 +691,11 @@ namespace DA426
         {
             // The form follows the cursor's screen movement since the last move event. The
             // position is refreshed every time, so a drag starts without a jump.
-            int num = base.Location.X + Control.MousePosition.X - this.MousePosiX;
-            int num2 = base.Location.Y + Control.MousePosition.Y - this.MousePosiY;
-            bool flag = this.isDrag;
-            if (flag)
+            int left = base.Location.X + Control.MousePosition.X - this.MousePosiX;
+            int top = base.Location.Y + Control.MousePosition.Y - this.MousePosiY;
+            if (this.isDrag)
             {
-                base.Location = new Point(num, num2);
+                base.Location = new Point(left, top);
             }
             this.MousePosiX = Control.MousePosition.X;
             this.MousePosiY = Control.MousePosition.Y;
@@ -711,9 +705,8 @@ namespace DA426
         {
             // The file is looked up in the current working directory, which is not necessarily the
             // executable's folder.
-            string text = Environment.CurrentDirectory + "\\VE-A8-D-Upgrade.bin";
-            bool flag = !File.Exists(text);
-            if (flag)
+            string upgradeFilePath = Environment.CurrentDirectory + "\\VE-A8-D-Upgrade.bin";
+            if (!File.Exists(upgradeFilePath))
             {
                 MessageBox.Show(this, "当前路径检测不到升级文件", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2);
             }
@@ -721,18 +714,16 @@ namespace DA426
             {
                 // The upgrade file is read into the shared buffer only once per session. Later
                 // clicks reuse the buffer without rereading the file.
-                bool flag2 = !Global.OpenUpgradeFile_Flag;
-                if (flag2)
+                if (!Global.OpenUpgradeFile_Flag)
                 {
                     Global.OpenUpgradeFile_Flag = true;
-                    FileStream fileStream = new FileStream(text, FileMode.Open, FileAccess.Read);
+                    FileStream fileStream = new FileStream(upgradeFilePath, FileMode.Open, FileAccess.Read);
                     BinaryReader binaryReader = new BinaryReader(fileStream);
                     binaryReader.BaseStream.Seek(0L, SeekOrigin.Begin);
                     Global.CurrentUpgradeFile_Length = fileStream.Length;
                     // Only files shorter than UPGRADEFILE_MAX are accepted. A file exactly at the
                     // limit is rejected too, and is read and checked again on the next click.
-                    bool flag3 = Global.CurrentUpgradeFile_Length >= Global.UPGRADEFILE_MAX;
-                    if (flag3)
+                    if (Global.CurrentUpgradeFile_Length >= Global.UPGRADEFILE_MAX)
                     {
                         Global.OpenUpgradeFile_Flag = false;
                         binaryReader.Close();
@@ -742,34 +733,31 @@ namespace DA426
                     }
                     // Reads byte by byte into UpgradeFileBuffer. The buffer must hold at least
                     // CurrentUpgradeFile_Length bytes.
-                    for (long num2 = 0L; num2 < Global.CurrentUpgradeFile_Length; num2 += 1L)
+                    for (long offset = 0L; offset < Global.CurrentUpgradeFile_Length; offset += 1L)
                     {
-                        Global.UpgradeFileBuffer[num2] = binaryReader.ReadByte();
+                        Global.UpgradeFileBuffer[offset] = binaryReader.ReadByte();
                     }
                     binaryReader.Close();
                     fileStream.Close();
                 }
                 // Connect is ignored while an initialisation is running, that is, once InitStep
                 // has started and before fgInitFinish is set.
-                bool flag5 = Global.InitStep > 0 && !Global.fgInitFinish;
-                if (!flag5)
+                bool initRunning = Global.InitStep > 0 && !Global.fgInitFinish;
+                if (!initRunning)
                 {
                     // The serial window is prepared once per session and is only made visible in
                     // serial debug mode.
-                    bool flag6 = !Global.fgSerialShow;
-                    if (flag6)
+                    if (!Global.fgSerialShow)
                     {
                         Global.fgSerialShow = true;
-                        bool fgSerialDebug = Global.fgSerialDebug;
-                        if (fgSerialDebug)
+                        if (Global.fgSerialDebug)
                         {
                             dummySerial.Visible = true;
                         }
                     }
-                    bool fgSerialConnected = Global.fgSerialConnected;
                     // The current connection state is passed to vSerialConnect. The progress
                     // display is reset only when not yet connected.
-                    if (fgSerialConnected)
+                    if (Global.fgSerialConnected)
                     {
                         dummySerial.vSerialConnect(true);
                     }
@@ -787,24 +775,20 @@ namespace DA426
         /// </summary>
         public void vResumePopFormButton()
         {
-            bool flag = this.Obs.UniAdjDef && !Global.fgFormUniAdjShow;
-            if (flag)
+            if (this.Obs.UniAdjDef && !Global.fgFormUniAdjShow)
             {
                 this.Obs.UniAdjDef = false;
                 this.pictureBox_Peq.Image = this.GetResourceImage("UniAdjDefNor");
             }
-            bool flag2 = this.Obs.SourceSet && !Global.fgFormSourceSetShow;
-            if (flag2)
+            if (this.Obs.SourceSet && !Global.fgFormSourceSetShow)
             {
                 this.Obs.SourceSet = false;
             }
-            bool flag3 = this.Obs.AllocMap && !Global.fgFormAllocMapShow;
-            if (flag3)
+            if (this.Obs.AllocMap && !Global.fgFormAllocMapShow)
             {
                 this.Obs.AllocMap = false;
             }
-            bool flag4 = this.Obs.UniAdjDef && !Global.fgFormUniAdjShow;
-            if (flag4)
+            if (this.Obs.UniAdjDef && !Global.fgFormUniAdjShow)
             {
                 this.Obs.UniAdjDef = false;
                 this.pictureBox_Peq.Image = this.GetResourceImage("UniAdjDefNor");
@@ -825,8 +809,7 @@ namespace DA426
             {
                 if (this.FilterUpDown == 0)
                 {
-                    bool flag = CHx[Global.CurrOutCH].HPFFreq < 20000;
-                    if (flag)
+                    if (CHx[Global.CurrOutCH].HPFFreq < 20000)
                     {
                         hPFFreq = CHx[Global.CurrOutCH].HPFFreq;
                         CHx[Global.CurrOutCH].HPFFreq = hPFFreq + 1;
@@ -834,8 +817,7 @@ namespace DA426
                 }
                 else
                 {
-                    bool flag2 = CHx[Global.CurrOutCH].HPFFreq > 20;
-                    if (flag2)
+                    if (CHx[Global.CurrOutCH].HPFFreq > 20)
                     {
                         hPFFreq = CHx[Global.CurrOutCH].HPFFreq;
                         CHx[Global.CurrOutCH].HPFFreq = hPFFreq - 1;
@@ -852,8 +834,7 @@ namespace DA426
             {
                 if (this.FilterUpDown == 0)
                 {
-                    bool flag3 = CHx[Global.CurrOutCH].LPFFreq < 20000;
-                    if (flag3)
+                    if (CHx[Global.CurrOutCH].LPFFreq < 20000)
                     {
                         hPFFreq = CHx[Global.CurrOutCH].LPFFreq;
                         CHx[Global.CurrOutCH].LPFFreq = hPFFreq + 1;
@@ -861,8 +842,7 @@ namespace DA426
                 }
                 else
                 {
-                    bool flag4 = CHx[Global.CurrOutCH].LPFFreq > 20;
-                    if (flag4)
+                    if (CHx[Global.CurrOutCH].LPFFreq > 20)
                     {
                         hPFFreq = CHx[Global.CurrOutCH].LPFFreq;
                         CHx[Global.CurrOutCH].LPFFreq = hPFFreq - 1;
