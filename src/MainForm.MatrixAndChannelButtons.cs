@@ -25,7 +25,7 @@ namespace DA426
 					// The thumb's X is 799 plus the volume times 9.983333, cut toward zero, and
 					// its Y is kept. For example, Vol 30 gives 799 + 299 = 1098, since 299.5 is
 					// cut to 299.
-					posi_x = 799 + (int)((double)CHx[i].Vol*9.983333333333333);
+					posi_x = 799 + (int)(CHx[i].Vol*9.983333333333333);
 					pb.Location = new Point(posi_x, pb.Location.Y);
 				}
 			}
@@ -33,7 +33,7 @@ namespace DA426
 			{
 				pb = (PictureBox)pictureBox_OutVol.Controls["pictureBox_VolCH"+(idx+1).ToString()];
 
-				posi_x = 799 + (int)((double)CHx[idx].Vol*9.983333333333333);
+				posi_x = 799 + (int)(CHx[idx].Vol*9.983333333333333);
 				pb.Location = new Point(posi_x, pb.Location.Y);
 			}
 		}
@@ -44,7 +44,7 @@ namespace DA426
 
 			// A higher master volume moves the thumb up. For example, MainVol 10 gives 108 - 52 =
 			// 56, since 52.17 is cut to 52.
-			posi_y = 108 - (int)((double)Global.MainVol*5.21667);
+			posi_y = 108 - (int)(Global.MainVol*5.21667);
 			pictureBox_VolMain.Location = new Point(pictureBox_VolMain.Location.X, posi_y);
 		}
 
@@ -65,11 +65,11 @@ namespace DA426
 						// When DelayUnitIdx is 1, the raw delay is scaled by 1/3, and otherwise by
 						// 0.01. For example, a raw delay of 150 shows as "50.00" or "1.50",
 						// followed by the unit string.
-						disp = ((double)CHx[i-1].Delay*0.33333333).ToString("0.00")+Global.DelayUnitStr[Global.DelayUnitIdx];
+						disp = (CHx[i-1].Delay*0.33333333).ToString("0.00")+Global.DelayUnitStr[Global.DelayUnitIdx];
 					}
 					else
 					{
-						disp = ((double)CHx[i-1].Delay*0.01).ToString("0.00")+Global.DelayUnitStr[Global.DelayUnitIdx];
+						disp = (CHx[i-1].Delay*0.01).ToString("0.00")+Global.DelayUnitStr[Global.DelayUnitIdx];
 					}
 
 					label_DelayUnit.Text = Global.DelayUnitStr[Global.DelayUnitIdx];
@@ -82,11 +82,11 @@ namespace DA426
 			{
 				if(Global.DelayUnitIdx == 1)
 				{
-					disp = ((double)CHx[ch-1].Delay*0.33333333).ToString("0.00")+Global.DelayUnitStr[Global.DelayUnitIdx];
+					disp = (CHx[ch-1].Delay*0.33333333).ToString("0.00")+Global.DelayUnitStr[Global.DelayUnitIdx];
 				}
 				else
 				{
-					disp = ((double)CHx[ch-1].Delay*0.01).ToString("0.00")+Global.DelayUnitStr[Global.DelayUnitIdx];
+					disp = (CHx[ch-1].Delay*0.01).ToString("0.00")+Global.DelayUnitStr[Global.DelayUnitIdx];
 				}
 
 				label_DelayUnit.Text = Global.DelayUnitStr[Global.DelayUnitIdx];
@@ -102,14 +102,12 @@ namespace DA426
 		/// </summary>
 		public static Bitmap GetResourceBitmap(string strImageName)
 		{
-			object obj2 = Properties.Resources.ResourceManager.GetObject(strImageName, Properties.Resources.Culture);
-			return (Bitmap) obj2;
+			return (Bitmap) Properties.Resources.ResourceManager.GetObject(strImageName, Properties.Resources.Culture);
 		}
 
 		public Image GetResourceImage(string strImageName)
 		{
-			object obj2 = Properties.Resources.ResourceManager.GetObject(strImageName, Properties.Resources.Culture);
-			return (Image) obj2;
+			return (Image) Properties.Resources.ResourceManager.GetObject(strImageName, Properties.Resources.Culture);
 		}
 
 		private void pictureBox_MenuScene_MouseEnter(object sender, EventArgs e)
