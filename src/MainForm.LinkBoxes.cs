@@ -19,14 +19,14 @@ namespace DA426
         /// </summary>
         private void pictureBox_CHMouseEnter(object sender, EventArgs e)
         {
-            string myobjects = ((PictureBox)sender).Name;
-            string objects = myobjects.Substring(11, 1);
-            int stemp=0;
+            string name = ((PictureBox)sender).Name;
+            string kind = name.Substring(11, 1);
+            int ch=0;
             try	
             {
                 // Only the last character is parsed, so channel numbers are single digits. A
                 // non-digit ends the handler with no image change.
-                stemp = Convert.ToInt32(myobjects.Remove(0, myobjects.Length - 1));
+                ch = Convert.ToInt32(name.Remove(0, name.Length - 1));
                 
             }
             catch (Exception)
@@ -35,23 +35,23 @@ namespace DA426
             }
 
             // Zero is excluded because the value is used as an index minus one.
-            if (stemp > 0)
+            if (ch > 0)
             { 
-                switch (objects)
+                switch (kind)
                 {
                     case "C":
                         // A selected channel keeps its current image. Only unselected buttons show
                         // the hover image.
-                        if (CHx[stemp - 1].BtCH)
+                        if (CHx[ch - 1].BtCH)
                         {
                         }
                         else
                         {
-                            ((PictureBox)(sender)).Image = GetResourceImage("CH" + stemp.ToString() + "Enter");
+                            ((PictureBox)(sender)).Image = GetResourceImage("CH" + ch.ToString() + "Enter");
                         }
                         break;
                     case "P":
-                        if (CHx[stemp - 1].BtPhase)
+                        if (CHx[ch - 1].BtPhase)
                         {
 
                         }
@@ -61,7 +61,7 @@ namespace DA426
                         }
                         break;
                     case "M":
-                        if (CHx[stemp - 1].BtMute)
+                        if (CHx[ch - 1].BtMute)
                         {
                         }
                         else
@@ -74,7 +74,7 @@ namespace DA426
 
                             // Sync boxes take their state from Global.UniDefBt rather than from
                             // CHx.
-                            if(Global.UniDefBt[stemp-1]==false)
+                            if(Global.UniDefBt[ch-1]==false)
                                 ((PictureBox)(sender)).Image = GetResourceImage("SyncEnter");
                         break;
                     default:
@@ -92,12 +92,12 @@ namespace DA426
         /// </summary>
         private void pictureBox_CHMouseLeave(object sender, EventArgs e)
         {
-            string myobjects =  ((PictureBox)sender).Name;
-            string objects = myobjects.Substring(11, 1);
-			int stemp=0;
+            string name =  ((PictureBox)sender).Name;
+            string kind = name.Substring(11, 1);
+			int ch=0;
 			try	
             {
-                stemp = Convert.ToInt32(myobjects.Remove(0, myobjects.Length - 1));
+                ch = Convert.ToInt32(name.Remove(0, name.Length - 1));
 				
             }
             catch (Exception)
@@ -105,21 +105,21 @@ namespace DA426
 				return;
             }
 			
-            if(stemp>0)
+            if(ch>0)
             {			
-				switch (objects)
+				switch (kind)
 				{
 					case "C":
-                        if (CHx[stemp - 1].BtCH)
+                        if (CHx[ch - 1].BtCH)
 						{
 						}
 						else
                         {
-                            ((PictureBox)(sender)).Image = GetResourceImage("CH" + stemp.ToString() + "Nor");
+                            ((PictureBox)(sender)).Image = GetResourceImage("CH" + ch.ToString() + "Nor");
 						}
 						break;
 					case "P":
-                        if (CHx[stemp - 1].BtPhase)
+                        if (CHx[ch - 1].BtPhase)
                         {
 
                         }
@@ -129,7 +129,7 @@ namespace DA426
 						}
 						break;
 					case "M":
-                        if (CHx[stemp - 1].BtMute)
+                        if (CHx[ch - 1].BtMute)
 						{
 						}
 						else
@@ -138,7 +138,7 @@ namespace DA426
 						}
 						break;		
 					case "U":
-                        if (Global.UniDefBt[stemp - 1] == false)
+                        if (Global.UniDefBt[ch - 1] == false)
                             ((PictureBox)(sender)).Image = GetResourceImage("SyncNor");
 						break;
 					default:
@@ -242,10 +242,10 @@ namespace DA426
         private void pictureBox_MainEQSA_Click(object sender, EventArgs e)
         {
             string name = ((PictureBox)sender).Name;
-            int temp = 0;
+            int box = 0;
             try
             {
-                temp = Convert.ToInt32(name.Remove(0, name.Length - 1));
+                box = Convert.ToInt32(name.Remove(0, name.Length - 1));
 
             }
             catch (Exception)
@@ -253,24 +253,24 @@ namespace DA426
                 return;
             }
 
-            if (temp < 10 && temp > 0)
+            if (box < 10 && box > 0)
             {
 
-                if (temp == 9)
+                if (box == 9)
                 {
-                    int iii;
-                    // The loop stops at the first unlinked output, leaving iii below 8. In that
+                    int ch;
+                    // The loop stops at the first unlinked output, leaving ch below 8. In that
                     // case box 9 links everything, and only when all eight are linked does it
                     // unlink them. A mixed state therefore always becomes fully linked.
-                    for (iii = 0; iii < 8; iii++)
+                    for (ch = 0; ch < 8; ch++)
                     {
-                        if (Global.OutputEQLinkFlag[iii] == false)
+                        if (Global.OutputEQLinkFlag[ch] == false)
                             break;
                     }
-                    if (iii < 8)
+                    if (ch < 8)
                     {
-                        for (iii = 0; iii < 8; iii++)
-                            Global.OutputEQLinkFlag[iii] = true;
+                        for (ch = 0; ch < 8; ch++)
+                            Global.OutputEQLinkFlag[ch] = true;
                         pictureBox_MainEQSA01.Image = GetResourceImage("CheckEnter");
                         pictureBox_MainEQSA02.Image = GetResourceImage("CheckEnter");
                         pictureBox_MainEQSA03.Image = GetResourceImage("CheckEnter");
@@ -290,8 +290,8 @@ namespace DA426
                     }
                     else
                     {
-                        for (iii = 0; iii < 8; iii++)
-                            Global.OutputEQLinkFlag[iii] = false;
+                        for (ch = 0; ch < 8; ch++)
+                            Global.OutputEQLinkFlag[ch] = false;
                         pictureBox_MainEQSA01.Image = GetResourceImage("CheckNor");
                         pictureBox_MainEQSA02.Image = GetResourceImage("CheckNor");
                         pictureBox_MainEQSA03.Image = GetResourceImage("CheckNor");
@@ -310,17 +310,17 @@ namespace DA426
                 }
                 // The checkbox is found by name among the direct children of pictureBox_MainEQ, so
                 // it must be named with a zero before the digit and sit directly in that control.
-                if (Global.OutputEQLinkFlag[temp - 1])
+                if (Global.OutputEQLinkFlag[box - 1])
                 {
-                    Global.OutputEQLinkFlag[temp - 1] = false;
-                    ((PictureBox)(object)pictureBox_MainEQ.Controls["pictureBox_MainEQSA0" + temp.ToString()]).Image = GetResourceImage("CheckNor");
+                    Global.OutputEQLinkFlag[box - 1] = false;
+                    ((PictureBox)pictureBox_MainEQ.Controls["pictureBox_MainEQSA0" + box.ToString()]).Image = GetResourceImage("CheckNor");
                 }
                 else
                 {
-                    Global.OutputEQLinkFlag[temp - 1] = true;
+                    Global.OutputEQLinkFlag[box - 1] = true;
                   
 
-                    ((PictureBox)(object)pictureBox_MainEQ.Controls["pictureBox_MainEQSA0" + temp.ToString()]).Image = GetResourceImage("CheckEnter");
+                    ((PictureBox)pictureBox_MainEQ.Controls["pictureBox_MainEQSA0" + box.ToString()]).Image = GetResourceImage("CheckEnter");
                     
                 }
 
@@ -387,10 +387,10 @@ namespace DA426
         private void pictureBox_InputSA_Click(object sender, EventArgs e)
         {
             string name = ((PictureBox)sender).Name;
-            int temp = 0;
+            int box = 0;
             try
             {
-                temp = Convert.ToInt32(name.Remove(0, name.Length - 1));
+                box = Convert.ToInt32(name.Remove(0, name.Length - 1));
 
             }
             catch (Exception)
@@ -399,24 +399,24 @@ namespace DA426
             }
 
             // Only 1-5 are handled here; boxes numbered 6-9 are ignored.
-            if (temp < 6 && temp > 0)
+            if (box < 6 && box > 0)
             {
-                if (temp == 5)
+                if (box == 5)
                 {
                     Global.CurrInCH = 0;
-                    int iii;
+                    int ch;
                     // This uses the same rule as the output EQ: any unlinked input makes box 5
                     // link all four, and only a fully linked set gets unlinked.
-                    for (iii = 0; iii < 4; iii++)
+                    for (ch = 0; ch < 4; ch++)
                     {
-                        if (Global.InputFilterLinkFlag[iii] == false)
+                        if (Global.InputFilterLinkFlag[ch] == false)
                             break;
 
                     }
-                    if (iii < 4)
+                    if (ch < 4)
                     {
-                        for (iii = 0; iii < 4; iii++)
-                            Global.InputFilterLinkFlag[iii] = true;
+                        for (ch = 0; ch < 4; ch++)
+                            Global.InputFilterLinkFlag[ch] = true;
                         pictureBox_InputSA01.Image = GetResourceImage("CheckEnter");
                         pictureBox_InputSA02.Image = GetResourceImage("CheckEnter");
                         pictureBox_InputSA03.Image = GetResourceImage("CheckEnter");
@@ -425,8 +425,8 @@ namespace DA426
                     }
                     else
                     {
-                        for (iii = 0; iii < 4; iii++)
-                            Global.InputFilterLinkFlag[iii] = false;
+                        for (ch = 0; ch < 4; ch++)
+                            Global.InputFilterLinkFlag[ch] = false;
                         pictureBox_InputSA01.Image = GetResourceImage("CheckNor");
                         pictureBox_InputSA02.Image = GetResourceImage("CheckNor");
                         pictureBox_InputSA03.Image = GetResourceImage("CheckNor");
@@ -444,13 +444,13 @@ namespace DA426
                     vUpdateInputLPFThumbPosi(Global.CurrInCH, false);
                     return;
                 }
-                if (Global.InputFilterLinkFlag[temp - 1])
+                if (Global.InputFilterLinkFlag[box - 1])
                 {
-                    Global.InputFilterLinkFlag[temp - 1] = false;
-                    ((PictureBox)(object)InputFilterpictureBox.Controls["pictureBox_InputSA0" + temp.ToString()]).Image = GetResourceImage("CheckNor");
+                    Global.InputFilterLinkFlag[box - 1] = false;
+                    ((PictureBox)InputFilterpictureBox.Controls["pictureBox_InputSA0" + box.ToString()]).Image = GetResourceImage("CheckNor");
                     // Unlinking still makes the clicked input current and lights its INCH button,
                     // exactly as linking does below.
-                    Global.CurrInCH = temp - 1;
+                    Global.CurrInCH = box - 1;
                     if (Global.CurrInCH == 0)
                     {
                         pictureBox_INCH1.Image = GetResourceImage("INCH1On");
@@ -505,10 +505,10 @@ namespace DA426
 
                     // CurrInCH is set first so the branches below light and refresh the clicked
                     // input.
-                    Global.CurrInCH = temp - 1;
-                    Global.InputFilterLinkFlag[temp - 1] = true;
+                    Global.CurrInCH = box - 1;
+                    Global.InputFilterLinkFlag[box - 1] = true;
 
-                    ((PictureBox)(object)InputFilterpictureBox.Controls["pictureBox_InputSA0" + temp.ToString()]).Image = GetResourceImage("CheckEnter");
+                    ((PictureBox)InputFilterpictureBox.Controls["pictureBox_InputSA0" + box.ToString()]).Image = GetResourceImage("CheckEnter");
                     if (Global.CurrInCH == 0)
                     {
                         pictureBox_INCH1.Image = GetResourceImage("INCH1On");
@@ -573,10 +573,10 @@ namespace DA426
         private void pictureBox_OutputSA_Click(object sender, EventArgs e)
         {
             string name = ((PictureBox)sender).Name;
-            int temp = 0;
+            int box = 0;
             try
             {
-                temp = Convert.ToInt32(name.Remove(0, name.Length - 1));
+                box = Convert.ToInt32(name.Remove(0, name.Length - 1));
 
             }
             catch (Exception)
@@ -584,22 +584,22 @@ namespace DA426
                 return;
             }
 
-            if (temp < 10 && temp > 0)
+            if (box < 10 && box > 0)
             {
-                if (temp == 9)
+                if (box == 9)
                 {
-                    int iii;
-                    for (iii = 0; iii < 8; iii++)
+                    int ch;
+                    for (ch = 0; ch < 8; ch++)
                     {
-                        if (Global.OutputFilterLinkFlag[iii] == false)
+                        if (Global.OutputFilterLinkFlag[ch] == false)
                             break;
                     }
                     // Any unlinked output makes box 9 link all eight; only a fully linked set is
                     // unlinked.
-                    if (iii < 8)
+                    if (ch < 8)
                     {
-                        for (iii = 0; iii < 8; iii++)
-                            Global.OutputFilterLinkFlag[iii] = true;
+                        for (ch = 0; ch < 8; ch++)
+                            Global.OutputFilterLinkFlag[ch] = true;
                         pictureBox_OutputSA01.Image = GetResourceImage("CheckEnter");
                         pictureBox_OutputSA02.Image = GetResourceImage("CheckEnter");
                         pictureBox_OutputSA03.Image = GetResourceImage("CheckEnter");
@@ -612,8 +612,8 @@ namespace DA426
                     }
                     else
                     {
-                        for (iii = 0; iii < 8; iii++)
-                            Global.OutputFilterLinkFlag[iii] = false;
+                        for (ch = 0; ch < 8; ch++)
+                            Global.OutputFilterLinkFlag[ch] = false;
                         pictureBox_OutputSA01.Image = GetResourceImage("CheckNor");
                         pictureBox_OutputSA02.Image = GetResourceImage("CheckNor");
                         pictureBox_OutputSA03.Image = GetResourceImage("CheckNor");
@@ -640,18 +640,18 @@ namespace DA426
                     vUpdateOutLPFThumbPosi(Global.CurrOutCH, false);
                     return;
                 }
-                if (Global.OutputFilterLinkFlag[temp - 1])
+                if (Global.OutputFilterLinkFlag[box - 1])
                 {
-                    Global.OutputFilterLinkFlag[temp - 1] = false;
-                    ((PictureBox)(object)pictureBox_OutFilter.Controls["pictureBox_OutputSA0" + temp.ToString()]).Image = GetResourceImage("CheckNor");
+                    Global.OutputFilterLinkFlag[box - 1] = false;
+                    ((PictureBox)pictureBox_OutFilter.Controls["pictureBox_OutputSA0" + box.ToString()]).Image = GetResourceImage("CheckNor");
                 }
                 else
                 {
-                    Global.OutputFilterLinkFlag[temp - 1] = true;
-                    ((PictureBox)(object)pictureBox_OutFilter.Controls["pictureBox_OutputSA0" + temp.ToString()]).Image = GetResourceImage("CheckEnter");
+                    Global.OutputFilterLinkFlag[box - 1] = true;
+                    ((PictureBox)pictureBox_OutFilter.Controls["pictureBox_OutputSA0" + box.ToString()]).Image = GetResourceImage("CheckEnter");
                 }
 
-                Global.CurrOutCH = temp - 1;
+                Global.CurrOutCH = box - 1;
                 // All eight CH buttons are reset first so that only the current output ends up
                 // shown as on.
                 pictureBox_CH1.Image = GetResourceImage("CH1Nor");
@@ -709,10 +709,10 @@ namespace DA426
         private void pictureBox_OutputDelaySA_Click(object sender, EventArgs e)
         {
             string name = ((PictureBox)sender).Name;
-            int temp = 0;
+            int box = 0;
             try
             {
-                temp = Convert.ToInt32(name.Remove(0, name.Length - 1));
+                box = Convert.ToInt32(name.Remove(0, name.Length - 1));
 
             }
             catch (Exception)
@@ -720,24 +720,24 @@ namespace DA426
                 return;
             }
 
-            if (temp < 10 && temp > 0)
+            if (box < 10 && box > 0)
             {
-                if (temp == 9)
+                if (box == 9)
                 {
                     // Box 9 makes output 1 current whichever way the links go.
                     Global.CurrOutCH = 0;
-                    int iii;
-                    for (iii = 0; iii < 8; iii++)
+                    int ch;
+                    for (ch = 0; ch < 8; ch++)
                     {
-                        if (Global.OutputDelayLinkFlag[iii] == false)
+                        if (Global.OutputDelayLinkFlag[ch] == false)
                             break;
                     }
                     // Any unlinked output makes box 9 link all eight; only a fully linked set is
                     // unlinked.
-                    if (iii < 8)
+                    if (ch < 8)
                     {
-                        for (iii = 0; iii < 8; iii++)
-                            Global.OutputDelayLinkFlag[iii] = true;
+                        for (ch = 0; ch < 8; ch++)
+                            Global.OutputDelayLinkFlag[ch] = true;
                         pictureBox_OutDelSA01.Image = GetResourceImage("CheckEnter");
                         pictureBox_OutDelSA02.Image = GetResourceImage("CheckEnter");
                         pictureBox_OutDelSA03.Image = GetResourceImage("CheckEnter");
@@ -750,8 +750,8 @@ namespace DA426
                     }
                     else
                     {
-                        for (iii = 0; iii < 8; iii++)
-                            Global.OutputDelayLinkFlag[iii] = false;
+                        for (ch = 0; ch < 8; ch++)
+                            Global.OutputDelayLinkFlag[ch] = false;
                         pictureBox_OutDelSA01.Image = GetResourceImage("CheckNor");
                         pictureBox_OutDelSA02.Image = GetResourceImage("CheckNor");
                         pictureBox_OutDelSA03.Image = GetResourceImage("CheckNor");
@@ -766,16 +766,16 @@ namespace DA426
                 }
                 // The clicked output becomes current before the toggle, so unlinking also selects
                 // it.
-                Global.CurrOutCH = temp - 1;
-                if (Global.OutputDelayLinkFlag[temp - 1])
+                Global.CurrOutCH = box - 1;
+                if (Global.OutputDelayLinkFlag[box - 1])
                 {
-                    Global.OutputDelayLinkFlag[temp - 1] = false;
-                    ((PictureBox)(object)pictureBox_OutDelay.Controls["pictureBox_OutDelSA0" + temp.ToString()]).Image = GetResourceImage("CheckNor");
+                    Global.OutputDelayLinkFlag[box - 1] = false;
+                    ((PictureBox)pictureBox_OutDelay.Controls["pictureBox_OutDelSA0" + box.ToString()]).Image = GetResourceImage("CheckNor");
                 }
                 else
                 {
-                    Global.OutputDelayLinkFlag[temp - 1] = true;
-                    ((PictureBox)(object)pictureBox_OutDelay.Controls["pictureBox_OutDelSA0" + temp.ToString()]).Image = GetResourceImage("CheckEnter");
+                    Global.OutputDelayLinkFlag[box - 1] = true;
+                    ((PictureBox)pictureBox_OutDelay.Controls["pictureBox_OutDelSA0" + box.ToString()]).Image = GetResourceImage("CheckEnter");
                 }
             }
 
