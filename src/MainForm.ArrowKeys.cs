@@ -60,28 +60,28 @@ namespace DA426
                         if (_FoucsObject.GetType().ToString().Contains("PictureBox"))
                         {
                             PictureBox obj = (PictureBox)_FoucsObject;
-                            string sres = obj.Name as string;
+                            string name = obj.Name;
                             // Up from a low-pass slider moves focus to its high-pass slider, and
                             // Down does the reverse. Up on a high-pass slider matches no branch
                             // and goes to the base class.
-                            if (sres.Contains("pictureBox_InLpfFreq") == true)
+                            if (name.Contains("pictureBox_InLpfFreq") == true)
                             {
                                 pictureBox_InHpfFreq.Focus();
                                 SetCursorPos(this.Left + pictureBox_InHpfFreq.Location.X + (pictureBox_InHpfFreq.Width / 2) + 6, this.Top + pictureBox_InHpfFreq.Location.Y + (pictureBox_InHpfFreq.Height / 2) + 71);
                                 return true;
                             }
-                            else if (sres.Contains("pictureBox_LpfFreq") == true)
+                            else if (name.Contains("pictureBox_LpfFreq") == true)
                             {
                                 pictureBox_HpfFreq.Focus();
                                 SetCursorPos(this.Left + pictureBox_HpfFreq.Location.X + (pictureBox_HpfFreq.Width / 2) + 6, this.Top + pictureBox_HpfFreq.Location.Y + (pictureBox_HpfFreq.Height / 2) + 71);
                                 return true;
                             }
-                            else if (sres.Contains("pictureBox_InVolCH") == true)
+                            else if (name.Contains("pictureBox_InVolCH") == true)
                             {
                                 // The channel number is only the last character of the name, so
                                 // only single-digit suffixes work; pictureBox_InVolCH3 gives 3. Up
                                 // moves to the lower-numbered channel and stops at channel 1.
-                                int ch = Convert.ToInt32(sres.Remove(0, sres.Length - 1));
+                                int ch = Convert.ToInt32(name.Remove(0, name.Length - 1));
                                 if (ch > 1)
                                 {
                                     ch--;
@@ -96,9 +96,9 @@ namespace DA426
 
                                 return true;
                             }
-                            else if (sres.Contains("pictureBox_VolCH") == true)
+                            else if (name.Contains("pictureBox_VolCH") == true)
                             {
-                                int ch = Convert.ToInt32(sres.Remove(0, sres.Length - 1));
+                                int ch = Convert.ToInt32(name.Remove(0, name.Length - 1));
                                 if (ch > 1)
                                 {
                                     ch--;
@@ -108,9 +108,9 @@ namespace DA426
                                 }
                                 return true;
                             }
-                            else if (sres.Contains("pictureBox_DelCH") == true)
+                            else if (name.Contains("pictureBox_DelCH") == true)
                             {
-                                int ch = Convert.ToInt32(sres.Remove(0, sres.Length - 1));
+                                int ch = Convert.ToInt32(name.Remove(0, name.Length - 1));
                                 if (ch > 1)
                                 {
                                     ch--;
@@ -120,7 +120,7 @@ namespace DA426
                                 }
                                 return true;
                             }
-                            else if (sres.Contains("pictureBox_EqThum") == true)
+                            else if (name.Contains("pictureBox_EqThum") == true)
                             {
                                 if (Global.CurrOutCH >= 8 || !Global.OutputEQLinkFlag[Global.CurrOutCH])
                                     return true;
@@ -128,7 +128,7 @@ namespace DA426
                                 // "pictureBox_EqThum", less 11. EqThum11 is band 0 and EqThum41 is
                                 // band 30, so there are 31 bands. A thumb name that does not end
                                 // in digits after that prefix makes Convert.ToInt32 throw.
-                                int iBandIndex = Convert.ToInt32(sres.Remove(0, 17)) - 11;
+                                int iBandIndex = Convert.ToInt32(name.Remove(0, 17)) - 11;
                                 // The gain is rounded to one decimal before the limit test, so
                                 // repeated 0.1 steps, which are not exact in binary, are compared
                                 // on the 0.1 grid. For example, 11.9 passes because 11.9 + 0.1 =
@@ -173,22 +173,22 @@ namespace DA426
                         if (_FoucsObject.GetType().ToString().Contains("PictureBox"))
                         {
                             PictureBox obj = (PictureBox)_FoucsObject;
-                            string sres = obj.Name as string;
-                            if (sres.Contains("pictureBox_InHpfFreq") == true)
+                            string name = obj.Name;
+                            if (name.Contains("pictureBox_InHpfFreq") == true)
                             {
                                 pictureBox_InLpfFreq.Focus();
                                 SetCursorPos(this.Left + pictureBox_InLpfFreq.Location.X + (pictureBox_InLpfFreq.Width / 2) + 6, this.Top + pictureBox_InLpfFreq.Location.Y + (pictureBox_InLpfFreq.Height / 2) + 71);
                                 return true;
                             }
-                            else if (sres.Contains("pictureBox_HpfFreq") == true)
+                            else if (name.Contains("pictureBox_HpfFreq") == true)
                             {
                                 pictureBox_LpfFreq.Focus();
                                 SetCursorPos(this.Left + pictureBox_LpfFreq.Location.X + (pictureBox_LpfFreq.Width / 2) + 6, this.Top + pictureBox_LpfFreq.Location.Y + (pictureBox_LpfFreq.Height / 2) + 71);
                                 return true;
                             }
-                            else if (sres.Contains("pictureBox_InVolCH") == true)
+                            else if (name.Contains("pictureBox_InVolCH") == true)
                             {
-                                int ch = Convert.ToInt32(sres.Remove(0, sres.Length - 1));
+                                int ch = Convert.ToInt32(name.Remove(0, name.Length - 1));
                                 ch++;
                                 // Down moves to the next input channel and stops at 4. The output
                                 // volume and delay rows below stop at 8.
@@ -200,9 +200,9 @@ namespace DA426
                                 }
                                 return true;
                             }
-                            else if (sres.Contains("pictureBox_VolCH") == true)
+                            else if (name.Contains("pictureBox_VolCH") == true)
                             {
-                                int ch = Convert.ToInt32(sres.Remove(0, sres.Length - 1));
+                                int ch = Convert.ToInt32(name.Remove(0, name.Length - 1));
                                 ch++;
                                 if (ch <= 8)
                                 {
@@ -212,9 +212,9 @@ namespace DA426
                                 }
                                 return true;
                             }
-                            else if (sres.Contains("pictureBox_DelCH") == true)
+                            else if (name.Contains("pictureBox_DelCH") == true)
                             {
-                                int ch = Convert.ToInt32(sres.Remove(0, sres.Length - 1));
+                                int ch = Convert.ToInt32(name.Remove(0, name.Length - 1));
                                 if (ch < 8)
                                 {
                                     ch++;
@@ -225,11 +225,11 @@ namespace DA426
 
                                 return true;
                             }
-                            else if (sres.Contains("pictureBox_EqThum") == true)
+                            else if (name.Contains("pictureBox_EqThum") == true)
                             {
                                 if (Global.CurrOutCH >= 8 || !Global.OutputEQLinkFlag[Global.CurrOutCH])
                                     return true;
-                                int iBandIndex = Convert.ToInt32(sres.Remove(0, 17)) - 11;
+                                int iBandIndex = Convert.ToInt32(name.Remove(0, 17)) - 11;
                                 gain = Math.Round(CHx[Global.CurrOutCH].EQGain[iBandIndex], 1);
                                 // Down lowers the gain by 0.1 with a floor of -12, using the same
                                 // rounded value as Up.
@@ -253,8 +253,8 @@ namespace DA426
                     if (_FoucsObject.GetType().ToString().Contains("PictureBox"))
                     {
                         PictureBox obj = (PictureBox)_FoucsObject;
-                        string sres = obj.Name as string;
-                        if (sres.Contains("pictureBox_InHpfFreq") == true)
+                        string name = obj.Name;
+                        if (name.Contains("pictureBox_InHpfFreq") == true)
                         {
                             if (Global.InputHPFFreq[Global.CurrInCH] < 20000)
                             {
@@ -292,7 +292,7 @@ namespace DA426
 
                             return true;
                         }
-                        else if (sres.Contains("pictureBox_InLpfFreq") == true)
+                        else if (name.Contains("pictureBox_InLpfFreq") == true)
                         {
                             if (Global.InputLPFFreq[Global.CurrInCH] < 20000)
                             {
@@ -320,7 +320,7 @@ namespace DA426
 
                             return true;
                         }
-                        else if (sres.Contains("pictureBox_HpfFreq") == true)
+                        else if (name.Contains("pictureBox_HpfFreq") == true)
                         {
                             if (CHx[Global.CurrOutCH].HPFFreq < 20000)
                             {
@@ -359,7 +359,7 @@ namespace DA426
 
                             return true;
                         }
-                        else if (sres.Contains("pictureBox_LpfFreq") == true)
+                        else if (name.Contains("pictureBox_LpfFreq") == true)
                         {
                             if (CHx[Global.CurrOutCH].LPFFreq < 20000)
                             {
@@ -391,13 +391,13 @@ namespace DA426
 
                             return true;
                         }
-                        else if (sres.Contains("pictureBox_InVolCH") == true)
+                        else if (name.Contains("pictureBox_InVolCH") == true)
                         {
                             // Right acts on the input channel named by the focused control. The
                             // channel is turned into a zero-based index and stored in
                             // Global.CurrCHThumb. Control names stay one-based, hence ch + 1 when
                             // the control is looked up again.
-                            int ch = Convert.ToInt32(sres.Remove(0, sres.Length - 1));
+                            int ch = Convert.ToInt32(name.Remove(0, name.Length - 1));
                             if (ch <= 4)
                             {
                                 ch--;
@@ -422,9 +422,9 @@ namespace DA426
                             }
                             return true;
                         }
-                        else if (sres.Contains("pictureBox_VolCH") == true)
+                        else if (name.Contains("pictureBox_VolCH") == true)
                         {
-                            int ch = Convert.ToInt32(sres.Remove(0, sres.Length - 1));
+                            int ch = Convert.ToInt32(name.Remove(0, name.Length - 1));
                             if (ch >= 0 && ch <= 8)
                             {
                                 ch--;
@@ -445,9 +445,9 @@ namespace DA426
 
                             return true;
                         }
-                        else if (sres.Contains("pictureBox_DelCH") == true)
+                        else if (name.Contains("pictureBox_DelCH") == true)
                         {
-                            int ch = Convert.ToInt32(sres.Remove(0, sres.Length - 1));
+                            int ch = Convert.ToInt32(name.Remove(0, name.Length - 1));
                             if (ch >= 0 && ch <= 8)
                             {
                                 ch--;
@@ -471,13 +471,13 @@ namespace DA426
                             }
                             return true;
                         }
-                        else if (sres.Contains("pictureBox_EqThum") == true)
+                        else if (name.Contains("pictureBox_EqThum") == true)
                         {
                             // Right moves focus to the next band thumb, from EqThumN to EqThumN+1.
                             // The last band, EqThum41, wraps round to EqThum11. An index outside 0
                             // to 30 matches no branch, and the cursor is placed on the thumb that
                             // already has focus.
-                            int iBandIndex = Convert.ToInt32(sres.Remove(0, 17)) - 11;
+                            int iBandIndex = Convert.ToInt32(name.Remove(0, 17)) - 11;
                             Global.CurrBand = iBandIndex;
                             if (iBandIndex == 0)
                             {
@@ -648,8 +648,8 @@ namespace DA426
                     if (_FoucsObject.GetType().ToString().Contains("PictureBox"))
                     {
                         PictureBox obj = (PictureBox)_FoucsObject;
-                        string sres = obj.Name as string;
-                        if (sres.Contains("pictureBox_InHpfFreq") == true)
+                        string name = obj.Name;
+                        if (name.Contains("pictureBox_InHpfFreq") == true)
                         {
                             if (Global.InputHPFFreq[Global.CurrInCH] > 20)
                             {
@@ -682,7 +682,7 @@ namespace DA426
 
                             return true;
                         }
-                        else if (sres.Contains("pictureBox_InLpfFreq") == true)
+                        else if (name.Contains("pictureBox_InLpfFreq") == true)
                         {
                             if (Global.InputLPFFreq[Global.CurrInCH] > 20)
                             {
@@ -709,7 +709,7 @@ namespace DA426
                             richTextBox_InLpfFreq.Text = Global.InputLPFFreq[Global.CurrInCH].ToString() + "Hz";
                             return true;
                         }
-                        else if (sres.Contains("pictureBox_HpfFreq") == true)
+                        else if (name.Contains("pictureBox_HpfFreq") == true)
                         {
                             if (CHx[Global.CurrOutCH].HPFFreq > 20)
                             {
@@ -744,7 +744,7 @@ namespace DA426
 
                             return true;
                         }
-                        else if (sres.Contains("pictureBox_LpfFreq") == true)
+                        else if (name.Contains("pictureBox_LpfFreq") == true)
                         {
                             if (CHx[Global.CurrOutCH].LPFFreq > 20)
                             {
@@ -776,9 +776,9 @@ namespace DA426
 
                             return true;
                         }
-                        else if (sres.Contains("pictureBox_InVolCH") == true)
+                        else if (name.Contains("pictureBox_InVolCH") == true)
                         {
-                            int ch = Convert.ToInt32(sres.Remove(0, sres.Length - 1));
+                            int ch = Convert.ToInt32(name.Remove(0, name.Length - 1));
                             if (ch <= 4)
                             {
                                 ch--;
@@ -799,9 +799,9 @@ namespace DA426
                             }
                             return true;
                         }
-                        else if (sres.Contains("pictureBox_VolCH") == true)
+                        else if (name.Contains("pictureBox_VolCH") == true)
                         {
-                            int ch = Convert.ToInt32(sres.Remove(0, sres.Length - 1));
+                            int ch = Convert.ToInt32(name.Remove(0, name.Length - 1));
                             if (ch >= 0 && ch <= 8)
                             {
                                 ch--;
@@ -818,9 +818,9 @@ namespace DA426
 
                             return true;
                         }
-                        else if (sres.Contains("pictureBox_DelCH") == true)
+                        else if (name.Contains("pictureBox_DelCH") == true)
                         {
-                            int ch = Convert.ToInt32(sres.Remove(0, sres.Length - 1));
+                            int ch = Convert.ToInt32(name.Remove(0, name.Length - 1));
                             if (ch >= 0 && ch <= 8)
                             {
                                 ch--;
@@ -839,11 +839,11 @@ namespace DA426
                             }
                             return true;
                         }
-                        else if (sres.Contains("pictureBox_EqThum") == true)
+                        else if (name.Contains("pictureBox_EqThum") == true)
                         {
                             // Left moves focus to the previous band thumb. Band 0 wraps round to
                             // EqThum41, and band 1 goes to EqThum11.
-                            int iBandIndex = Convert.ToInt32(sres.Remove(0, 17)) - 11;
+                            int iBandIndex = Convert.ToInt32(name.Remove(0, 17)) - 11;
                             Global.CurrBand = iBandIndex;
                             if (iBandIndex == 2)
                             {
