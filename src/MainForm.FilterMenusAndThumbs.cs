@@ -682,18 +682,18 @@ namespace DA426
 					
 					eqThumb.Location = new Point(ThumbPosiX, eqThumb.Location.Y);
 
-					int bandEqIndex=0;
+					int ch=0;
 					try {
 						// The last name character is the 1-based channel, e.g. pictureBox_VolCH3
 						// gives index 2.
-						bandEqIndex = Convert.ToInt32(event_wName.Remove(0, event_wName.Length-1))-1;     //取出后缀数字;
+						ch = Convert.ToInt32(event_wName.Remove(0, event_wName.Length-1))-1;     //取出后缀数字;
 					} catch (Exception) {
 						return;
 					}
 					
-					if ((bandEqIndex >= 0) && (bandEqIndex <= 7)) {
+					if ((ch >= 0) && (ch <= 7)) {
 						
-						Global.CurrCHThumb=bandEqIndex;
+						Global.CurrCHThumb=ch;
 						
 						// Output volume travel is 200..799 px for -60..0 dB, 60/599 dB per pixel.
 						// X=200 gives -60.0 and X=799 gives 0.0.
@@ -702,9 +702,9 @@ namespace DA426
 						if ((dB >= -60) && (dB <= 0)) {
 							// Dragging an output volume thumb also makes that channel the current
 							// output channel.
-							Global.CurrOutCH = bandEqIndex;
+							Global.CurrOutCH = ch;
 
-							OutputVolSyncProcess(Global.CurrOutCH, dB-MainForm.CHx[bandEqIndex].Vol, false);
+							OutputVolSyncProcess(Global.CurrOutCH, dB-MainForm.CHx[ch].Vol, false);
 
 							// The reference X is only advanced when the computed dB is accepted,
 							// so rejected moves accumulate into the next delta.
@@ -729,25 +729,25 @@ namespace DA426
 						
 						eqThumb.Location = new Point(ThumbPosiX, eqThumb.Location.Y);
 
-						int bandEqIndex=0;
+						int ch=0;
 						try {
-							bandEqIndex = Convert.ToInt32(event_wName.Remove(0, event_wName.Length-1))-1;     //取出后缀数字;
+							ch = Convert.ToInt32(event_wName.Remove(0, event_wName.Length-1))-1;     //取出后缀数字;
 						} catch (Exception) {
 							return;
 						}
 						
-						if ((bandEqIndex >= 0) && (bandEqIndex <= 3)) {
-							Global.CurrCHThumb=bandEqIndex;
+						if ((ch >= 0) && (ch <= 3)) {
+							Global.CurrCHThumb=ch;
 							// This is the inverse of vUpdateInputThumbPosi: 63 dB over 606 px.
 							// X=781 gives +3.0 dB, and X=175 gives -60.0 dB.
 							double dB = Math.Round((eqThumb.Location.X-781)*(0.10396039603960396)+3, 1);
-							Global.InputVol[bandEqIndex] = dB; 
+							Global.InputVol[ch] = dB; 
 							vUpdateInputSetText();
 							// The device value is dB*10+600, so -60 dB sends 0, 0 dB sends 600 and
 							// +3 dB sends 630.
 							dummySerial.vSet_VolPre(
-							                        bandEqIndex, 
-							                        (int)(Global.InputVol[bandEqIndex]*10+600)
+							                        ch, 
+							                        (int)(Global.InputVol[ch]*10+600)
 							                       );
 							MousePrePosiX = A_PointToClient.X;
 						}
@@ -921,12 +921,12 @@ namespace DA426
 					// Delay travel is 242..797 px, 555 px for 0..1500, so each pixel is 1500/555 ≈
 					// 2.703. At X=797 the value is 1500, and at X=243 it is 2.70, which the Int32
 					// cast below truncates to 2.
-					double ThumbPosiXInt = ((eqThumb.Location.X-242)*2.7027027027027026);
-					if ((ThumbPosiXInt >= 0) && (ThumbPosiXInt <= 1500)) {
+					double thumbDelay = ((eqThumb.Location.X-242)*2.7027027027027026);
+					if ((thumbDelay >= 0) && (thumbDelay <= 1500)) {
 
 						// The device takes a change relative to the stored CHx[idx].Delay, not an
 						// absolute value. Dragging back to the stored position sends a delta of 0.
-						Int32 deltaSample = (Int32)(Math.Round(ThumbPosiXInt + 0.005, 2)) - CHx[idx].Delay;
+						Int32 deltaSample = (Int32)(Math.Round(thumbDelay + 0.005, 2)) - CHx[idx].Delay;
 
 						OutputDelaySyncProcess(idx, deltaSample, false);
 

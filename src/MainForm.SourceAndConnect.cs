@@ -804,28 +804,23 @@ namespace DA426
         /// </summary>
         public void FilterMouseHold()
         {
-            int hPFFreq;
             if (this.FilterType == 0)
             {
                 if (this.FilterUpDown == 0)
                 {
                     if (CHx[Global.CurrOutCH].HPFFreq < 20000)
                     {
-                        hPFFreq = CHx[Global.CurrOutCH].HPFFreq;
-                        CHx[Global.CurrOutCH].HPFFreq = hPFFreq + 1;
+                        CHx[Global.CurrOutCH].HPFFreq++;
                     }
                 }
                 else
                 {
                     if (CHx[Global.CurrOutCH].HPFFreq > 20)
                     {
-                        hPFFreq = CHx[Global.CurrOutCH].HPFFreq;
-                        CHx[Global.CurrOutCH].HPFFreq = hPFFreq - 1;
+                        CHx[Global.CurrOutCH].HPFFreq--;
                     }
                 }
-                RichTextBox richTextBox = this.richTextBox_HpfFreq;
-                hPFFreq = CHx[Global.CurrOutCH].HPFFreq;
-                richTextBox.Text = hPFFreq.ToString() + "Hz";
+                this.richTextBox_HpfFreq.Text = CHx[Global.CurrOutCH].HPFFreq.ToString() + "Hz";
                 CHx[Global.CurrOutCH].bFilterManualChg = true;
                 this.FilterMouseHoldTimeOut = 5;
                 this.FilterMouseHoldPosi = 0;
@@ -836,21 +831,17 @@ namespace DA426
                 {
                     if (CHx[Global.CurrOutCH].LPFFreq < 20000)
                     {
-                        hPFFreq = CHx[Global.CurrOutCH].LPFFreq;
-                        CHx[Global.CurrOutCH].LPFFreq = hPFFreq + 1;
+                        CHx[Global.CurrOutCH].LPFFreq++;
                     }
                 }
                 else
                 {
                     if (CHx[Global.CurrOutCH].LPFFreq > 20)
                     {
-                        hPFFreq = CHx[Global.CurrOutCH].LPFFreq;
-                        CHx[Global.CurrOutCH].LPFFreq = hPFFreq - 1;
+                        CHx[Global.CurrOutCH].LPFFreq--;
                     }
                 }
-                RichTextBox richTextBox2 = this.richTextBox_LpfFreq;
-                hPFFreq = CHx[Global.CurrOutCH].LPFFreq;
-                richTextBox2.Text = hPFFreq.ToString() + "Hz";
+                this.richTextBox_LpfFreq.Text = CHx[Global.CurrOutCH].LPFFreq.ToString() + "Hz";
                 CHx[Global.CurrOutCH].bFilterManualChg = true;
                 this.FilterMouseHoldTimeOut = 5;
                 this.FilterMouseHoldPosi = 1;
