@@ -53,9 +53,9 @@ namespace DA426
                         }
                         Global.InitStep++;
                         Panel bar = Global.fgInitFinish ? panel_Progress : panel_ProgressInit;
-                        Label text = Global.fgInitFinish ? label_Progress : label_ProgressInit;
+                        Label label = Global.fgInitFinish ? label_Progress : label_ProgressInit;
                         bar.Width = 3 + Global.InitStep * 30;
-                        text.Text = (Global.InitStep * 100 / 15).ToString() + "%";
+                        label.Text = (Global.InitStep * 100 / 15).ToString() + "%";
                     }
                     else
                     {
