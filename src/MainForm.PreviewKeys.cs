@@ -32,399 +32,399 @@ namespace DA426
 					string controlName = (sender as RichTextBox).Name;
 					if (controlName.Contains("richTextBox_EqFreq") || controlName.Contains("richTextBox_EqQc") || controlName.Contains("richTextBox_EqGain"))
 					{
-						int num2 = 0;
+						int band = 0;
 						if (controlName.Contains("richTextBox_EqQc"))
 						{
 							// "richTextBox_EqQc" is 16 characters long, and "richTextBox_EqFreq"
 							// and "richTextBox_EqGain" are 18. Stripping the prefix leaves the
 							// suffix, so field 11 is band 0 and field 41 is band 30. For example,
 							// "richTextBox_EqQc12" gives 12 - 11 = 1.
-							num2 = Convert.ToInt32(controlName.Remove(0, 16)) - 11;
+							band = Convert.ToInt32(controlName.Remove(0, 16)) - 11;
 						}
 						else
 						{
-							num2 = Convert.ToInt32(controlName.Remove(0, 18)) - 11;
+							band = Convert.ToInt32(controlName.Remove(0, 18)) - 11;
 						}
 						if (controlName.Contains("richTextBox_EqFreq"))
 						{
 							// Left moves to the previous band, which is field number index + 10,
 							// and wraps from band 0 to field 41. Index 31, the EqQc42 all-bands
 							// field, has no case, so focus stays put.
-							if (num2 == 0)
+							if (band == 0)
 							{
 								this.richTextBox_EqFreq41.Focus();
 							}
-							else if (num2 == 1)
+							else if (band == 1)
 							{
 								this.richTextBox_EqFreq11.Focus();
 							}
-							else if (num2 == 2)
+							else if (band == 2)
 							{
 								this.richTextBox_EqFreq12.Focus();
 							}
-							else if (num2 == 3)
+							else if (band == 3)
 							{
 								this.richTextBox_EqFreq13.Focus();
 							}
-							else if (num2 == 4)
+							else if (band == 4)
 							{
 								this.richTextBox_EqFreq14.Focus();
 							}
-							else if (num2 == 5)
+							else if (band == 5)
 							{
 								this.richTextBox_EqFreq15.Focus();
 							}
-							else if (num2 == 6)
+							else if (band == 6)
 							{
 								this.richTextBox_EqFreq16.Focus();
 							}
-							else if (num2 == 7)
+							else if (band == 7)
 							{
 								this.richTextBox_EqFreq17.Focus();
 							}
-							else if (num2 == 8)
+							else if (band == 8)
 							{
 								this.richTextBox_EqFreq18.Focus();
 							}
-							else if (num2 == 9)
+							else if (band == 9)
 							{
 								this.richTextBox_EqFreq19.Focus();
 							}
-							else if (num2 == 10)
+							else if (band == 10)
 							{
 								this.richTextBox_EqFreq20.Focus();
 							}
-							else if (num2 == 11)
+							else if (band == 11)
 							{
 								this.richTextBox_EqFreq21.Focus();
 							}
-							else if (num2 == 12)
+							else if (band == 12)
 							{
 								this.richTextBox_EqFreq22.Focus();
 							}
-							else if (num2 == 13)
+							else if (band == 13)
 							{
 								this.richTextBox_EqFreq23.Focus();
 							}
-							else if (num2 == 14)
+							else if (band == 14)
 							{
 								this.richTextBox_EqFreq24.Focus();
 							}
-							else if (num2 == 15)
+							else if (band == 15)
 							{
 								this.richTextBox_EqFreq25.Focus();
 							}
-							else if (num2 == 16)
+							else if (band == 16)
 							{
 								this.richTextBox_EqFreq26.Focus();
 							}
-							else if (num2 == 17)
+							else if (band == 17)
 							{
 								this.richTextBox_EqFreq27.Focus();
 							}
-							else if (num2 == 18)
+							else if (band == 18)
 							{
 								this.richTextBox_EqFreq28.Focus();
 							}
-							else if (num2 == 19)
+							else if (band == 19)
 							{
 								this.richTextBox_EqFreq29.Focus();
 							}
-							else if (num2 == 20)
+							else if (band == 20)
 							{
 								this.richTextBox_EqFreq30.Focus();
 							}
-							else if (num2 == 21)
+							else if (band == 21)
 							{
 								this.richTextBox_EqFreq31.Focus();
 							}
-							else if (num2 == 22)
+							else if (band == 22)
 							{
 								this.richTextBox_EqFreq32.Focus();
 							}
-							else if (num2 == 23)
+							else if (band == 23)
 							{
 								this.richTextBox_EqFreq33.Focus();
 							}
-							else if (num2 == 24)
+							else if (band == 24)
 							{
 								this.richTextBox_EqFreq34.Focus();
 							}
-							else if (num2 == 25)
+							else if (band == 25)
 							{
 								this.richTextBox_EqFreq35.Focus();
 							}
-							else if (num2 == 26)
+							else if (band == 26)
 							{
 								this.richTextBox_EqFreq36.Focus();
 							}
-							else if (num2 == 27)
+							else if (band == 27)
 							{
 								this.richTextBox_EqFreq37.Focus();
 							}
-							else if (num2 == 28)
+							else if (band == 28)
 							{
 								this.richTextBox_EqFreq38.Focus();
 							}
-							else if (num2 == 29)
+							else if (band == 29)
 							{
 								this.richTextBox_EqFreq39.Focus();
 							}
-							else if (num2 == 30)
+							else if (band == 30)
 							{
 								this.richTextBox_EqFreq40.Focus();
 							}
 						}
 						else if (controlName.Contains("richTextBox_EqGain"))
 						{
-							if (num2 == 0)
+							if (band == 0)
 							{
 								this.richTextBox_EqGain41.Focus();
 							}
-							else if (num2 == 1)
+							else if (band == 1)
 							{
 								this.richTextBox_EqGain11.Focus();
 							}
-							else if (num2 == 2)
+							else if (band == 2)
 							{
 								this.richTextBox_EqGain12.Focus();
 							}
-							else if (num2 == 3)
+							else if (band == 3)
 							{
 								this.richTextBox_EqGain13.Focus();
 							}
-							else if (num2 == 4)
+							else if (band == 4)
 							{
 								this.richTextBox_EqGain14.Focus();
 							}
-							else if (num2 == 5)
+							else if (band == 5)
 							{
 								this.richTextBox_EqGain15.Focus();
 							}
-							else if (num2 == 6)
+							else if (band == 6)
 							{
 								this.richTextBox_EqGain16.Focus();
 							}
-							else if (num2 == 7)
+							else if (band == 7)
 							{
 								this.richTextBox_EqGain17.Focus();
 							}
-							else if (num2 == 8)
+							else if (band == 8)
 							{
 								this.richTextBox_EqGain18.Focus();
 							}
-							else if (num2 == 9)
+							else if (band == 9)
 							{
 								this.richTextBox_EqGain19.Focus();
 							}
-							else if (num2 == 10)
+							else if (band == 10)
 							{
 								this.richTextBox_EqGain20.Focus();
 							}
-							else if (num2 == 11)
+							else if (band == 11)
 							{
 								this.richTextBox_EqGain21.Focus();
 							}
-							else if (num2 == 12)
+							else if (band == 12)
 							{
 								this.richTextBox_EqGain22.Focus();
 							}
-							else if (num2 == 13)
+							else if (band == 13)
 							{
 								this.richTextBox_EqGain23.Focus();
 							}
-							else if (num2 == 14)
+							else if (band == 14)
 							{
 								this.richTextBox_EqGain24.Focus();
 							}
-							else if (num2 == 15)
+							else if (band == 15)
 							{
 								this.richTextBox_EqGain25.Focus();
 							}
-							else if (num2 == 16)
+							else if (band == 16)
 							{
 								this.richTextBox_EqGain26.Focus();
 							}
-							else if (num2 == 17)
+							else if (band == 17)
 							{
 								this.richTextBox_EqGain27.Focus();
 							}
-							else if (num2 == 18)
+							else if (band == 18)
 							{
 								this.richTextBox_EqGain28.Focus();
 							}
-							else if (num2 == 19)
+							else if (band == 19)
 							{
 								this.richTextBox_EqGain29.Focus();
 							}
-							else if (num2 == 20)
+							else if (band == 20)
 							{
 								this.richTextBox_EqGain30.Focus();
 							}
-							else if (num2 == 21)
+							else if (band == 21)
 							{
 								this.richTextBox_EqGain31.Focus();
 							}
-							else if (num2 == 22)
+							else if (band == 22)
 							{
 								this.richTextBox_EqGain32.Focus();
 							}
-							else if (num2 == 23)
+							else if (band == 23)
 							{
 								this.richTextBox_EqGain33.Focus();
 							}
-							else if (num2 == 24)
+							else if (band == 24)
 							{
 								this.richTextBox_EqGain34.Focus();
 							}
-							else if (num2 == 25)
+							else if (band == 25)
 							{
 								this.richTextBox_EqGain35.Focus();
 							}
-							else if (num2 == 26)
+							else if (band == 26)
 							{
 								this.richTextBox_EqGain36.Focus();
 							}
-							else if (num2 == 27)
+							else if (band == 27)
 							{
 								this.richTextBox_EqGain37.Focus();
 							}
-							else if (num2 == 28)
+							else if (band == 28)
 							{
 								this.richTextBox_EqGain38.Focus();
 							}
-							else if (num2 == 29)
+							else if (band == 29)
 							{
 								this.richTextBox_EqGain39.Focus();
 							}
-							else if (num2 == 30)
+							else if (band == 30)
 							{
 								this.richTextBox_EqGain40.Focus();
 							}
 						}
 						else if (controlName.Contains("richTextBox_EqQc"))
 						{
-							if (num2 == 0)
+							if (band == 0)
 							{
 								this.richTextBox_EqQc41.Focus();
 							}
-							else if (num2 == 1)
+							else if (band == 1)
 							{
 								this.richTextBox_EqQc11.Focus();
 							}
-							else if (num2 == 2)
+							else if (band == 2)
 							{
 								this.richTextBox_EqQc12.Focus();
 							}
-							else if (num2 == 3)
+							else if (band == 3)
 							{
 								this.richTextBox_EqQc13.Focus();
 							}
-							else if (num2 == 4)
+							else if (band == 4)
 							{
 								this.richTextBox_EqQc14.Focus();
 							}
-							else if (num2 == 5)
+							else if (band == 5)
 							{
 								this.richTextBox_EqQc15.Focus();
 							}
-							else if (num2 == 6)
+							else if (band == 6)
 							{
 								this.richTextBox_EqQc16.Focus();
 							}
-							else if (num2 == 7)
+							else if (band == 7)
 							{
 								this.richTextBox_EqQc17.Focus();
 							}
-							else if (num2 == 8)
+							else if (band == 8)
 							{
 								this.richTextBox_EqQc18.Focus();
 							}
-							else if (num2 == 9)
+							else if (band == 9)
 							{
 								this.richTextBox_EqQc19.Focus();
 							}
-							else if (num2 == 10)
+							else if (band == 10)
 							{
 								this.richTextBox_EqQc20.Focus();
 							}
-							else if (num2 == 11)
+							else if (band == 11)
 							{
 								this.richTextBox_EqQc21.Focus();
 							}
-							else if (num2 == 12)
+							else if (band == 12)
 							{
 								this.richTextBox_EqQc22.Focus();
 							}
-							else if (num2 == 13)
+							else if (band == 13)
 							{
 								this.richTextBox_EqQc23.Focus();
 							}
-							else if (num2 == 14)
+							else if (band == 14)
 							{
 								this.richTextBox_EqQc24.Focus();
 							}
-							else if (num2 == 15)
+							else if (band == 15)
 							{
 								this.richTextBox_EqQc25.Focus();
 							}
-							else if (num2 == 16)
+							else if (band == 16)
 							{
 								this.richTextBox_EqQc26.Focus();
 							}
-							else if (num2 == 17)
+							else if (band == 17)
 							{
 								this.richTextBox_EqQc27.Focus();
 							}
-							else if (num2 == 18)
+							else if (band == 18)
 							{
 								this.richTextBox_EqQc28.Focus();
 							}
-							else if (num2 == 19)
+							else if (band == 19)
 							{
 								this.richTextBox_EqQc29.Focus();
 							}
-							else if (num2 == 20)
+							else if (band == 20)
 							{
 								this.richTextBox_EqQc30.Focus();
 							}
-							else if (num2 == 21)
+							else if (band == 21)
 							{
 								this.richTextBox_EqQc31.Focus();
 							}
-							else if (num2 == 22)
+							else if (band == 22)
 							{
 								this.richTextBox_EqQc32.Focus();
 							}
-							else if (num2 == 23)
+							else if (band == 23)
 							{
 								this.richTextBox_EqQc33.Focus();
 							}
-							else if (num2 == 24)
+							else if (band == 24)
 							{
 								this.richTextBox_EqQc34.Focus();
 							}
-							else if (num2 == 25)
+							else if (band == 25)
 							{
 								this.richTextBox_EqQc35.Focus();
 							}
-							else if (num2 == 26)
+							else if (band == 26)
 							{
 								this.richTextBox_EqQc36.Focus();
 							}
-							else if (num2 == 27)
+							else if (band == 27)
 							{
 								this.richTextBox_EqQc37.Focus();
 							}
-							else if (num2 == 28)
+							else if (band == 28)
 							{
 								this.richTextBox_EqQc38.Focus();
 							}
-							else if (num2 == 29)
+							else if (band == 29)
 							{
 								this.richTextBox_EqQc39.Focus();
 							}
-							else if (num2 == 30)
+							else if (band == 30)
 							{
 								this.richTextBox_EqQc40.Focus();
 							}
@@ -436,395 +436,395 @@ namespace DA426
 					string controlName = (sender as RichTextBox).Name;
 					if (controlName.Contains("richTextBox_EqFreq") || controlName.Contains("richTextBox_EqQc") || controlName.Contains("richTextBox_EqGain"))
 					{
-						int num3 = 0;
+						int band = 0;
 						if (controlName.Contains("richTextBox_EqQc"))
 						{
-							num3 = Convert.ToInt32(controlName.Remove(0, 16)) - 11;
+							band = Convert.ToInt32(controlName.Remove(0, 16)) - 11;
 						}
 						else
 						{
-							num3 = Convert.ToInt32(controlName.Remove(0, 18)) - 11;
+							band = Convert.ToInt32(controlName.Remove(0, 18)) - 11;
 						}
 						if (controlName.Contains("richTextBox_EqFreq"))
 						{
 							// Right moves to the next band, which is field number index + 12. Band
 							// 29 goes to field 41, and band 30 wraps to field 11. Index 31 falls
 							// through with no focus change.
-							if (num3 == 29)
+							if (band == 29)
 							{
 								this.richTextBox_EqFreq41.Focus();
 							}
-							else if (num3 == 30)
+							else if (band == 30)
 							{
 								this.richTextBox_EqFreq11.Focus();
 							}
-							else if (num3 == 0)
+							else if (band == 0)
 							{
 								this.richTextBox_EqFreq12.Focus();
 							}
-							else if (num3 == 1)
+							else if (band == 1)
 							{
 								this.richTextBox_EqFreq13.Focus();
 							}
-							else if (num3 == 2)
+							else if (band == 2)
 							{
 								this.richTextBox_EqFreq14.Focus();
 							}
-							else if (num3 == 3)
+							else if (band == 3)
 							{
 								this.richTextBox_EqFreq15.Focus();
 							}
-							else if (num3 == 4)
+							else if (band == 4)
 							{
 								this.richTextBox_EqFreq16.Focus();
 							}
-							else if (num3 == 5)
+							else if (band == 5)
 							{
 								this.richTextBox_EqFreq17.Focus();
 							}
-							else if (num3 == 6)
+							else if (band == 6)
 							{
 								this.richTextBox_EqFreq18.Focus();
 							}
-							else if (num3 == 7)
+							else if (band == 7)
 							{
 								this.richTextBox_EqFreq19.Focus();
 							}
-							else if (num3 == 8)
+							else if (band == 8)
 							{
 								this.richTextBox_EqFreq20.Focus();
 							}
-							else if (num3 == 9)
+							else if (band == 9)
 							{
 								this.richTextBox_EqFreq21.Focus();
 							}
-							else if (num3 == 10)
+							else if (band == 10)
 							{
 								this.richTextBox_EqFreq22.Focus();
 							}
-							else if (num3 == 11)
+							else if (band == 11)
 							{
 								this.richTextBox_EqFreq23.Focus();
 							}
-							else if (num3 == 12)
+							else if (band == 12)
 							{
 								this.richTextBox_EqFreq24.Focus();
 							}
-							else if (num3 == 13)
+							else if (band == 13)
 							{
 								this.richTextBox_EqFreq25.Focus();
 							}
-							else if (num3 == 14)
+							else if (band == 14)
 							{
 								this.richTextBox_EqFreq26.Focus();
 							}
-							else if (num3 == 15)
+							else if (band == 15)
 							{
 								this.richTextBox_EqFreq27.Focus();
 							}
-							else if (num3 == 16)
+							else if (band == 16)
 							{
 								this.richTextBox_EqFreq28.Focus();
 							}
-							else if (num3 == 17)
+							else if (band == 17)
 							{
 								this.richTextBox_EqFreq29.Focus();
 							}
-							else if (num3 == 18)
+							else if (band == 18)
 							{
 								this.richTextBox_EqFreq30.Focus();
 							}
-							else if (num3 == 19)
+							else if (band == 19)
 							{
 								this.richTextBox_EqFreq31.Focus();
 							}
-							else if (num3 == 20)
+							else if (band == 20)
 							{
 								this.richTextBox_EqFreq32.Focus();
 							}
-							else if (num3 == 21)
+							else if (band == 21)
 							{
 								this.richTextBox_EqFreq33.Focus();
 							}
-							else if (num3 == 22)
+							else if (band == 22)
 							{
 								this.richTextBox_EqFreq34.Focus();
 							}
-							else if (num3 == 23)
+							else if (band == 23)
 							{
 								this.richTextBox_EqFreq35.Focus();
 							}
-							else if (num3 == 24)
+							else if (band == 24)
 							{
 								this.richTextBox_EqFreq36.Focus();
 							}
-							else if (num3 == 25)
+							else if (band == 25)
 							{
 								this.richTextBox_EqFreq37.Focus();
 							}
-							else if (num3 == 26)
+							else if (band == 26)
 							{
 								this.richTextBox_EqFreq38.Focus();
 							}
-							else if (num3 == 27)
+							else if (band == 27)
 							{
 								this.richTextBox_EqFreq39.Focus();
 							}
-							else if (num3 == 28)
+							else if (band == 28)
 							{
 								this.richTextBox_EqFreq40.Focus();
 							}
 						}
 						else if (controlName.Contains("richTextBox_EqGain"))
 						{
-							if (num3 == 29)
+							if (band == 29)
 							{
 								this.richTextBox_EqGain41.Focus();
 							}
-							else if (num3 == 30)
+							else if (band == 30)
 							{
 								this.richTextBox_EqGain11.Focus();
 							}
-							else if (num3 == 0)
+							else if (band == 0)
 							{
 								this.richTextBox_EqGain12.Focus();
 							}
-							else if (num3 == 1)
+							else if (band == 1)
 							{
 								this.richTextBox_EqGain13.Focus();
 							}
-							else if (num3 == 2)
+							else if (band == 2)
 							{
 								this.richTextBox_EqGain14.Focus();
 							}
-							else if (num3 == 3)
+							else if (band == 3)
 							{
 								this.richTextBox_EqGain15.Focus();
 							}
-							else if (num3 == 4)
+							else if (band == 4)
 							{
 								this.richTextBox_EqGain16.Focus();
 							}
-							else if (num3 == 5)
+							else if (band == 5)
 							{
 								this.richTextBox_EqGain17.Focus();
 							}
-							else if (num3 == 6)
+							else if (band == 6)
 							{
 								this.richTextBox_EqGain18.Focus();
 							}
-							else if (num3 == 7)
+							else if (band == 7)
 							{
 								this.richTextBox_EqGain19.Focus();
 							}
-							else if (num3 == 8)
+							else if (band == 8)
 							{
 								this.richTextBox_EqGain20.Focus();
 							}
-							else if (num3 == 9)
+							else if (band == 9)
 							{
 								this.richTextBox_EqGain21.Focus();
 							}
-							else if (num3 == 10)
+							else if (band == 10)
 							{
 								this.richTextBox_EqGain22.Focus();
 							}
-							else if (num3 == 11)
+							else if (band == 11)
 							{
 								this.richTextBox_EqGain23.Focus();
 							}
-							else if (num3 == 12)
+							else if (band == 12)
 							{
 								this.richTextBox_EqGain24.Focus();
 							}
-							else if (num3 == 13)
+							else if (band == 13)
 							{
 								this.richTextBox_EqGain25.Focus();
 							}
-							else if (num3 == 14)
+							else if (band == 14)
 							{
 								this.richTextBox_EqGain26.Focus();
 							}
-							else if (num3 == 15)
+							else if (band == 15)
 							{
 								this.richTextBox_EqGain27.Focus();
 							}
-							else if (num3 == 16)
+							else if (band == 16)
 							{
 								this.richTextBox_EqGain28.Focus();
 							}
-							else if (num3 == 17)
+							else if (band == 17)
 							{
 								this.richTextBox_EqGain29.Focus();
 							}
-							else if (num3 == 18)
+							else if (band == 18)
 							{
 								this.richTextBox_EqGain30.Focus();
 							}
-							else if (num3 == 19)
+							else if (band == 19)
 							{
 								this.richTextBox_EqGain31.Focus();
 							}
-							else if (num3 == 20)
+							else if (band == 20)
 							{
 								this.richTextBox_EqGain32.Focus();
 							}
-							else if (num3 == 21)
+							else if (band == 21)
 							{
 								this.richTextBox_EqGain33.Focus();
 							}
-							else if (num3 == 22)
+							else if (band == 22)
 							{
 								this.richTextBox_EqGain34.Focus();
 							}
-							else if (num3 == 23)
+							else if (band == 23)
 							{
 								this.richTextBox_EqGain35.Focus();
 							}
-							else if (num3 == 24)
+							else if (band == 24)
 							{
 								this.richTextBox_EqGain36.Focus();
 							}
-							else if (num3 == 25)
+							else if (band == 25)
 							{
 								this.richTextBox_EqGain37.Focus();
 							}
-							else if (num3 == 26)
+							else if (band == 26)
 							{
 								this.richTextBox_EqGain38.Focus();
 							}
-							else if (num3 == 27)
+							else if (band == 27)
 							{
 								this.richTextBox_EqGain39.Focus();
 							}
-							else if (num3 == 28)
+							else if (band == 28)
 							{
 								this.richTextBox_EqGain40.Focus();
 							}
 						}
 						else if (controlName.Contains("richTextBox_EqQc"))
 						{
-							if (num3 == 29)
+							if (band == 29)
 							{
 								this.richTextBox_EqQc41.Focus();
 							}
-							else if (num3 == 30)
+							else if (band == 30)
 							{
 								this.richTextBox_EqQc11.Focus();
 							}
-							else if (num3 == 0)
+							else if (band == 0)
 							{
 								this.richTextBox_EqQc12.Focus();
 							}
-							else if (num3 == 1)
+							else if (band == 1)
 							{
 								this.richTextBox_EqQc13.Focus();
 							}
-							else if (num3 == 2)
+							else if (band == 2)
 							{
 								this.richTextBox_EqQc14.Focus();
 							}
-							else if (num3 == 3)
+							else if (band == 3)
 							{
 								this.richTextBox_EqQc15.Focus();
 							}
-							else if (num3 == 4)
+							else if (band == 4)
 							{
 								this.richTextBox_EqQc16.Focus();
 							}
-							else if (num3 == 5)
+							else if (band == 5)
 							{
 								this.richTextBox_EqQc17.Focus();
 							}
-							else if (num3 == 6)
+							else if (band == 6)
 							{
 								this.richTextBox_EqQc18.Focus();
 							}
-							else if (num3 == 7)
+							else if (band == 7)
 							{
 								this.richTextBox_EqQc19.Focus();
 							}
-							else if (num3 == 8)
+							else if (band == 8)
 							{
 								this.richTextBox_EqQc20.Focus();
 							}
-							else if (num3 == 9)
+							else if (band == 9)
 							{
 								this.richTextBox_EqQc21.Focus();
 							}
-							else if (num3 == 10)
+							else if (band == 10)
 							{
 								this.richTextBox_EqQc22.Focus();
 							}
-							else if (num3 == 11)
+							else if (band == 11)
 							{
 								this.richTextBox_EqQc23.Focus();
 							}
-							else if (num3 == 12)
+							else if (band == 12)
 							{
 								this.richTextBox_EqQc24.Focus();
 							}
-							else if (num3 == 13)
+							else if (band == 13)
 							{
 								this.richTextBox_EqQc25.Focus();
 							}
-							else if (num3 == 14)
+							else if (band == 14)
 							{
 								this.richTextBox_EqQc26.Focus();
 							}
-							else if (num3 == 15)
+							else if (band == 15)
 							{
 								this.richTextBox_EqQc27.Focus();
 							}
-							else if (num3 == 16)
+							else if (band == 16)
 							{
 								this.richTextBox_EqQc28.Focus();
 							}
-							else if (num3 == 17)
+							else if (band == 17)
 							{
 								this.richTextBox_EqQc29.Focus();
 							}
-							else if (num3 == 18)
+							else if (band == 18)
 							{
 								this.richTextBox_EqQc30.Focus();
 							}
-							else if (num3 == 19)
+							else if (band == 19)
 							{
 								this.richTextBox_EqQc31.Focus();
 							}
-							else if (num3 == 20)
+							else if (band == 20)
 							{
 								this.richTextBox_EqQc32.Focus();
 							}
-							else if (num3 == 21)
+							else if (band == 21)
 							{
 								this.richTextBox_EqQc33.Focus();
 							}
-							else if (num3 == 22)
+							else if (band == 22)
 							{
 								this.richTextBox_EqQc34.Focus();
 							}
-							else if (num3 == 23)
+							else if (band == 23)
 							{
 								this.richTextBox_EqQc35.Focus();
 							}
-							else if (num3 == 24)
+							else if (band == 24)
 							{
 								this.richTextBox_EqQc36.Focus();
 							}
-							else if (num3 == 25)
+							else if (band == 25)
 							{
 								this.richTextBox_EqQc37.Focus();
 							}
-							else if (num3 == 26)
+							else if (band == 26)
 							{
 								this.richTextBox_EqQc38.Focus();
 							}
-							else if (num3 == 27)
+							else if (band == 27)
 							{
 								this.richTextBox_EqQc39.Focus();
 							}
-							else if (num3 == 28)
+							else if (band == 28)
 							{
 								this.richTextBox_EqQc40.Focus();
 							}
