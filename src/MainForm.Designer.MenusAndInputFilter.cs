@@ -218,8 +218,8 @@ namespace DA426
             this.contextMenuStrip_Opti.Font = new System.Drawing.Font("微软雅黑", 11.00F);
             this.contextMenuStrip_Opti.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.groupDelayToolStripMenuItem,
-            this.toolStripMenuItem8,
-            this.toolStripMenuItem7,
+            this.englishToolStripMenuItem,
+            this.aboutToolStripMenuItem,
             this.系统复位ToolStripMenuItem});
             this.contextMenuStrip_Opti.Name = "contextMenuStrip_Scene";
             this.contextMenuStrip_Opti.ShowImageMargin = false;
@@ -308,20 +308,20 @@ namespace DA426
             this.groupDelayLevel6ToolStripMenuItem.Text = "6级";
             this.groupDelayLevel6ToolStripMenuItem.Click += new System.EventHandler(this.NoiseToolStripMenuItem_Click);
             // 
-            // toolStripMenuItem8
+            // englishToolStripMenuItem
             // 
-            this.toolStripMenuItem8.Enabled = false;
-            this.toolStripMenuItem8.ForeColor = System.Drawing.Color.White;
-            this.toolStripMenuItem8.Name = "toolStripMenuItem8";
-            this.toolStripMenuItem8.Size = new System.Drawing.Size(113, 24);
-            this.toolStripMenuItem8.Text = "英文";
+            this.englishToolStripMenuItem.Enabled = false;
+            this.englishToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.englishToolStripMenuItem.Name = "englishToolStripMenuItem";
+            this.englishToolStripMenuItem.Size = new System.Drawing.Size(113, 24);
+            this.englishToolStripMenuItem.Text = "英文";
             // 
-            // toolStripMenuItem7
+            // aboutToolStripMenuItem
             // 
-            this.toolStripMenuItem7.ForeColor = System.Drawing.Color.White;
-            this.toolStripMenuItem7.Name = "toolStripMenuItem7";
-            this.toolStripMenuItem7.Size = new System.Drawing.Size(113, 24);
-            this.toolStripMenuItem7.Text = "关于本机";
+            this.aboutToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.aboutToolStripMenuItem.Name = "aboutToolStripMenuItem";
+            this.aboutToolStripMenuItem.Size = new System.Drawing.Size(113, 24);
+            this.aboutToolStripMenuItem.Text = "关于本机";
             // 
             // 系统复位ToolStripMenuItem
             // 
@@ -639,52 +639,52 @@ namespace DA426
             this.contextMenuStrip_FilterType.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(44)))), ((int)(((byte)(61)))));
             this.contextMenuStrip_FilterType.Font = new System.Drawing.Font("微软雅黑", 11.00F);
             this.contextMenuStrip_FilterType.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.巴特toolStripMenuItem9,
-            this.宁克toolStripMenuItem10,
-            this.贝赛尔toolStripMenuItem11});
+            this.butterworthToolStripMenuItem,
+            this.linkwitzToolStripMenuItem,
+            this.besselToolStripMenuItem});
             this.contextMenuStrip_FilterType.Name = "contextMenuStrip_Scene";
             this.contextMenuStrip_FilterType.ShowImageMargin = false;
             this.contextMenuStrip_FilterType.Size = new System.Drawing.Size(114, 76);
             this.contextMenuStrip_FilterType.Closed += new System.Windows.Forms.ToolStripDropDownClosedEventHandler(this.contextMenuStrip_FilterType_Closed);
             this.contextMenuStrip_FilterType.Click += new System.EventHandler(this.contextMenuStrip_FilterType_Click);
             // 
-            // 巴特toolStripMenuItem9
+            // butterworthToolStripMenuItem
             // 
-            this.巴特toolStripMenuItem9.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(44)))), ((int)(((byte)(61)))));
-            this.巴特toolStripMenuItem9.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
-            this.巴特toolStripMenuItem9.ForeColor = System.Drawing.Color.White;
-            this.巴特toolStripMenuItem9.ImageAlign = System.Drawing.ContentAlignment.TopLeft;
-            this.巴特toolStripMenuItem9.Name = "巴特toolStripMenuItem9";
-            this.巴特toolStripMenuItem9.Size = new System.Drawing.Size(113, 24);
-            this.巴特toolStripMenuItem9.Text = "巴特沃斯";
+            this.butterworthToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(44)))), ((int)(((byte)(61)))));
+            this.butterworthToolStripMenuItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.butterworthToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.butterworthToolStripMenuItem.ImageAlign = System.Drawing.ContentAlignment.TopLeft;
+            this.butterworthToolStripMenuItem.Name = "butterworthToolStripMenuItem";
+            this.butterworthToolStripMenuItem.Size = new System.Drawing.Size(113, 24);
+            this.butterworthToolStripMenuItem.Text = "巴特沃斯";
             // 
-            // 宁克toolStripMenuItem10
+            // linkwitzToolStripMenuItem
             // 
-            this.宁克toolStripMenuItem10.ForeColor = System.Drawing.Color.White;
-            this.宁克toolStripMenuItem10.Name = "宁克toolStripMenuItem10";
-            this.宁克toolStripMenuItem10.Size = new System.Drawing.Size(113, 24);
-            this.宁克toolStripMenuItem10.Text = "宁克";
+            this.linkwitzToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.linkwitzToolStripMenuItem.Name = "linkwitzToolStripMenuItem";
+            this.linkwitzToolStripMenuItem.Size = new System.Drawing.Size(113, 24);
+            this.linkwitzToolStripMenuItem.Text = "宁克";
             // 
-            // 贝赛尔toolStripMenuItem11
+            // besselToolStripMenuItem
             // 
-            this.贝赛尔toolStripMenuItem11.ForeColor = System.Drawing.Color.White;
-            this.贝赛尔toolStripMenuItem11.Name = "贝赛尔toolStripMenuItem11";
-            this.贝赛尔toolStripMenuItem11.Size = new System.Drawing.Size(113, 24);
-            this.贝赛尔toolStripMenuItem11.Text = "贝塞尔";
+            this.besselToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.besselToolStripMenuItem.Name = "besselToolStripMenuItem";
+            this.besselToolStripMenuItem.Size = new System.Drawing.Size(113, 24);
+            this.besselToolStripMenuItem.Text = "贝塞尔";
             // 
             // contextMenuStrip_FilterSlope
             // 
             this.contextMenuStrip_FilterSlope.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(44)))), ((int)(((byte)(61)))));
             this.contextMenuStrip_FilterSlope.Font = new System.Drawing.Font("微软雅黑", 11.00F);
             this.contextMenuStrip_FilterSlope.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItem12,
-            this.toolStripMenuItem13,
-            this.toolStripMenuItem14,
-            this.toolStripMenuItem15,
-            this.dBOctToolStripMenuItem,
-            this.dBOctToolStripMenuItem1,
-            this.dBOctToolStripMenuItem2,
-            this.dBOctToolStripMenuItem3,
+            this.slope6dBToolStripMenuItem,
+            this.slope12dBToolStripMenuItem,
+            this.slope18dBToolStripMenuItem,
+            this.slope24dBToolStripMenuItem,
+            this.slope30dBToolStripMenuItem,
+            this.slope36dBToolStripMenuItem,
+            this.slope42dBToolStripMenuItem,
+            this.slope48dBToolStripMenuItem,
             this.关闭ToolStripMenuItem});
             this.contextMenuStrip_FilterSlope.Name = "contextMenuStrip_Scene";
             this.contextMenuStrip_FilterSlope.ShowImageMargin = false;
@@ -692,64 +692,64 @@ namespace DA426
             this.contextMenuStrip_FilterSlope.Closed += new System.Windows.Forms.ToolStripDropDownClosedEventHandler(this.contextMenuStrip_FilterSlope_Closed);
             this.contextMenuStrip_FilterSlope.Click += new System.EventHandler(this.contextMenuStrip_FilterSlope_Click);
             // 
-            // toolStripMenuItem12
+            // slope6dBToolStripMenuItem
             // 
-            this.toolStripMenuItem12.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(44)))), ((int)(((byte)(61)))));
-            this.toolStripMenuItem12.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
-            this.toolStripMenuItem12.ForeColor = System.Drawing.Color.White;
-            this.toolStripMenuItem12.ImageAlign = System.Drawing.ContentAlignment.TopLeft;
-            this.toolStripMenuItem12.Name = "toolStripMenuItem12";
-            this.toolStripMenuItem12.Size = new System.Drawing.Size(128, 24);
-            this.toolStripMenuItem12.Text = "-6dB/Oct";
+            this.slope6dBToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(44)))), ((int)(((byte)(61)))));
+            this.slope6dBToolStripMenuItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.slope6dBToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.slope6dBToolStripMenuItem.ImageAlign = System.Drawing.ContentAlignment.TopLeft;
+            this.slope6dBToolStripMenuItem.Name = "slope6dBToolStripMenuItem";
+            this.slope6dBToolStripMenuItem.Size = new System.Drawing.Size(128, 24);
+            this.slope6dBToolStripMenuItem.Text = "-6dB/Oct";
             // 
-            // toolStripMenuItem13
+            // slope12dBToolStripMenuItem
             // 
-            this.toolStripMenuItem13.ForeColor = System.Drawing.Color.White;
-            this.toolStripMenuItem13.Name = "toolStripMenuItem13";
-            this.toolStripMenuItem13.Size = new System.Drawing.Size(128, 24);
-            this.toolStripMenuItem13.Text = "-12dB/Oct";
+            this.slope12dBToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.slope12dBToolStripMenuItem.Name = "slope12dBToolStripMenuItem";
+            this.slope12dBToolStripMenuItem.Size = new System.Drawing.Size(128, 24);
+            this.slope12dBToolStripMenuItem.Text = "-12dB/Oct";
             // 
-            // toolStripMenuItem14
+            // slope18dBToolStripMenuItem
             // 
-            this.toolStripMenuItem14.ForeColor = System.Drawing.Color.White;
-            this.toolStripMenuItem14.Name = "toolStripMenuItem14";
-            this.toolStripMenuItem14.Size = new System.Drawing.Size(128, 24);
-            this.toolStripMenuItem14.Text = "-18dB/Oct";
+            this.slope18dBToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.slope18dBToolStripMenuItem.Name = "slope18dBToolStripMenuItem";
+            this.slope18dBToolStripMenuItem.Size = new System.Drawing.Size(128, 24);
+            this.slope18dBToolStripMenuItem.Text = "-18dB/Oct";
             // 
-            // toolStripMenuItem15
+            // slope24dBToolStripMenuItem
             // 
-            this.toolStripMenuItem15.ForeColor = System.Drawing.Color.White;
-            this.toolStripMenuItem15.Name = "toolStripMenuItem15";
-            this.toolStripMenuItem15.Size = new System.Drawing.Size(128, 24);
-            this.toolStripMenuItem15.Text = "-24dB/Oct";
+            this.slope24dBToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.slope24dBToolStripMenuItem.Name = "slope24dBToolStripMenuItem";
+            this.slope24dBToolStripMenuItem.Size = new System.Drawing.Size(128, 24);
+            this.slope24dBToolStripMenuItem.Text = "-24dB/Oct";
             // 
-            // dBOctToolStripMenuItem
+            // slope30dBToolStripMenuItem
             // 
-            this.dBOctToolStripMenuItem.ForeColor = System.Drawing.Color.White;
-            this.dBOctToolStripMenuItem.Name = "dBOctToolStripMenuItem";
-            this.dBOctToolStripMenuItem.Size = new System.Drawing.Size(128, 24);
-            this.dBOctToolStripMenuItem.Text = "-30dB/Oct";
+            this.slope30dBToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.slope30dBToolStripMenuItem.Name = "slope30dBToolStripMenuItem";
+            this.slope30dBToolStripMenuItem.Size = new System.Drawing.Size(128, 24);
+            this.slope30dBToolStripMenuItem.Text = "-30dB/Oct";
             // 
-            // dBOctToolStripMenuItem1
+            // slope36dBToolStripMenuItem
             // 
-            this.dBOctToolStripMenuItem1.ForeColor = System.Drawing.Color.White;
-            this.dBOctToolStripMenuItem1.Name = "dBOctToolStripMenuItem1";
-            this.dBOctToolStripMenuItem1.Size = new System.Drawing.Size(128, 24);
-            this.dBOctToolStripMenuItem1.Text = "-36dB/Oct";
+            this.slope36dBToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.slope36dBToolStripMenuItem.Name = "slope36dBToolStripMenuItem";
+            this.slope36dBToolStripMenuItem.Size = new System.Drawing.Size(128, 24);
+            this.slope36dBToolStripMenuItem.Text = "-36dB/Oct";
             // 
-            // dBOctToolStripMenuItem2
+            // slope42dBToolStripMenuItem
             // 
-            this.dBOctToolStripMenuItem2.ForeColor = System.Drawing.Color.White;
-            this.dBOctToolStripMenuItem2.Name = "dBOctToolStripMenuItem2";
-            this.dBOctToolStripMenuItem2.Size = new System.Drawing.Size(128, 24);
-            this.dBOctToolStripMenuItem2.Text = "-42dB/Oct";
+            this.slope42dBToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.slope42dBToolStripMenuItem.Name = "slope42dBToolStripMenuItem";
+            this.slope42dBToolStripMenuItem.Size = new System.Drawing.Size(128, 24);
+            this.slope42dBToolStripMenuItem.Text = "-42dB/Oct";
             // 
-            // dBOctToolStripMenuItem3
+            // slope48dBToolStripMenuItem
             // 
-            this.dBOctToolStripMenuItem3.ForeColor = System.Drawing.Color.White;
-            this.dBOctToolStripMenuItem3.Name = "dBOctToolStripMenuItem3";
-            this.dBOctToolStripMenuItem3.Size = new System.Drawing.Size(128, 24);
-            this.dBOctToolStripMenuItem3.Text = "-48dB/Oct";
+            this.slope48dBToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.slope48dBToolStripMenuItem.Name = "slope48dBToolStripMenuItem";
+            this.slope48dBToolStripMenuItem.Size = new System.Drawing.Size(128, 24);
+            this.slope48dBToolStripMenuItem.Text = "-48dB/Oct";
             // 
             // 关闭ToolStripMenuItem
             // 
@@ -763,32 +763,32 @@ namespace DA426
             this.contextMenuStrip_DelayUnit.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(44)))), ((int)(((byte)(61)))));
             this.contextMenuStrip_DelayUnit.Font = new System.Drawing.Font("微软雅黑", 11.00F);
             this.contextMenuStrip_DelayUnit.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItem20,
-            this.toolStripMenuItem21});
+            this.msToolStripMenuItem,
+            this.cmToolStripMenuItem});
             this.contextMenuStrip_DelayUnit.Name = "contextMenuStrip_Scene";
             this.contextMenuStrip_DelayUnit.ShowImageMargin = false;
             this.contextMenuStrip_DelayUnit.Size = new System.Drawing.Size(76, 52);
             this.contextMenuStrip_DelayUnit.Closed += new System.Windows.Forms.ToolStripDropDownClosedEventHandler(this.contextMenuStrip_DelayUnit_Closed);
             this.contextMenuStrip_DelayUnit.Click += new System.EventHandler(this.contextMenuStrip_DelayUnit_Click);
             // 
-            // toolStripMenuItem20
+            // msToolStripMenuItem
             // 
-            this.toolStripMenuItem20.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(44)))), ((int)(((byte)(61)))));
-            this.toolStripMenuItem20.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
-            this.toolStripMenuItem20.ForeColor = System.Drawing.Color.White;
-            this.toolStripMenuItem20.ImageAlign = System.Drawing.ContentAlignment.TopLeft;
-            this.toolStripMenuItem20.Name = "toolStripMenuItem20";
-            this.toolStripMenuItem20.Size = new System.Drawing.Size(75, 24);
-            this.toolStripMenuItem20.Text = "ms";
-            this.toolStripMenuItem20.Click += new System.EventHandler(this.toolStripMenuItem20_Click);
+            this.msToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(44)))), ((int)(((byte)(61)))));
+            this.msToolStripMenuItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.msToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.msToolStripMenuItem.ImageAlign = System.Drawing.ContentAlignment.TopLeft;
+            this.msToolStripMenuItem.Name = "msToolStripMenuItem";
+            this.msToolStripMenuItem.Size = new System.Drawing.Size(75, 24);
+            this.msToolStripMenuItem.Text = "ms";
+            this.msToolStripMenuItem.Click += new System.EventHandler(this.msToolStripMenuItem_Click);
             // 
-            // toolStripMenuItem21
+            // cmToolStripMenuItem
             // 
-            this.toolStripMenuItem21.ForeColor = System.Drawing.Color.White;
-            this.toolStripMenuItem21.Name = "toolStripMenuItem21";
-            this.toolStripMenuItem21.Size = new System.Drawing.Size(75, 24);
-            this.toolStripMenuItem21.Text = "cm";
-            this.toolStripMenuItem21.Click += new System.EventHandler(this.toolStripMenuItem21_Click);
+            this.cmToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.cmToolStripMenuItem.Name = "cmToolStripMenuItem";
+            this.cmToolStripMenuItem.Size = new System.Drawing.Size(75, 24);
+            this.cmToolStripMenuItem.Text = "cm";
+            this.cmToolStripMenuItem.Click += new System.EventHandler(this.cmToolStripMenuItem_Click);
             // 
             // panel_ProgressInit
             // 

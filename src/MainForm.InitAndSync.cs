@@ -133,13 +133,13 @@ namespace DA426
             vUpdateCurrCHCurve(5);
             vUpdateCurrCHCurve(6);
             vUpdateCurrCHCurve(7);
-            toolStripMenuItem13.Visible = false;
-            toolStripMenuItem14.Visible = false;
-            toolStripMenuItem15.Visible = false;
-            dBOctToolStripMenuItem.Visible = false;
-            dBOctToolStripMenuItem1.Visible = false;
-            dBOctToolStripMenuItem2.Visible = false;
-            dBOctToolStripMenuItem3.Visible = false;
+            slope12dBToolStripMenuItem.Visible = false;
+            slope18dBToolStripMenuItem.Visible = false;
+            slope24dBToolStripMenuItem.Visible = false;
+            slope30dBToolStripMenuItem.Visible = false;
+            slope36dBToolStripMenuItem.Visible = false;
+            slope42dBToolStripMenuItem.Visible = false;
+            slope48dBToolStripMenuItem.Visible = false;
             pictureBox_INCH1.Image = GetResourceImage("INCH1On");
             // The timer starts last, once all state and displays are set up.
             timer_Main.Enabled = true;

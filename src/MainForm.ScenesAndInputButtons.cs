@@ -742,32 +742,32 @@ namespace DA426
                             label_HpfType.Text = contextMenuStrip_FilterType.Items[i].Text;
                             if ((i >= 0) && (i < 3))
                                 CHx[Global.CurrOutCH].HPFType = Ftype[i];
-                            // Item 1 hides toolStripMenuItem12, toolStripMenuItem14,
-                            // dBOctToolStripMenuItem and dBOctToolStripMenuItem2 and shows the
+                            // Item 1 hides slope6dBToolStripMenuItem, slope18dBToolStripMenuItem,
+                            // slope30dBToolStripMenuItem and slope42dBToolStripMenuItem and shows the
                             // other four. Any other item shows all eight. The output LPF branch
                             // sets the same items, so they follow whichever output filter type was
                             // chosen last.
                             if (i == 1) //如果是巴特沃兹
                             {
-                                toolStripMenuItem12.Visible = false;
-                                toolStripMenuItem13.Visible = true;
-                                toolStripMenuItem14.Visible = false;
-                                toolStripMenuItem15.Visible = true;
-                                dBOctToolStripMenuItem.Visible = false;
-                                dBOctToolStripMenuItem1.Visible = true;
-                                dBOctToolStripMenuItem2.Visible = false;
-                                dBOctToolStripMenuItem3.Visible = true;
+                                slope6dBToolStripMenuItem.Visible = false;
+                                slope12dBToolStripMenuItem.Visible = true;
+                                slope18dBToolStripMenuItem.Visible = false;
+                                slope24dBToolStripMenuItem.Visible = true;
+                                slope30dBToolStripMenuItem.Visible = false;
+                                slope36dBToolStripMenuItem.Visible = true;
+                                slope42dBToolStripMenuItem.Visible = false;
+                                slope48dBToolStripMenuItem.Visible = true;
                             }
                             else
                             {
-                                toolStripMenuItem12.Visible = true;
-                                toolStripMenuItem13.Visible = true;
-                                toolStripMenuItem14.Visible = true;
-                                toolStripMenuItem15.Visible = true;
-                                dBOctToolStripMenuItem.Visible = true;
-                                dBOctToolStripMenuItem1.Visible = true;
-                                dBOctToolStripMenuItem2.Visible = true;
-                                dBOctToolStripMenuItem3.Visible = true;
+                                slope6dBToolStripMenuItem.Visible = true;
+                                slope12dBToolStripMenuItem.Visible = true;
+                                slope18dBToolStripMenuItem.Visible = true;
+                                slope24dBToolStripMenuItem.Visible = true;
+                                slope30dBToolStripMenuItem.Visible = true;
+                                slope36dBToolStripMenuItem.Visible = true;
+                                slope42dBToolStripMenuItem.Visible = true;
+                                slope48dBToolStripMenuItem.Visible = true;
                             }
 
                             CHx[Global.CurrOutCH].FHBypass = 0;
@@ -798,25 +798,25 @@ namespace DA426
                                 CHx[Global.CurrOutCH].LPFType = Ftype[i];
                             if (i == 1)  //如果是巴特沃兹
                             {
-                                toolStripMenuItem12.Visible = false;
-                                toolStripMenuItem13.Visible = true;
-                                toolStripMenuItem14.Visible = false;
-                                toolStripMenuItem15.Visible = true;
-                                dBOctToolStripMenuItem.Visible = false;
-                                dBOctToolStripMenuItem1.Visible = true;
-                                dBOctToolStripMenuItem2.Visible = false;
-                                dBOctToolStripMenuItem3.Visible = true;
+                                slope6dBToolStripMenuItem.Visible = false;
+                                slope12dBToolStripMenuItem.Visible = true;
+                                slope18dBToolStripMenuItem.Visible = false;
+                                slope24dBToolStripMenuItem.Visible = true;
+                                slope30dBToolStripMenuItem.Visible = false;
+                                slope36dBToolStripMenuItem.Visible = true;
+                                slope42dBToolStripMenuItem.Visible = false;
+                                slope48dBToolStripMenuItem.Visible = true;
                             }
                             else
                             {
-                                toolStripMenuItem12.Visible = true;
-                                toolStripMenuItem13.Visible = true;
-                                toolStripMenuItem14.Visible = true;
-                                toolStripMenuItem15.Visible = true;
-                                dBOctToolStripMenuItem.Visible = true;
-                                dBOctToolStripMenuItem1.Visible = true;
-                                dBOctToolStripMenuItem2.Visible = true;
-                                dBOctToolStripMenuItem3.Visible = true;
+                                slope6dBToolStripMenuItem.Visible = true;
+                                slope12dBToolStripMenuItem.Visible = true;
+                                slope18dBToolStripMenuItem.Visible = true;
+                                slope24dBToolStripMenuItem.Visible = true;
+                                slope30dBToolStripMenuItem.Visible = true;
+                                slope36dBToolStripMenuItem.Visible = true;
+                                slope42dBToolStripMenuItem.Visible = true;
+                                slope48dBToolStripMenuItem.Visible = true;
                             }
 
                             CHx[Global.CurrOutCH].FLBypass = 0;

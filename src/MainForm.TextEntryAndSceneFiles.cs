@@ -44,7 +44,7 @@ namespace DA426
 			vUpdateDelayText(0,true);
 	}
 
-	    void toolStripMenuItem20_Click(object sender, EventArgs e)
+	    void msToolStripMenuItem_Click(object sender, EventArgs e)
 	    {
 	        // Unit 0 scales typed delay by 100 and unit 1 by 3 (see the "Dela" case). All delay
 	        // boxes are redrawn in the new unit.
@@ -52,7 +52,7 @@ namespace DA426
 	        vUpdateDelayText(0,true);
 	    }
 
-	    void toolStripMenuItem21_Click(object sender, EventArgs e)
+	    void cmToolStripMenuItem_Click(object sender, EventArgs e)
 	    {
 	        Global.DelayUnitIdx = 1;
 	        vUpdateDelayText(0, true);

@@ -27,7 +27,7 @@ namespace DA426.Tests
                 Ui.Logged("write reg 06 id 05: 00 00 96 03 00");
                 Ui.Logged("write reg 06 id 01: 00 00 96 03 00");
                 Ui.Pick(form, "pictureBox_HpfType", "contextMenuStrip_FilterType", 1);
-                Assert.False(Ui.Get<ToolStripMenuItem>(form, "toolStripMenuItem14").Visible);
+                Assert.False(Ui.Get<ToolStripMenuItem>(form, "slope18dBToolStripMenuItem").Visible);
                 Ui.Pick(form, "pictureBox_HpfSlope", "contextMenuStrip_FilterSlope", 5);
                 Ui.Logged("write reg 06 id 05: 01 00 96 05 00");
                 Ui.Pick(form, "pictureBox_LpfSlope", "contextMenuStrip_FilterSlope", 8);
@@ -81,12 +81,12 @@ namespace DA426.Tests
                 Ui.Logged("write reg 09 id 06: 05 DB");
                 Assert.Equal("10.49ms", Text(form, "richTextBox_DelayCH04"));
                 Assert.Equal(796, Ui.Get<Control>(form, "pictureBox_DelCH7").Left);
-                Ui.Menu(form, "toolStripMenuItem21");
+                Ui.Menu(form, "cmToolStripMenuItem");
                 Assert.Equal("499.67cm", Text(form, "richTextBox_DelayCH07"));
                 Ui.Enter(form, "richTextBox_DelayCH04", "100");
                 Ui.Logged("write reg 09 id 03: 01 2C");
                 Ui.Logged("write reg 09 id 06: 02 EE");
-                Ui.Menu(form, "toolStripMenuItem20");
+                Ui.Menu(form, "msToolStripMenuItem");
                 Assert.Equal("7.50ms", Text(form, "richTextBox_DelayCH07"));
                 Assert.Equal("ms", Text(form, "label_DelayUnit"));
                 Ui.Click(form, "pictureBox_OutDelSA04");
